@@ -1,0 +1,22 @@
+namespace Client.AdditionalInfo {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://edo.torvatro.ru/")]
+    public class DocTypeResult : BaseResult {
+        
+        private DocType[] docTypesField;
+
+        public DocType[] DocTypes {
+            get {
+                return this.docTypesField;
+            }
+            set {
+                this.docTypesField = value;
+            }
+        }
+    }
+}

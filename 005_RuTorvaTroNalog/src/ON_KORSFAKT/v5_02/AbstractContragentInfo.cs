@@ -1,0 +1,8 @@
+namespace Ru.TorvaTro.Nalog.ON_KORSFAKT.v5_02 {
+    using System.Xml.Serialization;
+
+    /// ГрупповойРеквизит комплексный
+    public abstract class AbstractContragentInfo {
+
+    }
+}

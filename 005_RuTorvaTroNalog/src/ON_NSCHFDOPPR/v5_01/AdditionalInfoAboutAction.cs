@@ -1,0 +1,45 @@
+namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
+{
+    /// <summary>
+    /// Currency and state-contract details of the seller's transfer document. Child elements come
+    /// from the classes below; the scalar values are written as attributes.
+    /// </summary>
+    public class AdditionalInfoAboutAction
+    {
+        [System.Xml.Serialization.XmlElement("ИнфПродГосЗакКазн")]
+        public SellerInfoAboutGos SellerInfoAboutGos { get; set; }
+
+        [System.Xml.Serialization.XmlElement("СвФактор")]
+        public EdoMemeberInfo FactorInfo { get; set; }
+
+        [System.Xml.Serialization.XmlElement("ОснУстДенТреб")]
+        public BaseDocument BaseDocument { get; set; }
+
+        [System.Xml.Serialization.XmlAttribute("ИдГосКон")]
+        public string IdGosContract { get; set; }
+
+        [System.Xml.Serialization.XmlAttribute("НаимОКВ")]
+        public string OKV { get; set; }
+
+        /// <summary>
+        /// A decimal attribute is always written, so an unset rate appears as "0".
+        /// </summary>
+        [System.Xml.Serialization.XmlAttribute("КурсВал")]
+        public decimal Currencies { get; set; }
+
+        /// <summary>
+        /// XmlIgnore keeps this flag out of the XML.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool КурсВалSpecified { get; set; }
+
+        /// <summary>
+        /// An enum attribute is always written, so an unset value emits the enum's default member.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttribute("ОбстФормСЧФ")]
+        public ReasonCreateDocument ReasonCreateDocument { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public bool ОбстФормСЧФSpecified { get; set; }
+    }
+}

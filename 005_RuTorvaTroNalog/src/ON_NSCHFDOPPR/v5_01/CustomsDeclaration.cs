@@ -1,0 +1,20 @@
+namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
+{
+    /// <summary>
+    /// One customs declaration referenced by a goods row.
+    /// </summary>
+    public class CustomsDeclaration
+    {
+        [System.Xml.Serialization.XmlAttribute("КодПроисх")]
+        public string CountryCode { get; set; }
+
+        /// <summary>
+        /// An enum attribute is always written, even when КодПроисх is filled.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttribute("ДефКодПроисх")]
+        public DefType DefCountryCode { get; set; }
+
+        [System.Xml.Serialization.XmlAttribute("НомерТД")]
+        public string Number { get; set; }
+    }
+}
