@@ -5,7 +5,6 @@ using System.Text;
 
 using Ru.TorvaTro.SkuNet.Classes;
 using System.ComponentModel.DataAnnotations;
-using WorkFlow;
 using System.Xml.Serialization;
 
 namespace Ru.TorvaTro.SkuNet.Classes
@@ -130,7 +129,7 @@ namespace Ru.TorvaTro.SkuNet.Classes
         /// <summary>
         /// Связанный с заявкой бизнес-процесс.
         /// </summary>
-        public WorkFlow.WorkFlow WorkFlow
+        public WorkFlow WorkFlow
         {
             get;
             set;

@@ -86,7 +86,7 @@ namespace Ru.TorvaTro.SkuNet.Classes
 		/// <summary>
         /// Бизнес-процесс для данной позиции номенклатуры.
 		/// </summary>
-		public WorkFlow.WorkFlow Workflow
+		public WorkFlow Workflow
 		{
 			get;
 			set;
@@ -95,7 +95,7 @@ namespace Ru.TorvaTro.SkuNet.Classes
 		/// <summary>
         /// Производственный бизнес-процесс.
 		/// </summary>
-		public WorkFlow.WorkFlow ProductionWorkflow
+		public WorkFlow ProductionWorkflow
 		{
 			get;
 			set;

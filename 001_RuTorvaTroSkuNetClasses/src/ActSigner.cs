@@ -1,0 +1,7 @@
+namespace Ru.TorvaTro.SkuNet.Classes
+{
+    //Подписант акта
+    public class ActSigner
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ru.TorvaTro.SkuNet.Classes
+{
+    //Головная организация
+    public class HeadContragentMapInfo
+    {
+    }
+}
