@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography;
-using NalogRU;
 using System.IO;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Asn1;
@@ -26,6 +25,11 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
         protected BaseDocument baseDocument = null;
         private readonly ClientData clientData = null;
+
+        static AbstractRender()
+        {
+            PdfSharpCore.Fonts.GlobalFontSettings.FontResolver = new FontResolver();
+        }
 
         /// <summary>
         /// Выполняет проверку одной подписи для документов со структрурой АВС
@@ -89,7 +93,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
         /// <param name="filePath">Путь к файлу</param>
         public void Save(string filePath)
         {
-            MigraDoc.Rendering.PdfDocumentRenderer renderer = new MigraDoc.Rendering.PdfDocumentRenderer(true);
+            MigraDocCore.Rendering.PdfDocumentRenderer renderer = new MigraDocCore.Rendering.PdfDocumentRenderer(true);
             renderer.Document = document;
             renderer.RenderDocument();
 
@@ -102,7 +106,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
         /// <returns>Документ в PDF</returns>
         public byte[] Save()
         {
-            MigraDoc.Rendering.PdfDocumentRenderer renderer = new MigraDoc.Rendering.PdfDocumentRenderer(true);
+            MigraDocCore.Rendering.PdfDocumentRenderer renderer = new MigraDocCore.Rendering.PdfDocumentRenderer(true);
             renderer.Document = document;
             renderer.RenderDocument();
 

@@ -18,14 +18,14 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
         DP_ZAKTPRM_v5_01 part2;
 
-        MigraDoc.DocumentObjectModel.Section section;
+        MigraDocCore.DocumentObjectModel.Section section;
 
         /// <summary>
         /// Border widths used by the renderer: lineBold is twice lineNormal; the main line-item
         /// table draws its grid with lineNormal.
         /// </summary>
-        MigraDoc.DocumentObjectModel.Unit lineBold = (MigraDoc.DocumentObjectModel.Unit)"0.04cm";
-        MigraDoc.DocumentObjectModel.Unit lineNormal = (MigraDoc.DocumentObjectModel.Unit)"0.02cm";
+        MigraDocCore.DocumentObjectModel.Unit lineBold = (MigraDocCore.DocumentObjectModel.Unit)"0.04cm";
+        MigraDocCore.DocumentObjectModel.Unit lineNormal = (MigraDocCore.DocumentObjectModel.Unit)"0.02cm";
 
         public Akt_Render5_01(byte[] xml_part1, byte[] signature_part1, byte[] xml_part2, byte[] signature_part2, ClientData clientData)
             : base(xml_part1, signature_part1, xml_part2, signature_part2, clientData)
@@ -45,7 +45,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
         private void CreateDocument()
         {
-            this.document = new MigraDoc.DocumentObjectModel.Document();
+            this.document = new MigraDocCore.DocumentObjectModel.Document();
             this.document.Info.Title = "AKT";
             this.document.Info.Author = "";
 
@@ -68,7 +68,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
         private void DefineStyles()
         {
             // Get the predefined style Normal.
-            MigraDoc.DocumentObjectModel.Style style = this.document.Styles["Normal"];
+            MigraDocCore.DocumentObjectModel.Style style = this.document.Styles["Normal"];
             // Because all styles are derived from Normal, the next line changes the
             // font of the whole document. Or, more exactly, it changes the font of
             // all styles and paragraphs that do not redefine the font.
@@ -106,7 +106,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
             // A style with a near-zero font size, for rows that should take up almost no height.
             style = this.document.Styles.AddStyle("Table_1px", "Normal");
             style.Font.Name = "Times New Roman";
-            style.Font.Size = (MigraDoc.DocumentObjectModel.Unit)"0.01pt";
+            style.Font.Size = (MigraDocCore.DocumentObjectModel.Unit)"0.01pt";
             style.Font.Bold = false;
             style.Font.Italic = false;
         }
@@ -115,23 +115,23 @@ namespace Ru.TorvaTro.Nalog.Pdf
         {
             this.section = this.document.AddSection();
 
-            this.section.PageSetup.PageFormat = MigraDoc.DocumentObjectModel.PageFormat.A4;
-            this.section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
-            this.section.PageSetup.LeftMargin = (MigraDoc.DocumentObjectModel.Unit)"1.5cm";
-            this.section.PageSetup.TopMargin = (MigraDoc.DocumentObjectModel.Unit)"1.5cm";
-            this.section.PageSetup.RightMargin = (MigraDoc.DocumentObjectModel.Unit)"1.0cm";
-            this.section.PageSetup.BottomMargin = (MigraDoc.DocumentObjectModel.Unit)"1.0cm";
+            this.section.PageSetup.PageFormat = MigraDocCore.DocumentObjectModel.PageFormat.A4;
+            this.section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Portrait;
+            this.section.PageSetup.LeftMargin = (MigraDocCore.DocumentObjectModel.Unit)"1.5cm";
+            this.section.PageSetup.TopMargin = (MigraDocCore.DocumentObjectModel.Unit)"1.5cm";
+            this.section.PageSetup.RightMargin = (MigraDocCore.DocumentObjectModel.Unit)"1.0cm";
+            this.section.PageSetup.BottomMargin = (MigraDocCore.DocumentObjectModel.Unit)"1.0cm";
         }
 
         private void CreateHeader()
         {
             // The non-breaking space keeps "АКТ" and the number sign on one line. Number and Date
             // are printed as they appear in the XML, with no reformatting.
-            MigraDoc.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph(String.Format("АКТ\u00A0№ {0} от {1}", part1.Document.AktInfo.Number, part1.Document.AktInfo.Date));
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph(String.Format("АКТ\u00A0№ {0} от {1}", part1.Document.AktInfo.Number, part1.Document.AktInfo.Date));
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             paragraph = section.AddParagraph("о выполнении работ (оказании услуг)");
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             paragraph = section.AddParagraph(String.Empty);
             // The free-form title from the first part; a null Title still adds an empty paragraph,
@@ -142,10 +142,10 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
         private void CreateMailTable()
         {
-            MigraDoc.DocumentObjectModel.Tables.Table mainTable = this.section.AddTable();
+            MigraDocCore.DocumentObjectModel.Tables.Table mainTable = this.section.AddTable();
             mainTable.Style = "Table";
             mainTable.Comment = "mainTable";
-            mainTable.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            mainTable.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             mainTable.Borders.Width = lineNormal; 
             mainTable.Rows.LeftIndent = 0;
 
@@ -153,26 +153,26 @@ namespace Ru.TorvaTro.Nalog.Pdf
             CreateMainTable_bodyAndTotal(mainTable);
         }
 
-        private void CreateMainTable_head(MigraDoc.DocumentObjectModel.Tables.Table table)
+        private void CreateMainTable_head(MigraDocCore.DocumentObjectModel.Tables.Table table)
         {
             // The eight column widths add up to 18.7cm, which fits the A4 width (21cm) minus the
             // 1.5cm and 1.0cm side margins set in CreateSection.
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"0.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"7.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.7cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            MigraDoc.DocumentObjectModel.Tables.Row row = null;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"0.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"7.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.7cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"2.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            MigraDocCore.DocumentObjectModel.Tables.Row row = null;
 
             row = table.AddRow();
             // HeadingFormat repeats this row at the top of every page when the line items run onto
             // more pages.
             row.HeadingFormat = true;
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
-            row.VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
+            row.VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Center;
 
             row.Cells[0].AddParagraph("№");
             row.Cells[1].AddParagraph("Наименование работы (услуги)");
@@ -189,22 +189,22 @@ namespace Ru.TorvaTro.Nalog.Pdf
         /// certificate with several groups shows several subtotals and no grand total. A null
         /// WorkInfo or Work collection throws here.
         /// </summary>
-        private void CreateMainTable_bodyAndTotal(MigraDoc.DocumentObjectModel.Tables.Table table)
+        private void CreateMainTable_bodyAndTotal(MigraDocCore.DocumentObjectModel.Tables.Table table)
         {
-            MigraDoc.DocumentObjectModel.Tables.Row row;
+            MigraDocCore.DocumentObjectModel.Tables.Row row;
 
             foreach (WorkInfo info in part1.Document.AktInfo.WorkInfo)
             {
                 foreach (Work work in info.Work)
                 {
                     row = table.AddRow();
-                    row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+                    row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
                     // All values are strings taken from the XML and printed as they are, with no
                     // arithmetic; the totals are the ones stated in the document, not sums of the
                     // rows.
                     row[0].AddParagraph(NullToEmptyString(work.Number));
                     row[1].AddParagraph(NullToEmptyString(work.Name));
-                    row[1].Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+                    row[1].Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
                     row[2].AddParagraph(NullToEmptyString(work.Count));
                     row[3].AddParagraph(NullToEmptyString(work.UnitName));
                     row[4].AddParagraph(NullToEmptyString(work.Cost));
@@ -214,7 +214,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
                 }
 
                 row = table.AddRow();
-                row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+                row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
                 // MergeRight = 4 joins cells 0 to 4, so the label spans the columns before the
                 // three sum columns. Borders are hidden so it reads as a caption rather than a
                 // grid cell.
@@ -222,7 +222,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
                 row[0].Style = "TableBold";
                 row[0].AddParagraph("Итого:");
                 row[0].Borders.Visible = false;
-                row[0].Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Right;
+                row[0].Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Right;
 
                 row[5].AddParagraph(NullToEmptyString(info.CostWithoutVAT));
                 row[6].AddParagraph(NullToEmptyString(info.Vat));
@@ -232,13 +232,13 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
         private void CreateSubTableText()
         {
-            MigraDoc.DocumentObjectModel.Paragraph paragraph;
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph;
 
             paragraph = section.AddParagraph(String.Empty);
 
             paragraph = section.AddParagraph("Вышеперечисленные работы (услуги) выполнены в полном объеме и в срок. Заказчик претензий по объему, качеству и срокам оказания услуг претензий не имеет.");
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            paragraph.Format.FirstLineIndent = (MigraDoc.DocumentObjectModel.Unit)"12mm";
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            paragraph.Format.FirstLineIndent = (MigraDocCore.DocumentObjectModel.Unit)"12mm";
 
             paragraph = section.AddParagraph(String.Empty);
         }
@@ -249,23 +249,23 @@ namespace Ru.TorvaTro.Nalog.Pdf
         /// </summary>
         private void CreateOrgInfoBlock()
         {
-            MigraDoc.DocumentObjectModel.Tables.Table table = this.section.AddTable();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = this.section.AddTable();
             table.Style = "Table";
             table.Comment = "mainTable";
             table.Borders.Visible = false;
             table.Rows.LeftIndent = 0;
 
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.2cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.2cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.2cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.2cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"3.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
-            MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+            MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
             row.Style = "TableBold";
 
             row[0].AddParagraph("ИСПОЛНИТЕЛЬ");
@@ -300,7 +300,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             row[0].AddParagraph("(наименование организации)");
             row[0].MergeRight = 3;
@@ -326,7 +326,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
             row[1].Borders.Bottom.Visible = true;
 
-            row[2].AddParagraph("КПП").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row[2].AddParagraph("КПП").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             if (part1.Document.AktInfo.Executor != null)
             { 
@@ -343,7 +343,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
             row[6].AddParagraph("");
             row[6].Borders.Bottom.Visible = true;
 
-            row[7].AddParagraph("КПП").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row[7].AddParagraph("КПП").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[8].AddParagraph("");
             row[8].Borders.Bottom.Visible = true;
 
@@ -391,7 +391,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             row[0].AddParagraph("(должность, фио)");
             row[0].MergeRight = 3;
@@ -408,18 +408,18 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
             section.AddParagraph();
             section.AddParagraph();
-            MigraDoc.DocumentObjectModel.Tables.Table table = this.section.AddTable();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = this.section.AddTable();
             table.Style = "Table";
             table.Comment = "mainTable";
             table.Borders.Visible = false;
             table.Rows.LeftIndent = 0;
 
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"6.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"3.7cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn((MigraDoc.DocumentObjectModel.Unit)"6.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"6.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"3.7cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn((MigraDocCore.DocumentObjectModel.Unit)"6.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
-            MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+            MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
 
             //Ответственное лицо передающей стороны
             string signerTitle1 = string.Empty;
@@ -487,7 +487,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
 
                     // Shading is set before the paragraph is added; that is fine because both
                     // apply to the same cell of the one row.
-                    if (!isOk) row[1].Shading.Color = MigraDoc.DocumentObjectModel.Colors.LightPink;
+                    if (!isOk) row[1].Shading.Color = MigraDocCore.DocumentObjectModel.Colors.LightPink;
                 }
             }
 
@@ -534,7 +534,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
                     signerResult2 = signer2.Name + "\r\n" + signer2.Date + "\r\n" + signerTitle2 + signerOgrn2 +
                         "ИНН: " + signer2.INN + "\r\nЭлектронная подпись верна";
 
-                    if (!isOk) row[3].Shading.Color = MigraDoc.DocumentObjectModel.Colors.LightPink;
+                    if (!isOk) row[3].Shading.Color = MigraDocCore.DocumentObjectModel.Colors.LightPink;
                 }
             }
 
@@ -542,14 +542,14 @@ namespace Ru.TorvaTro.Nalog.Pdf
             // could not be read, the box is drawn with an empty text.
             if (pkcs7SignPart1 != null)
             {
-                row[1].AddParagraph(signerResult1).Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+                row[1].AddParagraph(signerResult1).Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
                 row[1].Borders.Visible = true;
             }
 
             if (pkcs7SignPart2 != null)
             {
-                row[3].AddParagraph(signerResult2).Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+                row[3].AddParagraph(signerResult2).Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
                 row[3].Borders.Visible = true;
             }

@@ -1,9 +1,9 @@
 using System;
 
 using Ru.TorvaTro.Nalog.DP_IZVPOL;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 
 using Ru.TorvaTro.Nalog.DP_IZVPOL.v1_02;
 using Ru.TorvaTro.Xml;

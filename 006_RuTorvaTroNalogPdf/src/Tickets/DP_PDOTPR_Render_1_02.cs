@@ -2,9 +2,9 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
 using System.Security.Cryptography;
 using System.Drawing;
 using Ru.TorvaTro.CryptoUtil;
@@ -17,8 +17,8 @@ using Ru.TorvaTro.CryptoUtil.X509;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Ru.TorvaTro.Nalog;
-using MigraDoc.Rendering;
-using PdfSharp.Pdf;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Pdf;
 
 namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 {
@@ -28,7 +28,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 	public class DP_PDOTPR_Render_1_02 : AbstractRender
 	{
 		private DP_PDOTPR_v1_02 pdOtpr;
-		private MigraDoc.DocumentObjectModel.Section section;
+		private MigraDocCore.DocumentObjectModel.Section section;
 		readonly private string baseDoc = null;
 		readonly private string docTypeName = null;
 
@@ -56,7 +56,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 		/// </summary>
 		private void CreateDocument()
 		{
-			this.document = new MigraDoc.DocumentObjectModel.Document();
+			this.document = new MigraDocCore.DocumentObjectModel.Document();
 
 			this.document.Info.Title = "PDOTPR";
 			this.document.Info.Author = "";
@@ -76,7 +76,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 		/// </summary>
 		private void DefineStyles()
 		{
-			MigraDoc.DocumentObjectModel.Style style = this.document.Styles["Normal"];
+			MigraDocCore.DocumentObjectModel.Style style = this.document.Styles["Normal"];
 
 			style.Font.Name = "Times New Roman";
 			style.Font.Size = 10;
@@ -123,8 +123,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 		private void CreateSection()
 		{
 			section = this.document.AddSection();
-			section.PageSetup.PageFormat = MigraDoc.DocumentObjectModel.PageFormat.A4;
-			section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
+			section.PageSetup.PageFormat = MigraDocCore.DocumentObjectModel.PageFormat.A4;
+			section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Portrait;
 
 			section.PageSetup.LeftMargin = "1.5cm";
 			section.PageSetup.TopMargin = "1.5cm";
@@ -141,14 +141,14 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 			if (docTypeName == null)
 				throw new System.ArgumentException("Передано пустое имя квитанции");
 
-			MigraDoc.DocumentObjectModel.Paragraph paragraph = section.AddParagraph("Визуализация электронного документа");
-			paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Right;
+			MigraDocCore.DocumentObjectModel.Paragraph paragraph = section.AddParagraph("Визуализация электронного документа");
+			paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Right;
 			paragraph.Style = "Table";
 
 			section.AddParagraph();
 
 			// The receipt title is printed in upper case and centered.
-			section.AddParagraph(docTypeName.ToUpper()).Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+			section.AddParagraph(docTypeName.ToUpper()).Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
 			section.AddParagraph(String.Empty);
 		}
@@ -161,7 +161,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 		private void CreateInfoTicket()
 		{
 			section.AddParagraph();
-			MigraDoc.DocumentObjectModel.Tables.Table table = section.AddTable();
+			MigraDocCore.DocumentObjectModel.Tables.Table table = section.AddTable();
 			table.Style = "Table";
 			table.Comment = "mainTable";
 			table.Borders.Visible = false;
@@ -170,7 +170,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 			table.AddColumn("1.5cm").Format.Alignment = ParagraphAlignment.Left;
 			table.AddColumn("15.5cm").Format.Alignment = ParagraphAlignment.Left;
 
-			MigraDoc.DocumentObjectModel.Tables.Row tempRow = table.AddRow();
+			MigraDocCore.DocumentObjectModel.Tables.Row tempRow = table.AddRow();
 
 			tempRow = table.AddRow();
 			tempRow.Style = "TableSmall";
@@ -203,9 +203,9 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 			// SendDate and SendTime must be present; a null SendTime throws on Replace. Dots
 			// become colons, so "14.30.00" prints as "14:30:00".
 			Paragraph p = tempRow[1].AddParagraph("подтверждает, что ");
-			p.AddFormattedText(pdOtpr.Document.ConfirmInfo.SendDate, MigraDoc.DocumentObjectModel.TextFormat.Bold);
+			p.AddFormattedText(pdOtpr.Document.ConfirmInfo.SendDate, MigraDocCore.DocumentObjectModel.TextFormat.Bold);
 			p.AddText(" ");
-			p.AddFormattedText(pdOtpr.Document.ConfirmInfo.SendTime.Replace('.',':'), MigraDoc.DocumentObjectModel.TextFormat.Bold);
+			p.AddFormattedText(pdOtpr.Document.ConfirmInfo.SendTime.Replace('.',':'), MigraDocCore.DocumentObjectModel.TextFormat.Bold);
 			p.AddText(" был отправлен документ в файле");
 
 			tempRow = table.AddRow();
@@ -276,7 +276,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 			section.AddParagraph();
 			section.AddParagraph();
 
-			MigraDoc.DocumentObjectModel.Tables.Table table = section.AddTable();
+			MigraDocCore.DocumentObjectModel.Tables.Table table = section.AddTable();
 			table.Style = "Table";
 			table.Comment = "mainTable";
 			table.Borders.Visible = false;
@@ -288,7 +288,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 			table.AddColumn("3.7cm").Format.Alignment = ParagraphAlignment.Left;
 			table.AddColumn("6.0cm").Format.Alignment = ParagraphAlignment.Left;
 
-			MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+			MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
 
 			// ЭП
 			if (pkcs7SignPart1 != null)
@@ -311,12 +311,12 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 			section.AddParagraph();
 			section.AddParagraph();
 
-			MigraDoc.DocumentObjectModel.Paragraph paragraph = section.AddParagraph("Квитанция на документ:");
-			paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+			MigraDocCore.DocumentObjectModel.Paragraph paragraph = section.AddParagraph("Квитанция на документ:");
+			paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
 			paragraph = section.AddParagraph(baseDoc);
 			paragraph.Format.Borders.Bottom.Visible = true;
-			paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+			paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 		}
 
 

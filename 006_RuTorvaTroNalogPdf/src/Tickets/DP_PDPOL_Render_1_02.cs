@@ -26,7 +26,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         /// </summary>
         private Ru.TorvaTro.Nalog.DP_PDPOL.DP_PDPOL_v1_02 pdPol;
 
-        private MigraDoc.DocumentObjectModel.Section section;
+        private MigraDocCore.DocumentObjectModel.Section section;
 
         private readonly string baseDoc = null;
         private readonly string docTypeName = null;
@@ -60,7 +60,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         private void CreateDocument()
         {
             // Create a new MigraDoc document
-            this.document = new MigraDoc.DocumentObjectModel.Document();
+            this.document = new MigraDocCore.DocumentObjectModel.Document();
             // Fixed metadata title that marks the page as the PDPOL receipt kind.
             this.document.Info.Title = "PDPOL";
             this.document.Info.Author = "";
@@ -87,7 +87,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         private void DefineStyles()
         {
             // Default style
-            MigraDoc.DocumentObjectModel.Style style = this.document.Styles["Normal"];
+            MigraDocCore.DocumentObjectModel.Style style = this.document.Styles["Normal"];
             style.Font.Name = "Times New Roman";
             style.Font.Size = 10;
             style.Font.Bold = false;
@@ -143,8 +143,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         private void CreateSection()
         {
             this.section = this.document.AddSection();
-            this.section.PageSetup.PageFormat = MigraDoc.DocumentObjectModel.PageFormat.A4;
-            this.section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
+            this.section.PageSetup.PageFormat = MigraDocCore.DocumentObjectModel.PageFormat.A4;
+            this.section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Portrait;
             this.section.PageSetup.LeftMargin = "1.5cm";
             this.section.PageSetup.TopMargin = "1.5cm";
             this.section.PageSetup.RightMargin = "1.0cm";
@@ -160,13 +160,13 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // text is built. An empty string is still accepted and prints an empty title.
             if (docTypeName == null) throw new ArgumentException("Передано пустое имя квитанции");
          
-            MigraDoc.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Визуализация электронного документа");
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Right;
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Визуализация электронного документа");
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Right;
             paragraph.Style = "Table";
 
             this.section.AddParagraph();
             // The receipt name is printed in upper case as the centred page title.
-            this.section.AddParagraph(docTypeName.ToUpper()).Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            this.section.AddParagraph(docTypeName.ToUpper()).Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             this.section.AddParagraph(string.Empty);
         }
@@ -177,7 +177,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             this.section.AddParagraph();
 
             // Создаем таблицу
-            MigraDoc.DocumentObjectModel.Tables.Table table = this.section.AddTable();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = this.section.AddTable();
             table.Style = "Table";
             table.Comment = "mainTable";
             table.Borders.Visible = false;
@@ -187,13 +187,13 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             table.Rows.LeftIndent = 0;
 
             // Создаем отступ и центральную для таблицы
-            table.AddColumn("1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
             // Column 0 is an empty left indent and every text goes into row[1]. Keep this order if
             // columns are added.
-            table.AddColumn("15.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("15.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
             // Добавляем строку ========================================================================================
-            MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+            MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
@@ -201,7 +201,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             // The EDO operator block is optional. Without it an empty underlined line is kept so
             // the caption row below still lines up.
             if (pdPol.Document.EdoOperatorInfo != null)
@@ -220,7 +220,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // Добавляем строку ========================================================================================
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[1].AddParagraph("(наименование организации, ИНН, идентификатор участника ЭДО)");
 
             // Добавляем строку ========================================================================================
@@ -229,13 +229,13 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
-            MigraDoc.DocumentObjectModel.Paragraph paragraph = row[1].AddParagraph("подтверждает, что ");
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph = row[1].AddParagraph("подтверждает, что ");
 
             // Date and time are printed as they come from the XML. Only '.' in the time is
             // replaced with ':', so "14.05.30" prints as "14:05:30".
-            paragraph.AddFormattedText(pdPol.Document.ConfirmInfo.SendDate, MigraDoc.DocumentObjectModel.TextFormat.Underline);
+            paragraph.AddFormattedText(pdPol.Document.ConfirmInfo.SendDate, MigraDocCore.DocumentObjectModel.TextFormat.Underline);
             paragraph.AddText(" ");
-            paragraph.AddFormattedText((pdPol.Document.ConfirmInfo.SendTime).Replace('.', ':'), MigraDoc.DocumentObjectModel.TextFormat.Underline);
+            paragraph.AddFormattedText((pdPol.Document.ConfirmInfo.SendTime).Replace('.', ':'), MigraDocCore.DocumentObjectModel.TextFormat.Underline);
             paragraph.AddText(" был получен документ в файле");
 
             // Добавляем строку ========================================================================================
@@ -244,14 +244,14 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[1].AddParagraph(pdPol.Document.ConfirmInfo.SendFileInfo.FileName);
             row[1].Borders.Bottom.Visible = true;
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[1].AddParagraph("(наименование файла)");
 
             // Добавляем строку ========================================================================================
@@ -264,7 +264,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             // Line format: "<name>, ИНН <inn> КПП <kpp>, ИД ЭДО <id>". The КПП part is left out
             // when the helper returns null or empty, which is always so for a person.
             row[1].AddParagraph(GetCompanyNameFromContragentInfo(pdPol.Document.SenderInfo.Item) + ", ИНН " +
@@ -276,7 +276,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // Добавляем строку ========================================================================================
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[1].AddParagraph("(наименование организации, ИНН/КПП; ФИО индивидуального предпринимателя (физического лица), ИНН (при наличии); идентификатор участника ЭДО)");
 
             // Добавляем строку ========================================================================================
@@ -289,7 +289,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             // Same format as the sender line, built from the recipient data.
             row[1].AddParagraph(GetCompanyNameFromContragentInfo(pdPol.Document.RecipientInfo.Item) + ", ИНН " +
                 GetCompanyInnFromContragentInfo(pdPol.Document.RecipientInfo.Item) + (string.IsNullOrEmpty(GetCompanyKppFromContragentInfo(pdPol.Document.RecipientInfo.Item))
@@ -300,7 +300,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // Добавляем строку ========================================================================================
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[1].AddParagraph("(наименование организации, ИНН/КПП; ФИО индивидуального предпринимателя (физического лица), ИНН (при наличии); идентификатор участника ЭДО)");
 
             // Добавляем строку ========================================================================================
@@ -319,30 +319,30 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             this.section.AddParagraph();
 
             // Создаем таблицу
-            MigraDoc.DocumentObjectModel.Tables.Table table = this.section.AddTable();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = this.section.AddTable();
             table.Style = "Table";
             table.Comment = "mainTable";
             table.Borders.Visible = false;
             table.Rows.LeftIndent = 0;
 
             // Создаем отступ и центральную для таблицы
-            table.AddColumn("9.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            table.AddColumn("9.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             // Signer text goes into row[2], the 6.0cm column that starts 9.5 + 1.5 = 11cm from the
             // left, so it sits on the right side.
-            table.AddColumn("1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn("6.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("6.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
             // Отступ для эл.подписи
-            table.AddColumn("3.7cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn("6.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("3.7cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("6.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
             // Добавляем строку ========================================================================================
-            MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+            MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
 
             // Наименование подписанта ------------------------------------------------------------------------------------
             if (this.pkcs7SignPart1 != null)
             {
-                row[2].AddParagraph(this.GetSignerNameAndTitleString()).Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+                row[2].AddParagraph(this.GetSignerNameAndTitleString()).Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
                 row[2].Borders.Visible = true;
             }
         }
@@ -361,13 +361,13 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             this.section.AddParagraph();
             this.section.AddParagraph();
 
-            MigraDoc.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Квитанция на документ:");
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Квитанция на документ:");
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             // The linked receipt text is printed as one centred, underlined paragraph.
             paragraph = this.section.AddParagraph(this.baseDoc);
             paragraph.Format.Borders.Bottom.Visible = true;
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
         }
         #endregion
 

@@ -26,7 +26,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         /// </summary>
         private Ru.TorvaTro.Nalog.DP_PRANNUL.DP_PRANNUL_v1_01 prAnnul;
 
-        private MigraDoc.DocumentObjectModel.Section section;
+        private MigraDocCore.DocumentObjectModel.Section section;
 
         /// <summary>
         /// Picks the wording and swaps the roles. For an answer, the recipient of the XML is shown
@@ -66,7 +66,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         private void CreateDocument()
         {
             // Create a new MigraDoc document
-            this.document = new MigraDoc.DocumentObjectModel.Document();
+            this.document = new MigraDocCore.DocumentObjectModel.Document();
             // Fixed metadata title for this receipt kind.
             this.document.Info.Title = "PRANNUL";
             this.document.Info.Author = "";
@@ -92,7 +92,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         private void DefineStyles()
         {
             // Default style
-            MigraDoc.DocumentObjectModel.Style style = this.document.Styles["Normal"];
+            MigraDocCore.DocumentObjectModel.Style style = this.document.Styles["Normal"];
             style.Font.Name = "Times New Roman";
             style.Font.Size = 10;
             style.Font.Bold = false;
@@ -147,8 +147,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
         private void CreateSection()
         {
             this.section = this.document.AddSection();
-            this.section.PageSetup.PageFormat = MigraDoc.DocumentObjectModel.PageFormat.A4;
-            this.section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
+            this.section.PageSetup.PageFormat = MigraDocCore.DocumentObjectModel.PageFormat.A4;
+            this.section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Portrait;
             this.section.PageSetup.LeftMargin = "1.5cm";
             this.section.PageSetup.TopMargin = "1.5cm";
             this.section.PageSetup.RightMargin = "1.0cm";
@@ -163,12 +163,12 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // A null receipt name throws here. An empty one prints an empty title.
             if (docTypeName == null) throw new ArgumentException("Передано пустое имя квитанции");
 
-            MigraDoc.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Визуализация электронного документа");
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Right;
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Визуализация электронного документа");
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Right;
             paragraph.Style = "Table";
 
             this.section.AddParagraph();
-            this.section.AddParagraph(docTypeName.ToUpper()).Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            this.section.AddParagraph(docTypeName.ToUpper()).Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             this.section.AddParagraph(string.Empty);
         }
@@ -179,7 +179,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             this.section.AddParagraph();
 
             // Создаем таблицу
-            MigraDoc.DocumentObjectModel.Tables.Table table = this.section.AddTable();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = this.section.AddTable();
             table.Style = "Table";
             table.Comment = "mainTable";
             table.Borders.Visible = false;
@@ -188,11 +188,11 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             table.Rows.LeftIndent = 0;
 
             // Создаем отступ и центральную для таблицы
-            table.AddColumn("1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn("15.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("15.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
             // Добавляем строку ========================================================================================
-            MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+            MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
@@ -200,7 +200,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             // The acting party is the recipient in an answer and the sender in a proposal. Keep
             // this in step with the branch at the "направляет в сторону" row.
             if (this.isAnswer)
@@ -239,7 +239,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // Добавляем строку ========================================================================================
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[1].AddParagraph("(наименование организации, ИНН/КПП; ФИО индивидуального предпринимателя (физического лица), ИНН (при наличии); идентификатор участника ЭДО)");
 
             // Добавляем строку ========================================================================================
@@ -291,7 +291,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // Добавляем строку ========================================================================================
             row = table.AddRow();
             row.Style = "TableSmall";
-            row.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            row.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             row[1].AddParagraph("(наименование организации, ИНН/КПП; ФИО индивидуального предпринимателя (физического лица), ИНН (при наличии); идентификатор участника ЭДО)");
 
             // Добавляем строку ========================================================================================
@@ -327,8 +327,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
-            MigraDoc.DocumentObjectModel.Paragraph paragraph = row[1].AddParagraph();
-            paragraph.AddFormattedText("Причина аннулирования документа:", MigraDoc.DocumentObjectModel.TextFormat.Underline);
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph = row[1].AddParagraph();
+            paragraph.AddFormattedText("Причина аннулирования документа:", MigraDocCore.DocumentObjectModel.TextFormat.Underline);
 
             // Добавляем строку ========================================================================================
             row = table.AddRow();
@@ -351,25 +351,25 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             this.section.AddParagraph();
 
             // Создаем таблицу
-            MigraDoc.DocumentObjectModel.Tables.Table table = this.section.AddTable();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = this.section.AddTable();
             table.Style = "Table";
             table.Comment = "mainTable";
             table.Borders.Visible = false;
             table.Rows.LeftIndent = 0;
 
             // Создаем отступ и центральную для таблицы
-            table.AddColumn("9.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            table.AddColumn("9.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             // The signer box lands in row[2], the 6.0cm column that starts 11cm from the left (9.5
             // + 1.5).
-            table.AddColumn("1.5cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn("6.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("1.5cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("6.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
             // Отступ для эл.подписи
-            table.AddColumn("3.7cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
-            table.AddColumn("6.0cm").Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("3.7cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
+            table.AddColumn("6.0cm").Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
 
             // Добавляем строку ========================================================================================
-            MigraDoc.DocumentObjectModel.Tables.Row row = table.AddRow();
+            MigraDocCore.DocumentObjectModel.Tables.Row row = table.AddRow();
 
             // Наименование подписанта ------------------------------------------------------------------------------------
             if (this.pkcs7SignPart1 != null)
@@ -378,7 +378,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
                 // from the XML signer.
                 SignData signRectangle = this.GetSignerNameAndTitle(this.pkcs7SignPart1);
 
-                row[2].AddParagraph(FillSigner(signRectangle)).Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+                row[2].AddParagraph(FillSigner(signRectangle)).Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
                 row[2].Borders.Visible = true;
             }
         }
@@ -424,12 +424,12 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             this.section.AddParagraph();
             this.section.AddParagraph();
 
-            MigraDoc.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Квитанция на документ:");
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            MigraDocCore.DocumentObjectModel.Paragraph paragraph = this.section.AddParagraph("Квитанция на документ:");
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
 
             paragraph = this.section.AddParagraph(this.baseDoc);
             paragraph.Format.Borders.Bottom.Visible = true;
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
         }
         #endregion
 

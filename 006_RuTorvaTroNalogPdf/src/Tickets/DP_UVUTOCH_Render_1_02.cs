@@ -1,12 +1,12 @@
 using System;
 using System.Drawing;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
-using PdfSharp.Drawing;
-using PdfSharp.Fonts;
-using PdfSharp.Pdf;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Drawing;
+using PdfSharpCore.Fonts;
+using PdfSharpCore.Pdf;
 
 using NalogRU.Common;
 using Ru.TorvaTro.Nalog.DP_UVUTOCH;
@@ -21,7 +21,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
   {
     
     private Ru.TorvaTro.Nalog.DP_UVUTOCH.DP_UVUTOCH_v1_02 uvutoch;
-    MigraDoc.DocumentObjectModel.Section section;
+    MigraDocCore.DocumentObjectModel.Section section;
     private readonly string baseDoc = null;
     private readonly string docTypeName = null;
 
@@ -40,7 +40,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 
     private void CreateDocument()
     {
-      document = new MigraDoc.DocumentObjectModel.Document();
+      document = new MigraDocCore.DocumentObjectModel.Document();
       // Set some document properties.
       document.Info.Title = "UVUTOCH";
       document.Info.Author = "";
@@ -62,7 +62,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
      void DefineStyles()
     {
       // Get the predefined style Normal.
-      MigraDoc.DocumentObjectModel.Style style = this.document.Styles["Normal"];
+      MigraDocCore.DocumentObjectModel.Style style = this.document.Styles["Normal"];
       // Because all styles are derived from Normal, the next line changes the 
       // font of the whole document. Or, more exactly, it changes the font of
       // all styles and paragraphs that do not redefine the font.
@@ -121,8 +121,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
     {
       // Each MigraDoc document needs at least one section.
       section = this.document.AddSection();
-      section.PageSetup.PageFormat = MigraDoc.DocumentObjectModel.PageFormat.A4;
-      section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
+      section.PageSetup.PageFormat = MigraDocCore.DocumentObjectModel.PageFormat.A4;
+      section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Portrait;
       section.PageSetup.LeftMargin = "1.5cm";
       section.PageSetup.TopMargin = "1.5cm";
       section.PageSetup.RightMargin = "1.0cm";
@@ -188,7 +188,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
     
     void CreateHeader()
     {
-      MigraDoc.DocumentObjectModel.Paragraph paragraph = section.AddParagraph("Визуализация электронного документа");
+      MigraDocCore.DocumentObjectModel.Paragraph paragraph = section.AddParagraph("Визуализация электронного документа");
       paragraph.Format.Alignment = ParagraphAlignment.Right;
       paragraph.Style = "Table";
 
@@ -292,7 +292,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
       row = table.AddRow();
 
       //Строчка 5
-      MigraDoc.DocumentObjectModel.Paragraph paragraph = row[1].AddParagraph(this.TextCommnent() + " от ");
+      MigraDocCore.DocumentObjectModel.Paragraph paragraph = row[1].AddParagraph(this.TextCommnent() + " от ");
       // Dots in the time become colons, so "14.30.00" prints as "14:30:00". A null ReceiptTime
       // throws here.
       paragraph.AddFormattedText(uvutoch.Document.RefineInfo.ReceiptDate + " " + uvutoch.Document.RefineInfo.ReceiptTime.Replace('.', ':'), TextFormat.Bold);
@@ -307,7 +307,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
       row = table.AddRow();
       row.Style = "TableSmall";
       row = table.AddRow();
-      MigraDoc.DocumentObjectModel.Paragraph paragraphCommnt = row[1].AddParagraph();
+      MigraDocCore.DocumentObjectModel.Paragraph paragraphCommnt = row[1].AddParagraph();
       paragraphCommnt.AddFormattedText("Комментарий отправителя:", TextFormat.Bold);
 
       row = table.AddRow();

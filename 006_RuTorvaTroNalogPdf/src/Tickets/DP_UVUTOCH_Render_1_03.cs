@@ -3,13 +3,13 @@ using Ru.TorvaTro.Xml;
 using Ru.TorvaTro.Nalog.Renders;
 using Ru.TorvaTro.Nalog.SEP;
 using Ru.TorvaTro.Nalog.DP_UVUTOCH;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
-using PdfSharp.Pdf;
-using Section = MigraDoc.DocumentObjectModel.Section;
-using Document = MigraDoc.DocumentObjectModel.Document;
-using PdfSharp;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Pdf;
+using Section = MigraDocCore.DocumentObjectModel.Section;
+using Document = MigraDocCore.DocumentObjectModel.Document;
+using PdfSharpCore;
 
 namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 {

@@ -1,11 +1,8 @@
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ru.TorvaTro.Nalog.Codelists;
-using Ru.TorvaTro.Util;
-using Utils = Ru.TorvaTro.Util.Util;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography;
 
@@ -112,7 +109,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 		{
 			var section = document.AddSection();
 			section.PageSetup.PageFormat = PageFormat.A4;
-			section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Landscape;
+			section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Landscape;
 			section.PageSetup.LeftMargin = Unit.FromCentimeter(0.5f);
 			section.PageSetup.TopMargin = Unit.FromCentimeter(0.75f);
 			section.PageSetup.RightMargin = Unit.FromCentimeter(0.5f);

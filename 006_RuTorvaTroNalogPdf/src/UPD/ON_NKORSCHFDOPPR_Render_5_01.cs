@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Security.Cryptography.Pkcs;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 using Ru.TorvaTro.Nalog;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01;
@@ -66,7 +66,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 		/// </summary>
 		private void CreateDocument()
 		{
-			document = new MigraDoc.DocumentObjectModel.Document();
+			document = new MigraDocCore.DocumentObjectModel.Document();
 			document.Info.Title = "ON_NKORSCHFDOPPR";
 			document.Info.Author = "";
 			DefineStyles();
@@ -121,7 +121,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 		{
 			var section = document.AddSection();
 			section.PageSetup.PageFormat = PageFormat.A4;
-			section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Landscape;
+			section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Landscape;
             section.PageSetup.LeftMargin = "0.5cm";
             section.PageSetup.TopMargin = "0.75cm";
             section.PageSetup.RightMargin = "0.5cm";

@@ -7,11 +7,12 @@ using System.Globalization;
 using System.Security.Cryptography.Pkcs;
 using Ru.TorvaTro.Xml;
 using Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.Rendering;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.Rendering;
+using MigraDocCore.DocumentObjectModel.Tables;
 using Step = Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01;
 using Step2 = Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK;
+using TextInfo = Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01.TextInfo;
 using System;
 using System.Drawing;
 #endregion
@@ -45,7 +46,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
         void CreateDocument()
         {
-            this.document = new MigraDoc.DocumentObjectModel.Document();
+            this.document = new MigraDocCore.DocumentObjectModel.Document();
             this.document.Info.Title = "ON_NSCHFDOPPR";
             this.document.Info.Author = "";
 
@@ -123,7 +124,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[0];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Left;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Left;
             paragraph.AddText("Универсальный передаточный документ");
             // The label cell spans all three rows of the heading block, and its right border forms
             // the separator line.
@@ -133,21 +134,21 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[2];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Normal";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Right;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Right;
             paragraph.AddText("Приложение №1 к постановлению Правительства РФ");
 
             row = upd.AddRow();
             cell = row.Cells[2];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Normal";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Right;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Right;
             paragraph.AddText("от 26 декабря 2011г. №1137");
 
             row = upd.AddRow();
             cell = row.Cells[2];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Normal";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Right;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Right;
             paragraph.AddText("(в ред. Постановления Правительства РФ от 02.04.21 № 534)");
 
             header = section.AddTable();
@@ -157,7 +158,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             
             table = section.AddTable();
             table.Style = "Normal";
-            table.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            table.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             table.Borders.Width = 0.25;
             table.Rows.LeftIndent = 0;
 
@@ -332,7 +333,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             Table graficS1 = null;
             graficS1 = section.AddTable();
             graficS1.Style = "Normal";
-            graficS1.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            graficS1.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             graficS1.Borders.Visible = false;
             graficS1.Borders.Width = 0.25;
             graficS1.Rows.LeftIndent = 0;
@@ -348,7 +349,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             Table graficS2 = null;
             graficS2 = section.AddTable();
             graficS2.Style = "Normal";
-            graficS2.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            graficS2.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             graficS2.Borders.Visible = false;
             graficS2.Borders.Width = 0.25;
             graficS2.Rows.LeftIndent = 0;
@@ -385,31 +386,31 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[3];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(подпись)");
 
             cell = row.Cells[5];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ФИО)");
 
             cell = row.Cells[9];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(подпись)");
 
             cell = row.Cells[11];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ФИО)");
 
             Table graficS3 = null;
             graficS3 = section.AddTable();
             graficS3.Style = "Normal";
-            graficS3.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            graficS3.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             graficS3.Borders.Visible = false;
             graficS3.Rows.LeftIndent = 0;
 
@@ -435,20 +436,20 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[3];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(подпись)");
             row.Cells[3].Borders.Bottom.Visible = true;
 
             cell = row.Cells[5];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ФИО)");
 
             cell = row.Cells[7];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(реквизиты свидетельства о государственной регистрации индивидуального предпринимателя)");
 
             row[1].Borders.Left.Visible = true;
@@ -466,7 +467,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             Table graficS4 = null;
             graficS4 = section.AddTable();
             graficS4.Style = "Normal";
-            graficS4.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            graficS4.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             graficS4.Borders.Visible = false;
             graficS4.Rows.LeftIndent = 0;
 
@@ -485,7 +486,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[1];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(реквизиты свидетельства о государственной регистрации индивидуального предпринимателя)");
 
             table.SetEdge(0, 0, 6, 2, Edge.Box, BorderStyle.Single, 0.75f);
@@ -493,7 +494,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             Table graficS5 = null;
             graficS5 = section.AddTable();
             graficS5.Style = "Normal";
-            graficS5.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            graficS5.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             graficS5.Borders.Visible = false;
             graficS5.Rows.LeftIndent = 0;
 
@@ -508,7 +509,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[1];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(транспортная накладная, поручение экспедитору, экспедиторская / складская расписка и др. / масса нетто/ брутто груза, если не приведены ссылки на транспортные документы, содержащие эти сведения)");
 
             table.SetEdge(0, 0, 6, 2, Edge.Box, BorderStyle.Single, 0.75f);
@@ -516,7 +517,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             Table graficS6 = null;
             graficS6 = section.AddTable();
             graficS6.Style = "Normal";
-            graficS6.Borders.Color = MigraDoc.DocumentObjectModel.Colors.Black;
+            graficS6.Borders.Color = MigraDocCore.DocumentObjectModel.Colors.Black;
             graficS6.Borders.Visible = false;
             graficS6.Borders.Width = 0.25;
             graficS6.Rows.LeftIndent = 0;
@@ -619,37 +620,37 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[0];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(должность)");
 
             cell = row.Cells[2];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(подпись)");
 
             cell = row.Cells[4];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ФИО)");
 
             cell = row.Cells[7];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(должность)");
 
             cell = row.Cells[9];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(подпись)");
 
             cell = row.Cells[11];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ФИО)");
 
             row = graficS6.AddRow();
@@ -747,14 +748,14 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             paragraph = cell.AddParagraph();
             row[0].MergeRight = 4;
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ссылки на неотъемлемые приложения, сопутствующие документы, иные документы и т.п.)");
 
             cell = row.Cells[7];
             paragraph = cell.AddParagraph();
             row[7].MergeRight = 4;
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(информация о наличии/отсутствии претензии; ссылки на неотъемлемые приложения, и другие документы и т.п.)");
 
             row = graficS6.AddRow();
@@ -784,38 +785,38 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             cell = row.Cells[0];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(должность)");
 
             cell = row.Cells[2];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(подпись)");
 
             cell = row.Cells[4];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ФИО)");
 
 
             cell = row.Cells[7];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(должность)");
 
             cell = row.Cells[9];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(подпись)");
 
             cell = row.Cells[11];
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(ФИО)");
 
             row = graficS6.AddRow();
@@ -832,18 +833,18 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             row[0].AddParagraph();
             row[0].MergeRight = 4;
             row[0].Borders.Bottom.Visible = true;
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             string str = schf.Document.OrgNameSfaktCreator;
             // String.Format with a single argument treats the name as a format string, so braces
             // in an organisation name would throw.
             paragraph = row[0].AddParagraph(String.Format(str));
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             
             if (part2 != null)
             {
                 str = part2.Buyer.OrgNameDocExchCreator;
                 paragraph = row[7].AddParagraph(String.Format(str));
-                paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+                paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             }
             row[7].AddParagraph();
             row[7].MergeRight = 4;
@@ -860,14 +861,14 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             paragraph = cell.AddParagraph();
             row[0].MergeRight = 4;
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(может не заполняться при проставлении печати в М.П., может быть указан ИНН / КПП)");
 
             cell = row.Cells[7];
             paragraph = cell.AddParagraph();
             row[7].MergeRight = 4;
             paragraph.Style = "Sign";
-            paragraph.Format.Alignment = MigraDoc.DocumentObjectModel.ParagraphAlignment.Center;
+            paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             paragraph.AddText("(может не заполняться при проставлении печати в М.П., может быть указан ИНН / КПП)");
 
             row = graficS6.AddRow();

@@ -1,5 +1,6 @@
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using Document = MigraDocCore.DocumentObjectModel.Document;
 using Ru.TorvaTro.Nalog.ON_SCHFDOPPR;
 using Ru.TorvaTro.Xml;
 using System.Collections.Generic;
@@ -200,19 +201,19 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             //1
             row.Cells[0].AddParagraph("№ п/п");
             row.Cells[0].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[0].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[0].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[0].MergeDown = 1;
 
             //2
             row.Cells[1].AddParagraph("Код товара/ работ, услуг");
             row.Cells[1].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[1].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[1].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[1].MergeDown = 1;
 
             //3
             row.Cells[2].AddParagraph("Наименование товара (описание выполненных работ, оказанных услуг), имущественного права");
             row.Cells[2].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[2].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[2].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[2].MergeDown = 1;
 
             //4
@@ -225,43 +226,43 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             //6
             row.Cells[5].AddParagraph("Коли-чество (объем)");
             row.Cells[5].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[5].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[5].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[5].MergeDown = 1;
 
             //7
             row.Cells[6].AddParagraph("Цена (тариф) за единицу измерения");
             row.Cells[6].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[6].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[6].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[6].MergeDown = 1;
 
             //8
             row.Cells[7].AddParagraph("Стоимость товаров (работ, услуг), имущест-венных прав без налога - всего");
             row.Cells[7].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[7].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[7].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[7].MergeDown = 1;
 
             //9
             row.Cells[8].AddParagraph("В том числе сумма акциза");
             row.Cells[8].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[8].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[8].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[8].MergeDown = 1;
 
             //10
             row.Cells[9].AddParagraph("Нало-говая ставка");
             row.Cells[9].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[9].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[9].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[9].MergeDown = 1;
 
             //11
             row.Cells[10].AddParagraph("Сумма налога, предъяв-ляемая покупа-телю");
             row.Cells[10].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[10].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[10].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[10].MergeDown = 1;
 
             //12
             row.Cells[11].AddParagraph("Стоимость товаров (работ, услуг), имущест-венных прав с налогом - всего");
             row.Cells[11].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[11].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[11].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[11].MergeDown = 1;
 
             //13,14
@@ -274,7 +275,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             //15
             row.Cells[14].AddParagraph("Номер тамо-женной декла-рации");
             row.Cells[14].Format.Alignment = ParagraphAlignment.Left;
-            row.Cells[14].VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Top;
+            row.Cells[14].VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Top;
             row.Cells[14].MergeDown = 1;
 
             row = table.AddRow();
@@ -811,7 +812,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             SetSignStamp(row, columnNum, pkcs7SignPart2, false);
         }
 
-        private void SetSignStamp(MigraDoc.DocumentObjectModel.Tables.Row row, int columnNum, System.Security.Cryptography.Pkcs.SignedCms pkcs7SignPart, bool isPart1)
+        private void SetSignStamp(MigraDocCore.DocumentObjectModel.Tables.Row row, int columnNum, System.Security.Cryptography.Pkcs.SignedCms pkcs7SignPart, bool isPart1)
         {
             // With no signature for a part, no stamp cell is bordered or filled for that side.
             if (pkcs7SignPart == null) { return; }
@@ -1018,7 +1019,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             foreach (GoodInfo gi in schf.Document.SFaktTableInfo.GoodInfos)
             {
                 row = table.AddRow();
-                row.VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Center;
+                row.VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Center;
                 //1
                 row[0].AddParagraph(NullToEmptyString(gi.RowNumber));
                 row[2].AddParagraph(NullToEmptyString(gi.GoodName));
@@ -1077,7 +1078,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             #region
 
             row = table.AddRow();
-            row.VerticalAlignment = MigraDoc.DocumentObjectModel.Tables.VerticalAlignment.Center;
+            row.VerticalAlignment = MigraDocCore.DocumentObjectModel.Tables.VerticalAlignment.Center;
             row[2].AddParagraph("Всего к оплате");
             row[2].MergeRight = 4;
             row[7].AddParagraph(NullToEmptyDecimalTwoDigitals(schf.Document.SFaktTableInfo.Total.CostWithoutVAL));
@@ -1243,7 +1244,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 // cut and continued on a new line. Width is measured with the Normal style font in
                 // Windows Forms pixels, not in MigraDoc units.
                 int maxWidth = 830;
-                MigraDoc.DocumentObjectModel.Style style = document.Styles["Normal"];
+                MigraDocCore.DocumentObjectModel.Style style = document.Styles["Normal"];
                 String str = String.Empty;
                 for (int i = 0; i < schf.Document.SFaktInfo.PaymentOrders.Length; i++)
                 {
