@@ -83,8 +83,8 @@ namespace OperatorServer
         public State S { get; }
         public object Lock { get; } = new();
 
-        /// <summary>Loads state.json from the data folder, or the seed when there is none. Certificate files
-        /// named by users are read again on every start, so new certificates from make-certs.sh count.</summary>
+        /// <summary>Loads state.json from the data folder, or the seed when there is none. The hashes of users
+        /// with certificate files are read from those files at every start, so new ones from make-certs.sh count.</summary>
         public Store(string seedPath, string dataDir)
         {
             Directory.CreateDirectory(dataDir);
@@ -92,7 +92,9 @@ namespace OperatorServer
             var from = File.Exists(statePath) ? statePath : seedPath;
             S = JsonSerializer.Deserialize<State>(File.ReadAllText(from), Json);
             var certDir = Path.GetDirectoryName(Path.GetFullPath(seedPath));
-            foreach (var u in S.Users)
+            foreach (var u in S.Users.Where(x => x.CertFiles.Count > 0))
+            {
+                u.CertHashes.Clear();
                 foreach (var f in u.CertFiles)
                 {
                     var path = Path.Combine(certDir, f);
@@ -100,6 +102,7 @@ namespace OperatorServer
                     var hash = X509CertificateLoader.LoadCertificateFromFile(path).Thumbprint.ToUpperInvariant();
                     if (!u.CertHashes.Contains(hash)) u.CertHashes.Add(hash);
                 }
+            }
             Save();
         }
 
@@ -252,7 +255,7 @@ namespace OperatorServer
             var d = GetDoc(u, docId);
             if (d.ParentId == null && d.RecipientId == u.OrgId && d.DeliveryDate == default)
             {
-                d.DeliveryDate = DateTime.Now; d.RowVersion = ++S.RowVersion;
+                d.DeliveryDate = DateTime.Now;
                 Save();
             }
             return d.Content;
