@@ -1,7 +1,15 @@
 #!/usr/bin/env bash
-# Builds the solution and runs the xunit tests (under Mono, with a virtual display for the forms).
+# Builds the solution, makes the test certificates, starts the operator stand-in on 127.0.0.1:8091
+# and runs the xunit tests (under Mono, with a virtual display for the forms).
 set -e
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build Client.sln -v q -nologo
+bash stubs/make-certs.sh
+dotnet build stubs/OperatorServer -v q -nologo
+data=$(mktemp -d)
+stubs/OperatorServer/bin/Debug/net10.0/OperatorServer --urls http://127.0.0.1:8091 --data "$data" > "$data/operator.log" 2>&1 &
+server=$!
+trap 'kill $server 2>/dev/null || true' EXIT
+for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/8091) 2>/dev/null && break; sleep 1; done
 xvfb-run -a dotnet test tests/Tests.csproj --no-build -v q --logger "console;verbosity=normal"
