@@ -3,6 +3,7 @@ using System;
 using Ru.TorvaTro.Nalog.DP_IZVPOL;
 using MigraDocCore.DocumentObjectModel;
 using MigraDocCore.DocumentObjectModel.Tables;
+using Document = MigraDocCore.DocumentObjectModel.Document;
 using MigraDocCore.Rendering;
 
 using Ru.TorvaTro.Nalog.DP_IZVPOL.v1_02;

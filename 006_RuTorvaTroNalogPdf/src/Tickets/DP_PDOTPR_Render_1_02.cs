@@ -7,13 +7,11 @@ using MigraDocCore.DocumentObjectModel.Shapes;
 using MigraDocCore.DocumentObjectModel.Tables;
 using System.Security.Cryptography;
 using System.Drawing;
-using Ru.TorvaTro.CryptoUtil;
 using Ru.TorvaTro.Nalog.DP_PDOTPR;
 using v1_02 = Ru.TorvaTro.Nalog.DP_PDOTPR.v1_02;
 
 using XmlUtil = global::Ru.TorvaTro.Xml.Util;
 
-using Ru.TorvaTro.CryptoUtil.X509;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Ru.TorvaTro.Nalog;

@@ -1,5 +1,6 @@
 using MigraDocCore.DocumentObjectModel;
 using MigraDocCore.DocumentObjectModel.Tables;
+using Document = MigraDocCore.DocumentObjectModel.Document;
 using MigraDocCore.Rendering;
 using PdfSharpCore.Drawing;
 using PdfSharpCore.Pdf;

@@ -7,11 +7,9 @@ using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Asn1;
 using Org.BouncyCastle.Asn1.X500.Style;
 using Org.BouncyCastle.X509.Extension;
-using Org.BouncyCastle.X500;
 using Org.BouncyCastle.Cms;
 using Ru.TorvaTro.Xml;
 using Ru.TorvaTro.Nalog;
-using Ru.TorvaTro.Cms;
 
 namespace Ru.TorvaTro.Nalog.Pdf.Tickets
 {

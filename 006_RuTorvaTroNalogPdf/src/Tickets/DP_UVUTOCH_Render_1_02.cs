@@ -8,7 +8,6 @@ using PdfSharpCore.Drawing;
 using PdfSharpCore.Fonts;
 using PdfSharpCore.Pdf;
 
-using NalogRU.Common;
 using Ru.TorvaTro.Nalog.DP_UVUTOCH;
 
 namespace Ru.TorvaTro.Nalog.Pdf.Tickets
