@@ -1212,11 +1212,11 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                     currentRow2[9].AddParagraph("X");
                     currentRow3[9].AddParagraph("X");
                 }
-                else if (good.ExciseOther.ItemElementName == ON_KORSCHFDOPPR.v5_01.ItemChoiceType.CostIncrease)
+                else if (good.ExciseOther.ItemElementName == ON_KORSCHFDOPPR.v5_01.ItemChoiceType.Увеличение)
                 {
                     currentRow2[9].AddParagraph(DecimalToString((decimal)good.ExciseOther.Item));
                 }
-                else if (good.ExciseOther.ItemElementName == ON_KORSCHFDOPPR.v5_01.ItemChoiceType.CostDecrease)
+                else if (good.ExciseOther.ItemElementName == ON_KORSCHFDOPPR.v5_01.ItemChoiceType.Уменьшение)
                 {
                     currentRow3[9].AddParagraph(DecimalToString((decimal)good.ExciseOther.Item));
                 }
@@ -1290,7 +1290,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 // The tax difference goes into the row its element name selects. The opposite row
                 // shows "-" when the cost-with-VAT change in that direction is "-", and "0.00"
                 // otherwise.
-                if (good.TaxDifference.ItemElementName == ON_KORSCHFDOPPR.v5_01.ItemChoiceType.CostIncrease)//8
+                if (good.TaxDifference.ItemElementName == ON_KORSCHFDOPPR.v5_01.ItemChoiceType.Увеличение)//8
                 {
                     currentRow2[11].AddParagraph(NullToEmptyDecimalTwoDigitals(good.TaxDifference.Item));
                     currentRow3[11].AddParagraph(TaxCompareTotalCost(decr));
@@ -1724,10 +1724,10 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 case ON_KORSCHFDOPPR.v5_01.TaxRate.Item18118:
                     rv = "18/118";
                     break;
-                case ON_KORSCHFDOPPR.v5_01.TaxRate.Without:
+                case ON_KORSCHFDOPPR.v5_01.TaxRate.без_НДС:
                     rv = "без НДС";
                     break;
-                case ON_KORSCHFDOPPR.v5_01.TaxRate.NoVat:
+                case ON_KORSCHFDOPPR.v5_01.TaxRate.НДС_исчисляется_налоговым_агентом:
                     rv = "НДС исчисляется налоговым агентом";
                     break;
             }

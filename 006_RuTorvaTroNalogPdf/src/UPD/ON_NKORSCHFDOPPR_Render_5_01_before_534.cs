@@ -1185,7 +1185,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
                 // The VAT difference goes to the row its element names. The opposite row shows
                 // "0.00" when that row's cost with VAT is nonzero, and "-" when it is zero.
-                if (goodInfo.TaxDifference.ItemElementName == ItemChoiceType.VatIncrease)
+                if (goodInfo.TaxDifference.ItemElementName == ItemChoiceType.CostIncrease)
                 {
                     row3[11].AddParagraph(NullToEmptyDecimalTwoDigitals(goodInfo.TaxDifference.Item));
                     row4[11].AddParagraph(TaxCompareTotalCost(SummDecreaseVatStr));
@@ -1534,15 +1534,15 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             string value = string.Empty;
             switch (tax)
             {
-                case (TaxRate.Item0): value = "0%"; break;
-                case (TaxRate.Item10): value = "10%"; break;
-                case (TaxRate.Item18): value = "18%"; break;
-                case (TaxRate.Item20): value = "20%"; break;
-                case (TaxRate.Item10110): value = "10/110"; break;
-                case (TaxRate.Item18118): value = "18/118"; break;
-                case (TaxRate.Item20120): value = "20/120"; break;
-                case (TaxRate.NoVAT): value = "без НДС"; break;
-                case (TaxRate.VATColc): value = "НДС исчисляется налоговым агентом"; break;
+                case (TaxRate.T0): value = "0%"; break;
+                case (TaxRate.T10): value = "10%"; break;
+                case (TaxRate.T18): value = "18%"; break;
+                case (TaxRate.T20): value = "20%"; break;
+                case (TaxRate.T10110): value = "10/110"; break;
+                case (TaxRate.T18118): value = "18/118"; break;
+                case (TaxRate.T20120): value = "20/120"; break;
+                case (TaxRate.Err): value = "без НДС"; break;
+                case (TaxRate.Err1): value = "НДС исчисляется налоговым агентом"; break;
             }
             return value;
         }

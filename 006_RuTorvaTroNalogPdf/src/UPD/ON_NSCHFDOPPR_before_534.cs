@@ -1581,19 +1581,19 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 case ON_NSCHFDOPPR.v5_01.TaxRate.Item20:
                     result = "20%";
                     break;
-                case ON_NSCHFDOPPR.v5_01.TaxRate.Item10110:
+                case ON_NSCHFDOPPR.v5_01.TaxRate.Item110:
                     result = "10/110";
                     break;
-                case ON_NSCHFDOPPR.v5_01.TaxRate.Item18118:
+                case ON_NSCHFDOPPR.v5_01.TaxRate.Item118:
                     result = "18/118";
                     break;
-                case ON_NSCHFDOPPR.v5_01.TaxRate.Item20120:
+                case ON_NSCHFDOPPR.v5_01.TaxRate.Item120:
                     result = "20/120";
                     break;
-                case ON_NSCHFDOPPR.v5_01.TaxRate.WithoutNDS:
+                case ON_NSCHFDOPPR.v5_01.TaxRate.Item999:
                     result = "без НДС";
                     break;
-                case ON_NSCHFDOPPR.v5_01.TaxRate.NDSisCalculatedTaxAgent:
+                case ON_NSCHFDOPPR.v5_01.TaxRate.NACLAC:
                     result = "НДС исчисляется налоговым агентом";
                     break;
                 default:
