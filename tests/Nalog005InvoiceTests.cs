@@ -4,6 +4,8 @@ using System.Text;
 using Ru.TorvaTro.Xml;
 using Xunit;
 using NSCHF = Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01;
+using NSCHF2 = Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02;
+using NSCHFPOK2 = Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK.v5_02;
 using NSCHFPOK = Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK;
 using SCHFPOK = Ru.TorvaTro.Nalog.ON_SCHFDOPPOK;
 using KORSCHF = Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR;
@@ -105,6 +107,47 @@ namespace Tests
                 Assert.Equal(NSCHFPOK.CashType.Item3, d.Buyer.SellerInfoAboutGos.InfoMoneyObligations[0].CashType);
                 Assert.Equal(NSCHFPOK.SignerStatus.Item5, d.Buyer.Signer[0].SignerStatus);
                 Assert.IsType<NSCHFPOK.SignerUL>(d.Buyer.Signer[0].Item);
+            });
+        }
+
+        [Fact]
+        public void Upd502SellerRoundTrips()
+        {
+            RoundTrip<NSCHF2.ON_NSCHFDOPPR_05_02>(Data("nschfdoppr_502.xml"), d =>
+            {
+                Assert.Equal(NSCHF2.Version.Item502, d.Version);
+                Assert.Equal(NSCHF2.DocFunction.СЧФДОП, d.Document.Fuction);
+                var info = d.Document.SFaktInfo;
+                Assert.Equal("21", info.Number);
+                Assert.IsType<NSCHF2.ConsignorSame>(info.CargoSender[0].Item);
+                var gar = Assert.IsType<NSCHF2.AddressGAR>(info.SellerInfo[0].Address.Item);
+                Assert.Equal("Тверская", gar.RoadNetworkElement.Name);
+                Assert.Equal(NSCHF2.StatusFL.Item1, Assert.IsType<NSCHF2.EdoMemberFL>(info.BuyerInfo[0].MemberIndentityInfo.Item).StatusFL);
+                Assert.Equal(NSCHF2.SpecialCircumstances.Item1, info.AdditionalInfoAboutAction.SpecialCircumstancesSCH);
+                var row = d.Document.SFaktTableInfo.GoodInfos[0];
+                Assert.Equal(NSCHF2.TaxRate.Item20, row.TaxRate);
+                Assert.Equal(40m, (decimal)row.SummVAL.Item);
+                Assert.Equal(NSCHF2.SignOfUnit.Item1, row.AdditionalInfoAboutGood.SignOfUnit);
+                Assert.Equal(240m, d.Document.SFaktTableInfo.Total.TotalSumm);
+                var shipment = d.Document.Action.Shipment;
+                Assert.Equal("7", Assert.IsType<NSCHF2.DocRekvizits>(shipment.Items[0]).Number);
+                Assert.Equal("Петров", Assert.IsType<NSCHF2.RepresentativeSeller>(shipment.Transferor.Item).Fio.LastName);
+                Assert.Equal("Иванов", d.Document.Signers[0].FIO.LastName);
+                Assert.Equal(NSCHF2.SignerType.Item1, d.Document.Signers[0].SignerType);
+            });
+        }
+
+        [Fact]
+        public void Upd502BuyerRoundTrips()
+        {
+            RoundTrip<NSCHFPOK2.ON_NSCHFDOPPOK_05_02>(Data("nschfdoppok_502.xml"), d =>
+            {
+                Assert.Equal(NSCHFPOK2.Version.Item502, d.Version);
+                Assert.Equal(NSCHFPOK2.KND.Item1115132, d.Document.KND);
+                Assert.Equal(NSCHFPOK2.ResultCode.Item2, d.Document.Action.GoodsReceiptance.ActionCode.ResultCode);
+                var signer = d.Document.Signers[0];
+                Assert.Equal(NSCHFPOK2.WarrantConfirmationType.Item2, signer.WarrantConfirmationType);
+                Assert.Equal("ФНС", Assert.IsType<NSCHFPOK2.DigitalWarrant>(signer.Items[0]).SystemId);
             });
         }
 
