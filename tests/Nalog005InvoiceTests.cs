@@ -12,6 +12,8 @@ using KORSCHF = Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR;
 using KORSCHFPOK = Ru.TorvaTro.Nalog.ON_KORSCHFDOPPOK;
 using NKORSCHF = Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR;
 using NKORSCHFPOK = Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK;
+using SFAKT = Ru.TorvaTro.Nalog.ON_SFAKT;
+using KORSFAKT = Ru.TorvaTro.Nalog.ON_KORSFAKT;
 
 namespace Tests
 {
@@ -229,6 +231,72 @@ namespace Tests
                 Assert.Equal("21.03.2019", d.Buyer.Action.GoodsAcceptance.Date);
                 Assert.Equal(NKORSCHFPOK.v5_01.DomainOfAutorization.Item1, d.Buyer.Signer[0].DomainOfAutorization);
                 Assert.IsType<NKORSCHFPOK.v5_01.SignerUL>(d.Buyer.Signer[0].Item);
+            });
+        }
+
+        [Fact]
+        public void Invoice501RoundTrips()
+        {
+            RoundTrip<SFAKT.ON_SFAKT_v5_01>(Data("sfakt_501.xml"), d =>
+            {
+                Assert.Equal("ООО Оператор", d.EdoMembersInfo.edoOperatorInfo.OrgName);
+                var info = d.Document.SFaktInfo;
+                Assert.Equal("15", info.Number);
+                Assert.Equal("7700000002", Assert.IsType<SFAKT.v5_01.CompanyInfo>(info.SellerInfo.Id.Item).Inn);
+                Assert.Equal("Кузнецов", Assert.IsType<SFAKT.v5_01.PersonInfo>(info.BuyerInfo.Id.Item).Fio.LastName);
+                Assert.IsType<SFAKT.v5_01.AddressForeign>(info.BuyerInfo.Address.Value);
+                Assert.IsType<SFAKT.v5_01.ConsignorSame>(info.CargoSender.Item);
+                var row = d.Document.SFaktTable.GoodInfos[0];
+                Assert.Equal(SFAKT.v5_01.TaxRate.Item18, row.TaxRate);
+                Assert.Equal("0.00", row.Excise.Summ);
+                Assert.Equal(36m, row.VatSumm.Summ);
+                Assert.Equal("236", d.Document.SFaktTable.Total.TotalSumm);
+                Assert.Equal("Иванов", Assert.IsType<SFAKT.v5_01.SignerUL>(d.Document.Signer.Item).Fio.LastName);
+            });
+        }
+
+        [Fact]
+        public void Invoice502RoundTrips()
+        {
+            RoundTrip<SFAKT.ON_SFAKT_v5_02>(Data("sfakt_502.xml"), d =>
+            {
+                Assert.Equal(SFAKT.v5_02.FormatVersion.Item502, d.FormatVersion);
+                var row = d.Document.SFaktTable.GoodInfos[0];
+                Assert.Equal(SFAKT.v5_02.TaxRate.безНДС, row.TaxRate);
+                Assert.IsType<SFAKT.v5_02.ExciseWithoutValue>(row.Excise.Item);
+                Assert.Equal("без НДС", row.VatSumm.ToString());
+                Assert.Equal("Директор", Assert.IsType<SFAKT.v5_02.SignerUL>(d.Document.Signer.Item).Title);
+            });
+        }
+
+        [Fact]
+        public void CorrectionInvoice501RoundTrips()
+        {
+            RoundTrip<KORSFAKT.ON_KORSFAKT_v5_01>(Data("korsfakt_501.xml"), d =>
+            {
+                Assert.Equal(KORSFAKT.v5_01.FormatVersion.Item501, d.FormatVersion);
+                Assert.Equal("15", d.Document.KorSfaktInfo.SFakts[0].SFaktNumber);
+                var row = d.Document.KorSfaktTable.GoodInfos[0];
+                Assert.Equal(KORSFAKT.v5_01.ItemChoiceType.СумУм, row.TaxDifference.ItemElementName);
+                Assert.Equal(3.60m, row.TaxDifference.Item);
+                Assert.Equal(20m, row.SummWithoutTaxes.Decrease);
+                Assert.Equal("23.60", d.Document.KorSfaktTable.TotalDecrease.TotalSumm);
+                Assert.IsType<KORSFAKT.v5_01.SignerIP>(d.Document.Signer.Item);
+            });
+        }
+
+        [Fact]
+        public void CorrectionInvoice502RoundTrips()
+        {
+            RoundTrip<KORSFAKT.ON_KORSFAKT_v5_02>(Data("korsfakt_502.xml"), d =>
+            {
+                Assert.Equal(KORSFAKT.v5_02.FormatVersion.Item502, d.FormatVersion);
+                Assert.Equal("ООО Оператор", d.EdoMembersInfo.EdoOperatorInfo.OrgName);
+                Assert.Equal("3", d.Document.KorSfaktInfo.Number);
+                var row = d.Document.KorSfaktTable.GoodInfos[0];
+                Assert.Equal(KORSFAKT.v5_02.TaxRate.Item18, row.TaxRateAfter);
+                Assert.Equal(32.40m, row.TaxAfter.Summ);
+                Assert.Equal("Кузнецов", Assert.IsType<KORSFAKT.v5_02.SignerIP>(d.Document.Signer.Item).Fio.LastName);
             });
         }
     }
