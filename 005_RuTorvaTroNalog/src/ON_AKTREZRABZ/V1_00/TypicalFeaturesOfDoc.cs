@@ -1,4 +1,5 @@
 namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
+    using DocCreatorSubjectRequisites = Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00.IdentifierRequisitesOfSubject;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
