@@ -575,7 +575,7 @@ namespace Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01 {
     public class EconomicLifeFact2ContentTotal {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("", DataType="integer")]
+        [System.Xml.Serialization.XmlAttributeAttribute("КолМестВс", DataType="integer")]
         public string PlacesNumber { get; set; }
         
         /// <remarks/>
