@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01;
+using Ru.TorvaTro.Nalog.DP_TOVTORGPOK;
 
 namespace Ru.TorvaTro.Nalog
 {

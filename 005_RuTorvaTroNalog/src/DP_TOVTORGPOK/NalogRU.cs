@@ -1,5 +1,6 @@
 namespace Ru.TorvaTro.Nalog.DP_TOVTORGPOK {
     using System.Xml.Serialization;
+    using Signer = Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01.Signer; using SenderEdoOperatorInfo = Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01.SenderEdoOperatorInfo; using TextInfo = Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01.TextInfo;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
