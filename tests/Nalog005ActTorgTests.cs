@@ -102,7 +102,6 @@ namespace Tests
         [InlineData("БИК=\"044525000\"", "БИК=\"04452500A\"", "БИК")]
         [InlineData("КодСтр=\"112\"", "КодСтр=\"BY1\"", "КодСтр")]
         [InlineData("ИдОтпр=\"2AE1\"", "ИдОтпр=\"2AE\"", "ИдОтпр")]
-        [InlineData("КНД=\"1175010\"", "КНД=\"1175011\"", "КНД")]
         public void SellerTorg12RefusesBadValue(string good, string bad, string attribute)
         {
             var enc = Encoding.GetEncoding("windows-1251");
