@@ -7,6 +7,8 @@ using Ru.TorvaTro.Nalog.DP_AKTPRM.v5_01;
 using Ru.TorvaTro.Nalog.DP_TOVTORGPR;
 using Torg = Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01;
 using TorgPok = Ru.TorvaTro.Nalog.DP_TOVTORGPOK;
+using Ru.TorvaTro.Nalog.DP_PRIRASXDOP;
+using RasxDop = Ru.TorvaTro.Nalog.DP_PRIRASXDOP.V5_01;
 using Ru.TorvaTro.Xml;
 using Xunit;
 
@@ -121,6 +123,16 @@ namespace Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => ValidationHelper.ValidateMinMaxLength("", "ИдФайл", 1, 200, true));
             Assert.Throws<ArgumentOutOfRangeException>(() => ValidationHelper.ValidateLength("12345", "ИдЭДО", 3, true));
             Assert.Throws<ArgumentOutOfRangeException>(() => ValidationHelper.ValidateMinMaxLengthAndPattern("1234", "ОКЕИ", 3, 4, RegexPattern.Okv, true));
+        }
+
+        [Fact]
+        public void DiscrepancyAddendumReadsAndWritesBack()
+        {
+            var doc = RoundTrip<DP_PRIRASXDOP_V5_01>("DP_PRIRASXDOP.xml");
+            Assert.Equal(RasxDop.Enums.Knd.Item1175015, doc.Document.Knd);
+            Assert.Equal(RasxDop.Enums.GroundsScope.Item21, doc.Document.Signer[0].GroundsScope);
+            Assert.Equal("Расхождения признаны", doc.Document.AcceptanceResults.AcceptanceResultsContentInfo);
+            Assert.Equal("Директор", Assert.IsType<RasxDop.Ul>(doc.Document.Signer[0].Item).Position);
         }
     }
 }
