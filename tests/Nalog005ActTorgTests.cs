@@ -9,6 +9,8 @@ using Torg = Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01;
 using TorgPok = Ru.TorvaTro.Nalog.DP_TOVTORGPOK;
 using Ru.TorvaTro.Nalog.DP_PRIRASXDOP;
 using RasxDop = Ru.TorvaTro.Nalog.DP_PRIRASXDOP.V5_01;
+using SverOtp = Ru.TorvaTro.Nalog.ON_AKTSVEROTP;
+using SverPol = Ru.TorvaTro.Nalog.ON_AKTSVERPOL;
 using Ru.TorvaTro.Xml;
 using Xunit;
 
@@ -133,6 +135,29 @@ namespace Tests
             Assert.Equal(RasxDop.Enums.GroundsScope.Item21, doc.Document.Signer[0].GroundsScope);
             Assert.Equal("Расхождения признаны", doc.Document.AcceptanceResults.AcceptanceResultsContentInfo);
             Assert.Equal("Директор", Assert.IsType<RasxDop.Ul>(doc.Document.Signer[0].Item).Position);
+        }
+
+        [Fact]
+        public void ReconciliationActSenderReadsAndWritesBack()
+        {
+            var act = RoundTrip<SverOtp.ON_AKTSVEROTP_V5_01>("ON_AKTSVEROTP.xml");
+            Assert.Equal(SverOtp.V5_01.Knd.Item1110332, act.Document.KND);
+            var sender = Assert.IsType<SverOtp.V5_01.ULTaxRegistered>(act.Document.DocInfoExceptActs.SenderInfo.IdentityInfo.Item);
+            Assert.Equal("1027700000001", sender.Ogrn);
+            Assert.Equal("buh@example.ru", act.Document.DocInfoExceptActs.RecepientInformation.Contact.Email);
+            Assert.Equal(SverOtp.V5_01.SignerType.Item1, act.Document.Signers.SignerType);
+            Assert.True(act.Document.Signers.SignerTypeSpecified);
+        }
+
+        [Fact]
+        public void ReconciliationActRecipientReadsAndWritesBack()
+        {
+            var act = RoundTrip<SverPol.ON_AKTSVERPOL_V5_01>("ON_AKTSVERPOL.xml");
+            Assert.Equal(SverPol.V5_01.DisagreementFlag.Item2, act.DisagreementFlag);
+            Assert.Equal(SverPol.V5_01.Knd.Item1110333, act.Document.KND);
+            Assert.Equal(SverPol.V5_01.SignerType.Item2, act.Document.Signers.SignerType);
+            Assert.False(act.Document.Signers.СтатПодпSpecified);
+            Assert.Equal("5", act.Document.Signers.WarrantPaper.InternalNumber);
         }
     }
 }
