@@ -10,7 +10,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Client.Classes;
 using Client.Models;
-using NalogRu;
 using Ru.TorvaTro.Xml;
 
 #endregion

@@ -4,7 +4,6 @@ using System.Linq;
 using MigraDoc.DocumentObjectModel;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography;
-using NalogRU;
 using System.IO;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Asn1;

@@ -8,7 +8,6 @@ using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
 
-using NalogRU.Common;
 using Ru.TorvaTro.Nalog.DP_UVUTOCH;
 
 namespace Ru.TorvaTro.Nalog.Pdf.Tickets

@@ -1,7 +1,5 @@
 using System;
 using Ru.TorvaTro.Xml;
-using Ru.TorvaTro.Nalog.Renders;
-using Ru.TorvaTro.Nalog.SEP;
 using Ru.TorvaTro.Nalog.DP_UVUTOCH;
 using MigraDoc.DocumentObjectModel;
 using MigraDoc.DocumentObjectModel.Tables;

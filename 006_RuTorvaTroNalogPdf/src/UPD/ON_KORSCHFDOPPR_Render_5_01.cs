@@ -3,7 +3,6 @@ using MigraDoc.DocumentObjectModel.Tables;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ru.TorvaTro.Nalog.Codelists;
 using Ru.TorvaTro.Util;
 using Utils = Ru.TorvaTro.Util.Util;
 using System.Security.Cryptography.Pkcs;

@@ -7,7 +7,6 @@ using System.Security.Cryptography.Pkcs;
 using MigraDoc.DocumentObjectModel;
 using MigraDoc.DocumentObjectModel.Tables;
 
-using Ru.TorvaTro.Nalog.UPD;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK;

@@ -1,6 +1,4 @@
 using System;
-using Object;
-using Logic;
 using System.Xml;
 using System.Xml.Serialization;
 
