@@ -68,6 +68,19 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void Upd155SellerRoundTrips()
+        {
+            RoundTrip<Ru.TorvaTro.Nalog.ON_SCHFDOPPR.ON_SCHFDOPPR_5_01>(Data("schfdoppr_501.xml"), d =>
+            {
+                Assert.Equal(Ru.TorvaTro.Nalog.ON_SCHFDOPPR.DocFunction.СЧФДОП, d.Document.Fuction);
+                Assert.IsType<Ru.TorvaTro.Nalog.ON_SCHFDOPPR.ConsignorSame>(d.Document.SFaktInfo.CargoSender.Item);
+                Assert.Equal(Ru.TorvaTro.Nalog.ON_SCHFDOPPR.TaxRate.Item20, d.Document.SFaktTableInfo.GoodInfos[0].TaxRate);
+                Assert.Equal(Ru.TorvaTro.Nalog.ON_SCHFDOPPR.TaxRate.WithoutNDS, d.Document.SFaktTableInfo.GoodInfos[1].TaxRate);
+                Assert.IsType<Ru.TorvaTro.Nalog.ON_SCHFDOPPR.SignerUL>(d.Document.Signers[0].Item);
+            });
+        }
+
         /// <summary>
         /// НалСт texts of the published format, each to the member the 5.01 renderer prints.
         /// </summary>
