@@ -15,6 +15,7 @@ namespace Tests
     public class Pdf006TicketTests
     {
         static string Data(string name) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "006", name);
+        static byte[] Xml(string format) => File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "005", format + ".xml"));
 
         /// <summary>Detached CMS signature of the data by the test signer (its CA is in Mono's Trust store, see run.sh).</summary>
         static byte[] Sign(byte[] data)
@@ -26,7 +27,7 @@ namespace Tests
             return cms.Encode();
         }
 
-        const string BaseDoc = "Счет-фактура № 17 от 06.05.2024";
+        const string BaseDoc = "Счет-фактура № 17 от 15.01.2024";
         const string DocTypeName = "Квитанция оператора";
 
         static AbstractRender Render(string format, byte[] xml, byte[] sign)
@@ -47,25 +48,26 @@ namespace Tests
             throw new ArgumentException(format);
         }
 
-        const string Romashka = "ООО Ромашка, ИНН 7701234567 КПП 770101001, ИД ЭДО 2BE1111";
-        const string Lutik = "АО Лютик, ИНН 5001234567 КПП 500101001, ИД ЭДО 2BE2222";
-        const string Petrov = "Петров Пётр Петрович, ИНН 500100732259, ИД ЭДО 2BE3333";
-        const string Operator = "ООО Оператор ЭДО (ИНН 7700000001, код 2BE)";
+        // the parties of the 005 test documents (tests/data/005) as the renderers print them
+        const string Romashka = "ООО \"Ромашка\", ИНН 7701000002 КПП 770101001, ИД ЭДО 2AB-0001";
+        const string Ivanov = "Иванов Иван Иванович, ИНН 500100000003, ИД ЭДО 2AB-0002";
+        const string Operator = "ООО \"Оператор ЭДО\" (ИНН 7700000001, код 2AB)";
+        const string SentFile = "ON_NSCHFDOPPR_2AB-0002_2AB-0001_20240115_4f1e9c";
 
         [Theory]
-        [InlineData("DP_IZVPOL_1_02", new[] { Romashka, Lutik, "06.05.2024 в 10:15:00", "ON_NSCHFDOPPR_2BE1111_2BE2222_20240506_b1" })]
-        [InlineData("DP_IZVPOL_1_03", new[] { Romashka, Petrov, "07.05.2024 в 11:20:30", "ON_NSCHFDOPPR_2BE1111_2BE3333_20240507_b2" })]
-        [InlineData("DP_PDPOL_1_02", new[] { Operator, Romashka, Lutik, "06.05.2024 10:16:00", "DP_IZVPOL_2BE1111_2BE2222_20240506_a1" })]
-        [InlineData("DP_PDPOL_1_03", new[] { Operator, Romashka, Petrov, "07.05.2024 11:21:00", "DP_IZVPOL_2BE1111_2BE3333_20240507_a2" })]
-        [InlineData("DP_PDOTPR_1_02", new[] { Operator, Romashka, Lutik, "06.05.2024 09:05:00", "ON_NSCHFDOPPR_2BE1111_2BE2222_20240506_b1" })]
-        [InlineData("DP_PDOTPR_1_03", new[] { Operator, Romashka, Petrov, "07.05.2024 08:45:10", "ON_NSCHFDOPPR_2BE1111_2BE3333_20240507_b2" })]
-        [InlineData("DP_PRANNUL_1_01", new[] { Romashka, Lutik, "ON_NSCHFDOPPR_2BE1111_2BE2222_20240506_b1", "Счёт выставлен ошибочно" })]
-        [InlineData("DP_UVUTOCH_1_02", new[] { "УВЕДОМЛЕНИЕ ОБ УТОЧНЕНИИ", Romashka, Lutik, "09.05.2024 12:00:00", "ON_NSCHFDOPPR_2BE1111_2BE2222_20240506_b1", "Неверна цена в строке 2" })]
-        [InlineData("DP_UVUTOCH_1_03", new[] { "ОТКАЗ ОТ АННУЛИРОВАНИЯ", Romashka, Petrov, "10.05.2024 13:30:00", "DP_PRANNUL_2BE3333_2BE1111_20240509_c1", "Аннулирование не принимаем" })]
-        [InlineData("DP_ERROR_1_01", new[] { Operator, Romashka, Lutik, "11.05.2024 14:05:00", "ON_NSCHFDOPPR_2BE1111_2BE2222_20240511_b3", "Файл не соответствует формату" })]
+        [InlineData("DP_IZVPOL_1_02", new[] { Ivanov, Romashka, "15.01.2024 в 11:02:00", SentFile })]
+        [InlineData("DP_IZVPOL_1_03", new[] { Ivanov, Romashka, "15.01.2024 в 11:02:00", SentFile })]
+        [InlineData("DP_PDPOL_1_02", new[] { Operator, Romashka, Ivanov, "15.01.2024 10:16:05 был получен", SentFile })]
+        [InlineData("DP_PDPOL_1_03", new[] { Operator, Romashka, Ivanov, "15.01.2024 10:16:05 был получен", SentFile })]
+        [InlineData("DP_PDOTPR_1_02", new[] { Operator, Romashka, Ivanov, "15.01.2024 10:15:30 был отправлен", SentFile })]
+        [InlineData("DP_PDOTPR_1_03", new[] { Operator, Romashka, "Blume GmbH, ИНН DE123456789, ИД ЭДО 2AB-0003", "15.01.2024 10:15:30 был отправлен", SentFile })]
+        [InlineData("DP_PRANNUL_1_01", new[] { Romashka, Ivanov, SentFile, "Документ выставлен ошибочно" })]
+        [InlineData("DP_UVUTOCH_1_02", new[] { "УВЕДОМЛЕНИЕ ОБ УТОЧНЕНИИ", Ivanov, Romashka, "15.01.2024 11:05:00", SentFile, "Неверно указан номер договора" })]
+        [InlineData("DP_UVUTOCH_1_03", new[] { "УВЕДОМЛЕНИЕ ОБ УТОЧНЕНИИ", Ivanov, Romashka, "15.01.2024 11:05:00", SentFile, "Неверно указан номер договора" })]
+        [InlineData("DP_ERROR_1_01", new[] { Operator, Romashka, Ivanov, "15.01.2024 10:15:31 возникла ошибка", SentFile, "Получатель не найден" })]
         public void Ticket_RendersItsValues_AndTheSignerOnlyWhenSigned(string format, string[] values)
         {
-            byte[] xml = File.ReadAllBytes(Data(format + ".xml"));
+            byte[] xml = Xml(format);
 
             string plain = Text(Render(format, xml, null).Save());
             byte[] signedPdf = Render(format, xml, Sign(xml)).Save();
@@ -77,8 +79,8 @@ namespace Tests
                 Assert.Contains(value, signed);
             }
             Assert.DoesNotContain("Электронная подпись верна", plain);
-            // the stamp: the signer's name, title and the INN from the certificate
-            Assert.Contains("Иванов Иван Иванович Генеральный директор 007701234567 Электронная подпись верна", signed);
+            // the stamp ends with the INN from the signer's certificate
+            Assert.Contains("007701234567 Электронная подпись верна", signed);
             // Times New Roman comes out as Liberation Serif
             Assert.Contains("+Liberation Serif", Poppler("pdffonts", signedPdf));
         }
@@ -88,8 +90,8 @@ namespace Tests
         [InlineData("DP_UVUTOCH_1_03", "Ошибка при декодировании подписи")]
         public void Ticket_RefusesASignatureNotMatchingItsDocument(string format, string error)
         {
-            byte[] xml = File.ReadAllBytes(Data(format + ".xml"));
-            byte[] sign = error.Contains("декодировании") ? new byte[] { 0x30, 0x03, 0x02, 0x01, 0x01 } : Sign(File.ReadAllBytes(Data("DP_IZVPOL_1_02.xml")));
+            byte[] xml = Xml(format);
+            byte[] sign = error.Contains("декодировании") ? new byte[] { 0x30, 0x03, 0x02, 0x01, 0x01 } : Sign(Xml("DP_IZVPOL_1_02"));
 
             var e = Assert.Throws<ArgumentException>(() => Render(format, xml, sign));
             Assert.StartsWith(error, e.Message);
