@@ -4,10 +4,7 @@ using Classes;
 using Client.Classes;
 using Client.Classes.NotificationRealization;
 using Client.Models;
-using EXTERNALDECLARATIONSLib;
 using NLog;
-using NUtils.Logging;
-using Org.Mentalis.Security.Cryptography;
 using Ru.TorvaTro.Nalog;
 using Ru.TorvaTro.Nalog.Exceptions;
 

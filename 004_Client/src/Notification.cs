@@ -1,7 +1,6 @@
 using System;
-using Client.Utils;
 using Client.ViewResource.CustomControls;
-using CryptoApiExt;
+using CriptoApiExt;
 using NLog;
 using Client.Models;
 using Client.Classes;

@@ -34,7 +34,7 @@ namespace Ru.TorvaTro.Xml {
         /// <typeparam name="T">Тип выходного объекта</typeparam>
         /// <param name="obj">Коллекция для преобразования в XML</param>
         /// <returns>Сериализованный массив байт</returns>
-        public static byte[] SerializeToByteArray<T>(T obj) {
+        public static byte[] SerializeToByteArray<T>(this T obj) {
             // windows-1251 is the default Cyrillic code page; characters outside it are replaced
             // on encoding.
             return SerializeToByteArray(Encoding.GetEncoding("windows-1251"), obj);

@@ -1,0 +1,17 @@
+using Client.Interfaces;
+
+namespace Client.Classes.DataUpdates
+{
+    /// <summary>
+    /// Загрузчик списков данных основной формы из локальной БД
+    /// </summary>
+    public class ListDataLoader : IListLoader
+    {
+        private readonly IClientProfile clientProfile = null;
+
+        public ListDataLoader(IClientProfile clientProfile)
+        {
+            this.clientProfile = clientProfile;
+        }
+    }
+}
