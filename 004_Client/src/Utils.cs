@@ -533,7 +533,7 @@ namespace Client
                 return string.Empty;
             // Gives "Last First Patronymic". Missing parts become empty strings, so the single
             // spaces remain, as in "Иванов Иван ".
-            return string.Format("{0} {1} {2}", NormalizeString(fio.Lastname), NormalizeString(fio.Firstname), NormalizeString(fio.Patronimic));
+            return string.Format("{0} {1} {2}", NormalizeString(fio.Family), NormalizeString(fio.Name), NormalizeString(fio.SecondName));
         }
 
         /// <summary>
