@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
@@ -23,7 +24,7 @@ namespace Client
 
         public void RenewBase()
         {
-            var templateFile = Path.Combine(Path.GetDirectoryName(typeof(AlterBase).Assembly.Location), "invoice-tmpl.dat");
+            var templateFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "invoice-tmpl.dat");
             var dbFile = Path.Combine(dbPath, string.Format("invoice2-{0}.sqlite", Login)).Replace('\\', Path.DirectorySeparatorChar);
 
             using (var template = Open(templateFile))
@@ -81,7 +82,7 @@ namespace Client
         /// </summary>
         private static Dictionary<string, string> ReadTables(SQLiteConnection conn)
         {
-            var tables = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
+            var tables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             using (var cmd = new SQLiteCommand("select name, sql from sqlite_master where type = 'table' and name not like 'sqlite_%'", conn))
             using (var reader = cmd.ExecuteReader())
             {
@@ -93,7 +94,7 @@ namespace Client
 
         private static HashSet<string> ReadColumns(SQLiteConnection conn, string table)
         {
-            var columns = new HashSet<string>(System.StringComparer.OrdinalIgnoreCase);
+            var columns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             using (var cmd = new SQLiteCommand(string.Format("pragma table_info([{0}])", table), conn))
             using (var reader = cmd.ExecuteReader())
             {
