@@ -1,8 +1,3 @@
-using Client.Data.SOAP;
-using Client.Data.SQLite;
-
-using Client.Data.Fake;
-
 namespace Client
 {
     public partial class ClientSQLiteSOAPFactory : IClientFactory

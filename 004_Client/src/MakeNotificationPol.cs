@@ -1,12 +1,10 @@
 using System;
 using System.Threading;
-using Classes;
 using Client.Classes;
 using Client.Classes.NotificationRealization;
 using Client.Models;
 using NLog;
 using Ru.TorvaTro.Nalog;
-using Ru.TorvaTro.Nalog.Exceptions;
 
 namespace Client
 {

@@ -1,9 +1,2 @@
-// Namespaces that the using lines of the project's files name and that hold no type of this build.
-namespace Client.Data.SOAP { }
-namespace Client.Data.SQLite { }
-namespace Client.Data.Fake { }
-namespace Client.Sqlite { }
+// Client.Forms holds the dialogs under Forms/, which later issues bring into the build; PokSettings.cs names it already.
 namespace Client.Forms { }
-namespace Client.ViewResource.CustomControls { }
-namespace Classes { }
-namespace Ru.TorvaTro.Nalog.Exceptions { }

@@ -1,5 +1,4 @@
 using System;
-using Client.ViewResource.CustomControls;
 using CriptoApiExt;
 using NLog;
 using Client.Models;

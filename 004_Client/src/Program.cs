@@ -5,7 +5,6 @@ using Client.Classes;
 using Client.Classes.DataUpdates;
 using Client.Interfaces;
 using Client.Properties;
-using Client.Sqlite;
 using NLog;
 using System.Threading;
 
