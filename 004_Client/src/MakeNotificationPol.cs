@@ -1,15 +1,10 @@
 using System;
 using System.Threading;
-using Classes;
 using Client.Classes;
 using Client.Classes.NotificationRealization;
 using Client.Models;
-using EXTERNALDECLARATIONSLib;
 using NLog;
-using NUtils.Logging;
-using Org.Mentalis.Security.Cryptography;
 using Ru.TorvaTro.Nalog;
-using Ru.TorvaTro.Nalog.Exceptions;
 
 namespace Client
 {

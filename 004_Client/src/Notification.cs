@@ -1,7 +1,5 @@
 using System;
-using Client.Utils;
-using Client.ViewResource.CustomControls;
-using CryptoApiExt;
+using CriptoApiExt;
 using NLog;
 using Client.Models;
 using Client.Classes;
