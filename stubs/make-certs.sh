@@ -33,6 +33,23 @@ if [ ! -e "$OUT/ca.cer" ]; then
         -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" 2>/dev/null
     openssl x509 -in "$OUT/ca.pem" -outform DER -out "$OUT/ca.cer"
 fi
+# An empty CRL of the CA: Mono's chain check (006 verifies the signer's chain) wants the revocation status.
+if [ ! -e "$OUT/ca.crl" ]; then
+    : > "$OUT/index.txt"
+    cat > "$OUT/ca.cnf" <<CNF
+[ca]
+default_ca = test_ca
+[test_ca]
+database = $OUT/index.txt
+default_md = sha256
+default_crl_days = 36500
+crl_extensions = crl_ext
+[crl_ext]
+authorityKeyIdentifier = keyid:always
+CNF
+    openssl ca -config "$OUT/ca.cnf" -gencrl -keyfile "$OUT/ca.key" -cert "$OUT/ca.pem" -out "$OUT/ca.crl.pem" 2>/dev/null
+    openssl crl -in "$OUT/ca.crl.pem" -outform DER -out "$OUT/ca.crl"
+fi
 
 # name | surname | given names | title | organisation | e-mail | INN (12 digits) | OGRN | city
 users="a-admin|Иванов|Иван Иванович|Генеральный директор|ООО \"Альфа\"|a.admin@alfa.example|007701000001|1027700000001|Москва
@@ -59,6 +76,7 @@ done <<< "$users"
 
 certmgr -add -c Trust "$OUT/ca.cer" >/dev/null
 certmgr -add -c -m Trust "$OUT/ca.cer" >/dev/null 2>&1 || true
+certmgr -add -crl Trust "$OUT/ca.crl" >/dev/null
 for f in "$OUT"/*.pfx; do
     name=$(basename "$f" .pfx)
     hash=$(openssl x509 -inform DER -in "$OUT/$name.cer" -noout -fingerprint -sha1 | sed 's/.*=//; s/://g')
