@@ -89,6 +89,12 @@ namespace Client
 		[XmlElement("ProxyDomain")]
 		public string ProxyDomain { get; set; }
 
+		/// <summary>
+		/// Пароль прокси-сервера: только на время работы программы, в Settings.xml не пишется
+		/// </summary>
+		[XmlIgnore]
+		public string ProxyPassword { get; set; }
+
 		[XmlElement("SlowConnect")]
 		public bool IsSlowConnect { get; set; }
 

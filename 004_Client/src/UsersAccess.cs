@@ -143,7 +143,8 @@ namespace Client
                         if (fm.ShowDialog() == DialogResult.Yes)
                         {
                             //блокирование пользователя
-                            this.clientProfile.Operator._BlockUnblockUser();
+                            this.clientProfile.Operator._BlockUnblockUser(clientModel.Login);
+                            GetUsersInfo();
                         }
                     }
                 }
@@ -270,8 +271,11 @@ namespace Client
                     // SHA-1 thumbprint of the new user's certificate.
                     var fileData = new CryptoAction().Sign(buf, clientModel.UserCert.GetCertHashString(), true);
 
-                    // The list is reloaded only after signing succeeds. Any exception caught below
-                    // skips this reload.
+                    var result = this.clientProfile.Operator._AddUser(buf, fileData);
+                    MessageBox.Show(result, "Пользователь добавлен", MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+                    // The list is reloaded only after the operator accepts the application. Any
+                    // exception caught below skips this reload.
                     GetUsersInfo();
                 }
             }
@@ -543,6 +547,23 @@ namespace Client
             if (!Visible) return;
 
             gridUsers.Rows.Clear();
+            try
+            {
+                foreach (var user in this.clientProfile.Operator._GetUsers())
+                {
+                    gridUsers.Rows.Add(imgUserTypes.Images[user.IsBlocked ? 1 : 0],
+                        string.Join(" ", new[] { user.LastName, user.FirstName, user.SecondName }.Where(n => !string.IsNullOrEmpty(n))),
+                        user.LastName, user.FirstName, user.SecondName, user.Login, user.Permissions);
+                }
+            }
+            catch (OperatorException ex)
+            {
+                ErrorWindow(ex);
+            }
+            catch (WebException ex)
+            {
+                ErrorWindow(ex);
+            }
         }
 
         #endregion

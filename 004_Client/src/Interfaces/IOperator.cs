@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Client.Classes;
 using Client.Models;
 
@@ -50,5 +51,31 @@ namespace Client
         void _SendPaperDoc(string receiverOrgId, string relatedDocId, string text);
 
         void _SetPermissions(string login, PermissionEnum[] permissions);
+
+        /// <summary>
+        /// Блокирует активного пользователя организации, разблокирует заблокированного
+        /// </summary>
+        /// <returns>true - пользователь теперь заблокирован</returns>
+        bool _BlockUnblockUser(string userLogin);
+
+        /// <summary>
+        /// Пользователи организации с их правами (для администратора организации)
+        /// </summary>
+        List<ClientModel> _GetUsers();
+
+        /// <summary>
+        /// Отправляет подписанную заявку на нового пользователя; возвращает ответ оператора (логин и пароль)
+        /// </summary>
+        string _AddUser(byte[] application, byte[] signature);
+
+        /// <summary>
+        /// Уведомления оператора для организации
+        /// </summary>
+        List<UserPostMessage> _GetNotifications();
+
+        /// <summary>
+        /// Задает прокси-сервер для обращений к оператору по настройкам пользователя
+        /// </summary>
+        void SetProxy(Set set);
     }
 }
