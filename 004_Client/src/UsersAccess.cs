@@ -168,10 +168,11 @@ namespace Client
         /// </summary>
         private void gridUsers_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Uses the selected row rather than e.RowIndex. MultiSelect is off and FullRowSelect
-            // is on, so at most one row is selected. A null Rights value clears every box.
-            var permissions = (List<PermissionEnum>) gridUsers.SelectedRows[0].Cells["Rights"].Value;
-            var userLogin = (string) gridUsers.SelectedRows[0].Cells["Login"].Value;
+            // Uses the clicked row: under Mono CellClick comes before the selection moves to it.
+            // A null Rights value clears every box.
+            if (e.RowIndex < 0) return;
+            var permissions = (List<PermissionEnum>) gridUsers.Rows[e.RowIndex].Cells["Rights"].Value;
+            var userLogin = (string) gridUsers.Rows[e.RowIndex].Cells["Login"].Value;
             ChooseChkBoxes(permissions, userLogin);
         }
 

@@ -80,5 +80,10 @@ namespace Client
         string GetTicketSignGuid(string ticketId);
         short GetDocSubType(int id);
         void SetTicketDeleted(string docId, AllTicketsTypes type);
+
+        /// <summary>
+        /// Заносит уведомление оператора в почтовый ящик, если его там еще нет
+        /// </summary>
+        void AddNotif(string id);
     }
 }
