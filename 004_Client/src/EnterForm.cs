@@ -59,6 +59,7 @@ namespace Client
             // Settings are loaded here because the worker and the certificate checks read them
             // later.
             settings = s.Load();
+            clientProfile.Operator.SetProxy(settings);
 
             btnEnter.Focus();
         }
@@ -245,6 +246,14 @@ namespace Client
             }
             catch (System.Net.WebException ex)
             {
+                var response = ex.Response as System.Net.HttpWebResponse;
+                if (response != null && response.StatusCode == System.Net.HttpStatusCode.ProxyAuthenticationRequired)
+                {
+                    // Прокси-сервер запросил авторизацию: логин и пароль, затем вход можно повторить
+                    Invoke(new MethodInvoker(() => new ProxyAction(settings).ShowProxySettingsWindow()));
+                    clientProfile.Operator.SetProxy(settings);
+                }
+                else
                 MessageBox.Show("Невозможно подключиться к удаленной службе. Подробности: " +
                               ex.Message, "Нет подключения", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;
@@ -692,6 +701,7 @@ namespace Client
             {
                 frmSet.ShowDialog(this);
             }
+            clientProfile.Operator.SetProxy(settings);
         }
 
         /// <summary>

@@ -33,8 +33,12 @@ namespace Client
             mnuService.DropDownItems.Add("Уведомления по e-mail...", null, (s, e) => RunAdminCommand(ShowNotificationSet));
             mnuService.DropDownItems.Add("Прокси-сервер...", null, (s, e) =>
             {
-                new ProxyAction(settings).ShowProxySettingsWindow();
-                clientProfile.Operator.SetProxy(settings);
+                using (var form = new ProxyAuthForm(settings))
+                {
+                    if (form.ShowDialog(this) != DialogResult.OK) return;
+                    form.GetSet.Save();
+                    clientProfile.Operator.SetProxy(form.GetSet);
+                }
             });
         }
 
@@ -50,6 +54,14 @@ namespace Client
             }
             catch (WebException ex)
             {
+                var response = ex.Response as HttpWebResponse;
+                if (response != null && response.StatusCode == HttpStatusCode.ProxyAuthenticationRequired)
+                {
+                    // Прокси-сервер запросил авторизацию: логин и пароль, затем команду можно повторить
+                    new ProxyAction(settings).ShowProxySettingsWindow();
+                    clientProfile.Operator.SetProxy(settings);
+                    return;
+                }
                 ShowErrorWindow(ex.Message, ex.StackTrace);
             }
         }

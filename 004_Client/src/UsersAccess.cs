@@ -556,6 +556,8 @@ namespace Client
                         string.Join(" ", new[] { user.LastName, user.FirstName, user.SecondName }.Where(n => !string.IsNullOrEmpty(n))),
                         user.LastName, user.FirstName, user.SecondName, user.Login, user.Permissions);
                 }
+                // The boxes show the rights of the row that is selected after the reload
+                if (gridUsers.SelectedRows.Count > 0) gridUsers_CellClick(gridUsers, new DataGridViewCellEventArgs(0, gridUsers.SelectedRows[0].Index));
             }
             catch (OperatorException ex)
             {

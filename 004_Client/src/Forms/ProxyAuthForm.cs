@@ -69,7 +69,7 @@ namespace Client.Forms
 
         private void InitializeComponent()
         {
-            lblAsk = new Label { Location = new Point(12, 9), Size = new Size(360, 20), Text = "Прокси-сервер требует авторизации: укажите логин и пароль", Visible = false };
+            lblAsk = new Label { Location = new Point(12, 9), Size = new Size(360, 20), Text = "Прокси-сервер требует авторизации", Visible = false };
             chkUseProxy = new CheckBox { Location = new Point(12, 32), Size = new Size(360, 20), Text = "Использовать прокси-сервер" };
             txtUrl = new TextBox { Location = new Point(12, 58), Size = new Size(270, 20) };
             numPort = new NumericUpDown { Location = new Point(292, 58), Size = new Size(80, 20), Maximum = 65535 };
