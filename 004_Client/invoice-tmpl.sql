@@ -61,7 +61,9 @@ create table ContractingParty (
 
 create table Signature (
     id INTEGER primary key,
-    Guid TEXT
+    Guid TEXT,
+    Signature BLOB,
+    IsSignCorrect INT not null default 0
 );
 
 create table LinkedDocs (

@@ -24,11 +24,13 @@ namespace Client
             this.login = login;
             this.putSign = putSign;
             this.Text = string.Format("{0} - {1}", this.Text, login);
+            InitSyncCommands();
         }
 
         private void MainForm_Load(object sender, EventArgs e)
         {
             settings = new Set().Load();
+            ReloadList();
         }
 
         #region IWorkResultsReceiver Members
@@ -73,11 +75,13 @@ namespace Client
 
         public void UpdateControls()
         {
+            ReloadList();
         }
 
         public void WorkCompleted()
         {
             ShowComment(null);
+            ReloadList();
         }
 
         #endregion

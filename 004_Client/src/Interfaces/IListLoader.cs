@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Client.Models;
+
 namespace Client.Interfaces
 {
     /// <summary>
@@ -5,5 +8,9 @@ namespace Client.Interfaces
     /// </summary>
     public interface IListLoader
     {
+        /// <summary>
+        /// Документы локальной БД для списка
+        /// </summary>
+        List<DocumentModel> LoadDocuments();
     }
 }

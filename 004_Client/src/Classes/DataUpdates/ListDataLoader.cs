@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Client.Interfaces;
+using Client.Models;
 
 namespace Client.Classes.DataUpdates
 {
@@ -12,6 +14,11 @@ namespace Client.Classes.DataUpdates
         public ListDataLoader(IClientProfile clientProfile)
         {
             this.clientProfile = clientProfile;
+        }
+
+        public List<DocumentModel> LoadDocuments()
+        {
+            return clientProfile.IData.GetDocumentList();
         }
     }
 }
