@@ -12,6 +12,11 @@ namespace Client
     public partial class MainForm
     {
         private ToolStripMenuItem mnuRenew = null;
+        private ToolStripMenuItem mnuRenewSelected = null;
+        private ToolStripMenuItem mnuRenewAll = null;
+        private Timer renewTimer = null;
+        private UpdateWorker updateWorker = null;
+        private volatile bool isUpdating = false;
 
         /// <summary>
         /// Выделенные в списке документы
@@ -26,9 +31,52 @@ namespace Client
 
         private void InitSyncCommands()
         {
-            mnuRenew = new ToolStripMenuItem("Обновить", null, (s, e) => ReloadList());
+            mnuRenew = new ToolStripMenuItem("Обновить", null, (s, e) => StartRenew(false));
             mnuRenew.ShortcutKeys = Keys.F5;
-            mnuDocuments.DropDownItems.Add(mnuRenew);
+            mnuRenewSelected = new ToolStripMenuItem("Обновить выбранные", null, (s, e) => RenewSelected());
+            mnuRenewAll = new ToolStripMenuItem("Загрузить документы за период", null, (s, e) => StartRenew(true));
+            mnuDocuments.DropDownItems.AddRange(new ToolStripItem[] { mnuRenew, mnuRenewSelected, mnuRenewAll });
+
+            renewTimer = new Timer();
+            renewTimer.Tick += (s, e) => StartRenew(false);
+        }
+
+        /// <summary>
+        /// Показывает документы ЛБД и запускает обновление с сервера (и по таймеру, если задано в настройках)
+        /// </summary>
+        private void StartSync()
+        {
+            updateWorker = new UpdateWorker(settings, this, clientProfile, putSign);
+            ReloadList();
+            renewTimer.Interval = Math.Max(1, settings.IntervalRenew) * 60000;
+            renewTimer.Enabled = settings.IsAutoRenew;
+            StartRenew(false);
+        }
+
+        /// <summary>
+        /// Обновление с сервера; пока идет предыдущее, новое не начинается
+        /// </summary>
+        private void StartRenew(bool isReloadAll)
+        {
+            if (isUpdating)
+                return;
+            isUpdating = true;
+            isUpdating = updateWorker.StartUpdate(isReloadAll, settings.CheckNotSendedTickets);
+        }
+
+        private void RenewSelected()
+        {
+            var docIds = SelectedDocuments.Select(d => d.FileId).ToArray();
+            if (docIds.Length == 1)
+                updateWorker.UpdateSingleDoc(docIds[0]);
+            else
+                updateWorker.UpdateGroupOfDocs(docIds);
+        }
+
+        private void SyncCompleted()
+        {
+            isUpdating = false;
+            ReloadList();
         }
 
         /// <summary>

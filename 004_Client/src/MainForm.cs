@@ -30,7 +30,7 @@ namespace Client
         private void MainForm_Load(object sender, EventArgs e)
         {
             settings = new Set().Load();
-            ReloadList();
+            StartSync();
         }
 
         #region IWorkResultsReceiver Members
@@ -81,7 +81,7 @@ namespace Client
         public void WorkCompleted()
         {
             ShowComment(null);
-            ReloadList();
+            SyncCompleted();
         }
 
         #endregion

@@ -86,5 +86,141 @@ namespace Client
             }
             return docs;
         }
+
+        /// <summary>
+        /// Записывает документ с подписью и контрагентом в локальную БД: новый добавляет, имеющийся
+        /// (по DocId) обновляет, сохраняя локальные признаки; метка версии пишется отдельно (UpdateTimeStamp)
+        /// </summary>
+        public void SetDocInLDB(DocumentModel doc)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection(this.connectionString))
+            {
+                connection.Open();
+                using (SQLiteTransaction transaction = connection.BeginTransaction())
+                {
+                    object id;
+                    using (SQLiteCommand command = new SQLiteCommand(@"select id from Files where DocId = @DocId", connection, transaction))
+                    {
+                        command.Parameters.Add("@DocId", DbType.String).Value = doc.FileId;
+                        id = command.ExecuteScalar();
+                    }
+
+                    string sql = id == null
+                        ? @"insert into Files (DocId, DocType, SubType, SFNumber, SFDate, CreateDate, SendDate, ReceiveDate, FormatVersion,
+                                    FileName, SummWithVAR, FileContent, Status, IsReceiver, NeedSecondSign, CompanySender, CompanyReceiver)
+                                    values (@DocId, @DocType, @SubType, @SFNumber, @SFDate, @CreateDate, @SendDate, @ReceiveDate, @FormatVersion,
+                                    @FileName, @SummWithVAR, @FileContent, @Status, @IsReceiver, @NeedSecondSign, @CompanySender, @CompanyReceiver);
+                                    select last_insert_rowid();"
+                        : @"update Files set SendDate = @SendDate, ReceiveDate = @ReceiveDate,
+                                    FormatVersion = ifnull(@FormatVersion, FormatVersion), FileContent = ifnull(@FileContent, FileContent),
+                                    Status = max(Status, @Status), NeedSecondSign = @NeedSecondSign
+                                    where DocId = @DocId;
+                                    select id from Files where DocId = @DocId;";
+                    using (SQLiteCommand command = new SQLiteCommand(sql, connection, transaction))
+                    {
+                        SQLiteParameterCollection param = command.Parameters;
+                        param.Add("@DocId", DbType.String).Value = doc.FileId;
+                        param.Add("@DocType", DbType.String).Value = DocDesc.GetTypeString(doc.DocType);
+                        param.Add("@SubType", DbType.Int16).Value = doc.SubType;
+                        param.Add("@SFNumber", DbType.String).Value = doc.Number;
+                        param.Add("@SFDate", DbType.DateTime).Value = doc.DocDate == DateTime.MinValue ? (object)DBNull.Value : doc.DocDate;
+                        param.Add("@CreateDate", DbType.DateTime).Value = doc.CreateDate;
+                        param.Add("@SendDate", DbType.DateTime).Value = doc.SendDate;
+                        param.Add("@ReceiveDate", DbType.DateTime).Value = doc.ReceiveDate;
+                        param.Add("@FormatVersion", DbType.String).Value = doc.FormatVersion;
+                        param.Add("@FileName", DbType.String).Value = doc.FileName;
+                        param.Add("@SummWithVAR", DbType.String).Value = doc.SummCostAll;
+                        param.Add("@FileContent", DbType.Binary).Value = doc.FileContent;
+                        param.Add("@Status", DbType.Int32).Value = doc.Status;
+                        param.Add("@IsReceiver", DbType.Int32).Value = doc.IsSender ? 0 : 1;
+                        param.Add("@NeedSecondSign", DbType.Int32).Value = doc.NeedSecondSign ? 1 : 0;
+                        param.Add("@CompanySender", DbType.String).Value = doc.CompanySender;
+                        param.Add("@CompanyReceiver", DbType.String).Value = doc.CompanyReceiver;
+                        doc.id = Convert.ToInt64(command.ExecuteScalar());
+                    }
+
+                    using (SQLiteCommand command = new SQLiteCommand(@"insert or replace into Signature (id, Guid, Signature, IsSignCorrect)
+                                    values (@id, (select Guid from Signature where id = @id), @Signature, @IsSignCorrect)", connection, transaction))
+                    {
+                        SQLiteParameterCollection param = command.Parameters;
+                        param.Add("@id", DbType.Int64).Value = doc.id;
+                        param.Add("@Signature", DbType.Binary).Value = doc.Signature;
+                        param.Add("@IsSignCorrect", DbType.Int32).Value = doc.IsSignCorrect ? 1 : 0;
+                        command.ExecuteNonQuery();
+                    }
+
+                    OrgModel contr = doc.IsSender ? doc.CompanyReceiverDetails : doc.CompanySenderDetails;
+                    if (contr != null && !string.IsNullOrEmpty(contr.CompanyId))
+                    {
+                        using (SQLiteCommand command = new SQLiteCommand(@"insert or ignore into ContractingParty (id) values (@id);
+                                    update ContractingParty set IsIP = @IsIP, OrgName = @OrgName, FirstName = @FirstName, LastName = @LastName,
+                                    SecondName = @SecondName, INN = @INN where id = @id", connection, transaction))
+                        {
+                            SQLiteParameterCollection param = command.Parameters;
+                            param.Add("@id", DbType.String).Value = contr.CompanyId;
+                            param.Add("@IsIP", DbType.Int32).Value = contr.IsPersonal ? 1 : 0;
+                            param.Add("@OrgName", DbType.String).Value = contr.CompanyName;
+                            param.Add("@FirstName", DbType.String).Value = contr.FirstName;
+                            param.Add("@LastName", DbType.String).Value = contr.LastName;
+                            param.Add("@SecondName", DbType.String).Value = contr.SecondName;
+                            param.Add("@INN", DbType.String).Value = contr.INN;
+                            command.ExecuteNonQuery();
+                        }
+                    }
+                    transaction.Commit();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Отмечает, верна ли подпись документа
+        /// </summary>
+        public void SetSignCorrect(string docId, bool isSignCorrect)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection(this.connectionString))
+            {
+                connection.Open();
+                using (SQLiteCommand command = new SQLiteCommand(@"update Signature set IsSignCorrect = @IsSignCorrect
+                                    where id = (select id from Files where DocId = @DocId)", connection))
+                {
+                    command.Parameters.Add("@IsSignCorrect", DbType.Int32).Value = isSignCorrect ? 1 : 0;
+                    command.Parameters.Add("@DocId", DbType.String).Value = docId;
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Сохраняет метку версии документа у оператора (по ней ReturnLastTimeStamp дает метку синхронизации)
+        /// </summary>
+        public void UpdateTimeStamp(string docId, byte[] timeStamp)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection(this.connectionString))
+            {
+                connection.Open();
+                using (SQLiteCommand command = new SQLiteCommand(@"update Files set TimeStamp = @TimeStamp where DocId = @DocId", connection))
+                {
+                    command.Parameters.Add("@TimeStamp", DbType.Binary).Value = timeStamp;
+                    command.Parameters.Add("@DocId", DbType.String).Value = docId;
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Есть ли квитанция с этим идентификатором в локальной БД
+        /// </summary>
+        public bool IsTicketInLDB(string ticketId)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection(this.connectionString))
+            {
+                connection.Open();
+                using (SQLiteCommand command = new SQLiteCommand(@"select count(*) from Tickets where DocId = @DocId collate nocase", connection))
+                {
+                    command.Parameters.Add("@DocId", DbType.String).Value = ticketId;
+                    return Convert.ToInt32(command.ExecuteScalar()) > 0;
+                }
+            }
+        }
     }
 }

@@ -387,7 +387,7 @@ namespace Client
                 // example, bytes 00 00 00 00 00 00 01 02 give 258. The order matters because
                 // UpdateDocTimestamp receives the sorted sequence, not a single maximum value.
                 var orderedCollection = resultCollection.OrderBy(x => BitConverter.IsLittleEndian
-                                ? BitConverter.ToInt64(x.TimeStamp.Reverse().ToArray(), 0)
+                                ? BitConverter.ToInt64(x.TimeStamp.AsEnumerable().Reverse().ToArray(), 0)
                                 : BitConverter.ToInt32(x.TimeStamp, 0));
 
                 //если необходимо обновить таймстемп, то выбираем максимальный таймстемп и 

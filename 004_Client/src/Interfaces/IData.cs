@@ -82,5 +82,9 @@ namespace Client
         void SetTicketDeleted(string docId, AllTicketsTypes type);
 
         List<DocumentModel> GetDocumentList();
+        void SetDocInLDB(DocumentModel doc);
+        void SetSignCorrect(string docId, bool isSignCorrect);
+        void UpdateTimeStamp(string docId, byte[] timeStamp);
+        bool IsTicketInLDB(string ticketId);
     }
 }

@@ -50,5 +50,9 @@ namespace Client
         void _SendPaperDoc(string receiverOrgId, string relatedDocId, string text);
 
         void _SetPermissions(string login, PermissionEnum[] permissions);
+
+        DocumentModel GetDocumentInfo(string docId);
+
+        void SetDocsInLDB(string[] docIds);
     }
 }
