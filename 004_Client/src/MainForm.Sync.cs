@@ -58,10 +58,36 @@ namespace Client
         /// </summary>
         private void StartRenew(bool isReloadAll)
         {
-            if (isUpdating)
+            if (isUpdating || !LoadOrgData())
                 return;
             isUpdating = true;
             isUpdating = updateWorker.StartUpdate(isReloadAll, settings.CheckNotSendedTickets);
+        }
+
+        /// <summary>
+        /// Сведения своей организации и права пользователя (ClientInfo), без которых обновление не идет;
+        /// при входе они загружаются, только когда сертификат еще не выбран
+        /// </summary>
+        private bool LoadOrgData()
+        {
+            if (ClientInfo.GlobalPermissions != null)
+                return true;
+            try
+            {
+                ClientInfo.GetOrgData(clientProfile);
+                ShowInfoConnectionStatus(true);
+                return true;
+            }
+            catch (OperatorException ex)
+            {
+                ShowErrorWindow("Не удалось получить информацию по организации", ex.Message);
+            }
+            catch (System.Net.WebException ex)
+            {
+                ShowInfoConnectionStatus(false);
+                ShowComment(ex.Message);
+            }
+            return false;
         }
 
         private void RenewSelected()
