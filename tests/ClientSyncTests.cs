@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Client;
+using Client.Models;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// DataRenewer against the operator stand-in (OPERATOR_URL, default http://127.0.0.1:8091): documents sent
+    /// by b.admin (organisation B) are loaded into a fresh mailbox of a.clerk (organisation A).
+    /// </summary>
+    public class ClientSyncTests
+    {
+        static readonly string Url = (Environment.GetEnvironmentVariable("OPERATOR_URL") ?? "http://127.0.0.1:8091").TrimEnd('/');
+
+        static ClientSyncTests()
+        {
+            var settings = (SettingsBase)typeof(SoapInfo).Assembly.GetType("Client.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["Client_UserService_UserService"] = Url + "/userservice.asmx";
+            settings["Client_AdditionalInfo_AdditionalInfo"] = Url + "/AdditionalInfo.asmx";
+        }
+
+        class Receiver : IWorkResultsReceiver
+        {
+            public void ShowComment(string comment) { }
+            public void ShowErrorWindow(string error, string errorDetail) { }
+            public void ShowErrorWindow(string error, string errorDetail, IWin32Window owner) { }
+            public void ShowInfoConnectionStatus(bool isConnected) { }
+            public void UpdateControls() { }
+            public void WorkCompleted() { }
+        }
+
+        /// <summary>An invoice from organisation B to A, signed by b.admin and sent; returns its id.</summary>
+        static string SendFromB(string number)
+        {
+            var name = "ON_NSCHFDOPPR_2ZZ1111111111_2ZZ2222222222_20240301_" + Guid.NewGuid();
+            var data = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><Файл ИдФайл=\"" + name + "\" ВерсФорм=\"5.01\" ВерсПрог=\"test\">"
+                + "<Документ КНД=\"1115131\"><СвСчФакт НомерСчФ=\"" + number + "\" ДатаСчФ=\"01.03.2024\"/></Документ></Файл>");
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            var cert = store.Certificates.Cast<X509Certificate2>().First(c => c.HasPrivateKey && c.Subject.Contains("b.admin@beta.example"));
+            store.Close();
+            var signature = new CryptoAction().Sign(data, cert.Thumbprint, true);
+
+            var service = new Client.UserService.UserService { Url = Url + "/userservice.asmx" };
+            var created = service.CreateDoc2("b.admin", "beta-admin", name + ".xml", data, signature, "ON_SFAKT");
+            Assert.Equal(0, created.ResultCode);
+            Assert.Equal(0, service.SendDoc2("b.admin", "beta-admin", created.DocId).ResultCode);
+            return created.DocId;
+        }
+
+        static IClientProfile SignInFresh()
+        {
+            string dbPath;
+            return SignInFresh(out dbPath);
+        }
+
+        static IClientProfile SignInFresh(out string dbPath)
+        {
+            dbPath = Path.Combine(Path.GetTempPath(), "client-sync-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dbPath);
+            IClientProfile profile = new ClientProfile(new SoapInfo(), new SqliteReadWrite());
+            new EnterRegistrSign(profile).Login("a.clerk", "alpha-clerk", AppDomain.CurrentDomain.BaseDirectory, dbPath);
+            return profile;
+        }
+
+        static long Marker(byte[] timeStamp)
+        {
+            return timeStamp == null ? 0 : timeStamp.Aggregate(0L, (v, b) => (v << 8) | b);
+        }
+
+        static string[] NewIds(IClientProfile profile)
+        {
+            return profile.Operator._GetDocListRowVersionFromDate(profile.IData.ReturnLastTimeStamp(), DateTime.Today.AddDays(-1));
+        }
+
+        /// <summary>The steps of UpdateWorker's refresh, in its order; tamper runs on the loaded documents before they are stored.</summary>
+        static void Renew(IClientProfile profile, string[] ids, Action<List<DocumentModel>> tamper = null)
+        {
+            var renewer = new DataRenewer(profile, new Receiver(), new Set());
+            var cts = new CancellationTokenSource();
+            var docs = renewer.LoadDocSignature(renewer.GetBaseInfo(ids, true, cts), true, cts);
+            if (tamper != null)
+                tamper(docs);
+            renewer.SetDocsInLDB(docs, cts.Token);
+            renewer.CheckSignOnly(docs, true, cts.Token);
+            var withTickets = renewer.GetAndSendTickets(docs, true, cts);
+            renewer.UpdateDocTimestamp(true, withTickets.OrderBy(d => Marker(d.TimeStamp)));
+            renewer.CleanQueue();
+        }
+
+        [Fact]
+        public void Renew_LoadsNewDocumentsWithContentAndCorrectSignature_ThenNothingNew()
+        {
+            var first = SendFromB("S-1");
+            var second = SendFromB("S-2");
+            string dbPath;
+            var profile = SignInFresh(out dbPath);
+
+            Renew(profile, NewIds(profile));
+
+            var docs = profile.IData.GetDocumentList().Where(d => d.FileId == first || d.FileId == second).ToList();
+            Assert.Equal(new[] { "S-1", "S-2" }, docs.Select(d => d.Number).OrderBy(n => n));
+            Assert.All(docs, d =>
+            {
+                Assert.True(d.IsSignCorrect);
+                Assert.False(d.IsSender);
+                Assert.Equal("ООО \"Бета\"", d.CompanySenderName);
+                Assert.Equal("Получен", d.StatusDescription);
+            });
+            using (var conn = new SQLiteConnection("Data Source=" + Path.Combine(dbPath, "invoice2-a.clerk.sqlite")))
+            {
+                conn.Open();
+                var cmd = new SQLiteCommand("select count(*) from Files where length(FileContent) > 100 and DocId in (@first, @second)", conn);
+                cmd.Parameters.AddWithValue("@first", first);
+                cmd.Parameters.AddWithValue("@second", second);
+                Assert.Equal(2L, cmd.ExecuteScalar());
+            }
+            Assert.Empty(NewIds(profile));
+        }
+
+        [Fact]
+        public void Renew_SignatureNotOfTheContent_IsStoredAsNotCorrect()
+        {
+            var docId = SendFromB("S-3");
+            var profile = SignInFresh();
+
+            Renew(profile, new[] { docId }, docs => docs[0].FileContent[docs[0].FileContent.Length - 2] ^= 1);
+
+            var doc = profile.IData.GetDocumentList().Single(d => d.FileId == docId);
+            Assert.False(doc.IsSignCorrect);
+            Assert.Equal("S-3", doc.Number);
+        }
+
+        [Fact]
+        public void SyncMarker_AdvancesOnlyAfterTheTicketStep()
+        {
+            var profile = SignInFresh();
+            Renew(profile, NewIds(profile));
+            var before = profile.IData.ReturnLastTimeStamp();
+            var docId = SendFromB("S-4");
+
+            var renewer = new DataRenewer(profile, new Receiver(), new Set());
+            var cts = new CancellationTokenSource();
+            var docs = renewer.LoadDocSignature(renewer.GetBaseInfo(new[] { docId }, true, cts), true, cts);
+            renewer.SetDocsInLDB(docs, cts.Token);
+            Assert.Equal(before, profile.IData.ReturnLastTimeStamp());
+            Assert.Equal(new[] { docId }, NewIds(profile));
+
+            renewer.UpdateDocTimestamp(true, renewer.GetAndSendTickets(docs, true, cts));
+
+            Assert.True(Marker(profile.IData.ReturnLastTimeStamp()) > Marker(before));
+            Assert.Empty(NewIds(profile));
+        }
+    }
+}
