@@ -60,8 +60,10 @@ namespace Client
         {
             if (isUpdating || !LoadOrgData())
                 return;
+            // Задачи обновления могут завершиться (WorkCompleted) раньше, чем StartUpdate вернет управление
             isUpdating = true;
-            isUpdating = updateWorker.StartUpdate(isReloadAll, settings.CheckNotSendedTickets);
+            if (!updateWorker.StartUpdate(isReloadAll, settings.CheckNotSendedTickets))
+                isUpdating = false;
         }
 
         /// <summary>
