@@ -81,6 +81,12 @@ namespace Client
         short GetDocSubType(int id);
         void SetTicketDeleted(string docId, AllTicketsTypes type);
 
+        List<DocumentModel> GetDocumentList();
+        void SetDocInLDB(DocumentModel doc);
+        void SetSignCorrect(string docId, bool isSignCorrect);
+        void UpdateTimeStamp(string docId, byte[] timeStamp);
+        bool IsTicketInLDB(string ticketId);
+
         /// <summary>
         /// Заносит уведомление оператора в почтовый ящик, если его там еще нет
         /// </summary>

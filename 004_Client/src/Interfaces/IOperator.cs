@@ -52,6 +52,10 @@ namespace Client
 
         void _SetPermissions(string login, PermissionEnum[] permissions);
 
+        DocumentModel GetDocumentInfo(string docId);
+
+        void SetDocsInLDB(string[] docIds);
+
         /// <summary>
         /// Блокирует активного пользователя организации, разблокирует заблокированного
         /// </summary>
