@@ -1,5 +1,11 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Client.Models;
+using Ru.TorvaTro.Nalog;
+using Ru.TorvaTro.Nalog.Common;
 using Ru.TorvaTro.Nalog.Pdf;
 
 namespace Client
@@ -9,6 +15,142 @@ namespace Client
     /// </summary>
     public class BaseNotification
     {
+        /// <summary>
+        /// Имя файла квитанции R_T_A_O_GGGGMMDD_N (A - получатель, O - отправитель, N - идентификатор файла)
+        /// </summary>
+        protected static string MakeFileName(string r_t, string recipientId, string senderId, Guid fileId)
+        {
+            return new FileNameStruct(r_t, recipientId, senderId, DateTime.Now.ToString("yyyyMMdd"), fileId.ToString()).ToString();
+        }
+
+        /// <summary>
+        /// Сертификат, которым пользователь подписывает квитанции
+        /// </summary>
+        protected static X509Certificate2 SignerCertificate(Set set)
+        {
+            CryptoAction crypto = new CryptoAction();
+            return crypto.GetCertificate(crypto.GetClientCertificateHash(set));
+        }
+
+        /// <summary>
+        /// Поле субъекта сертификата (SN, G, T, CN ...); null - поля нет
+        /// </summary>
+        protected static string SubjectField(X509Certificate2 cert, string name)
+        {
+            foreach (string line in cert.SubjectName.Format(true).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (line.StartsWith(name + "=", StringComparison.Ordinal))
+                    return line.Substring(name.Length + 1).Trim('"');
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// ФИО подписанта из сертификата: фамилия (SN) и имя с отчеством (G), иначе из CN
+        /// </summary>
+        protected static PersonName SignerName(X509Certificate2 cert)
+        {
+            string surname = SubjectField(cert, "SN");
+            string given = SubjectField(cert, "G");
+            if (surname == null || given == null)
+            {
+                string[] cn = cert.GetNameInfo(X509NameType.SimpleName, false).Split(new[] { ' ' }, 2);
+                surname = cn[0];
+                given = cn.Length > 1 ? cn[1] : cn[0];
+            }
+            string[] names = given.Split(new[] { ' ' }, 2);
+            return new PersonName { FamilyName = surname, Name = names[0], MiddleName = names.Length > 1 ? names[1] : null };
+        }
+
+        /// <summary>
+        /// Должность подписанта из сертификата (T)
+        /// </summary>
+        protected static string SignerTitle(X509Certificate2 cert)
+        {
+            return SubjectField(cert, "T") ?? "Уполномоченное лицо";
+        }
+
+        /// <summary>
+        /// Проверяет подпись полученной квитанции; неверная подпись только снимает признак IsSignCorrect
+        /// </summary>
+        protected static void CheckTicketSign(DocumentModel ticketModel)
+        {
+            try
+            {
+                new CryptoAction().CheckSignature(ticketModel.FileContent, ticketModel.Signature);
+                ticketModel.IsSignCorrect = true;
+            }
+            catch (System.Security.Cryptography.CryptographicException)
+            {
+                ticketModel.IsSignCorrect = false;
+            }
+        }
+
+        /// <summary>
+        /// Тип подтверждения оператора: тот из types, под которым его идентификатор записан у документа
+        /// </summary>
+        protected static void SetTicketType(DocumentModel ticketModel, DocumentModel doc, params AllTicketsTypes[] types)
+        {
+            if (doc.ExistingTickets == null)
+                return;
+            foreach (AllTicketsTypes type in types)
+            {
+                string id;
+                if (doc.ExistingTickets.TryGetValue(type, out id) && string.Equals(ticketModel.FileId, id, StringComparison.OrdinalIgnoreCase))
+                {
+                    ticketModel.TicketType = type;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Дата и время из квитанции ("ДД.ММ.ГГГГ", "ЧЧ.ММ.СС"); не разобранные - DateTime.MinValue
+        /// </summary>
+        protected static DateTime TicketDate(string date, string time)
+        {
+            DateTime result;
+            DateTime.TryParseExact(date + " " + time, "dd.MM.yyyy HH.mm.ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
+            return result;
+        }
+
+        /// <summary>
+        /// Подписывает квитанцию сертификатом пользователя, отправляет ее оператору к документу parentDocId
+        /// и сохраняет в локальной БД
+        /// </summary>
+        /// <returns>Квитанция, как она сохранена</returns>
+        protected static DocumentModel SignAndSend(IClientProfile clientProfile, Set set, string parentDocId, Guid fileId, string fileName,
+                                                   byte[] xml, AllTicketsTypes ticketType, string formatVersion)
+        {
+            CryptoAction crypto = new CryptoAction();
+            byte[] sig = crypto.Sign(xml, crypto.GetClientCertificateHash(set), true);
+
+            new Notification(clientProfile, set).SendDocReceipt(parentDocId, fileId.ToString(), fileName + ".xml", xml, sig,
+                new FileNameStruct(fileName).R_T);
+
+            DocumentModel ticket = new DocumentModel();
+            ticket.FileId = fileId.ToString();
+            ticket.ParentId = parentDocId;
+            ticket.FileName = fileName + ".xml";
+            ticket.FileContent = xml;
+            ticket.Signature = sig;
+            ticket.IsSignCorrect = true;
+            ticket.CreateDate = DateTime.Now;
+            ticket.TicketType = ticketType;
+            ticket.FormatVersion = formatVersion;
+            clientProfile.IData.AddTicketToLDB(ticket);
+            return ticket;
+        }
+
+        /// <summary>
+        /// Имя файла (ИдФайл) полученного документа или квитанции без расширения
+        /// </summary>
+        protected static string ReceivedFileName(DocumentModel received)
+        {
+            if (!string.IsNullOrEmpty(received.FileName))
+                return Path.GetFileNameWithoutExtension(received.FileName);
+            return Ru.TorvaTro.Xml.Util.DeserializeXmlToClass<Xml_Base_Class>(received.FileContent).IdFile;
+        }
     }
 
     /// <summary>
@@ -75,6 +217,21 @@ namespace Client
         public BasePRANNUL(IClientProfile clientProfile, Set set)
         {
         }
+
+        /// <summary>
+        /// Записывает полученное предложение об аннулировании в локальную БД
+        /// </summary>
+        public virtual void Write(IOperator oper, DocumentModel ticketModel, DocumentModel doc, bool isCheckSign)
+        {
+        }
+
+        /// <summary>
+        /// Отправляет получателю документа предложение об аннулировании с текстом причины
+        /// </summary>
+        public virtual DocumentModel SendPrannul(DocumentModel doc, string text, OrgModel orgModel)
+        {
+            return null;
+        }
     }
 
     /// <summary>
@@ -85,6 +242,21 @@ namespace Client
         public BaseUVUTOCH(IClientProfile clientProfile, Set set)
         {
         }
+
+        /// <summary>
+        /// Записывает полученное уведомление об уточнении в локальную БД
+        /// </summary>
+        public virtual void Write(IOperator oper, DocumentModel ticketModel, DocumentModel doc, bool isCheckSign)
+        {
+        }
+
+        /// <summary>
+        /// Отправляет отправителю полученного документа уведомление об уточнении с текстом
+        /// </summary>
+        public virtual DocumentModel SendUvutoch(DocumentModel doc, string text, OrgModel orgModel)
+        {
+            return null;
+        }
     }
 
     /// <summary>
@@ -93,6 +265,13 @@ namespace Client
     public class BaseError : BaseNotification
     {
         public BaseError(IClientProfile clientProfile, Set set)
+        {
+        }
+
+        /// <summary>
+        /// Записывает полученное от оператора сообщение об ошибке в локальную БД
+        /// </summary>
+        public virtual void Write(IOperator oper, DocumentModel ticketModel, DocumentModel doc, bool isCheckSign)
         {
         }
     }

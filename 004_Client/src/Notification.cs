@@ -94,8 +94,7 @@ namespace Client
             // rather than values read at construction.
             @set.Load();
             string certHash = crypto.GetClientCertificateHash(@set);
-            // The signature covers rawBin, which is kept locally in full below, while the send
-            // passes null data with only the signature.
+            // The signature covers rawBin, which is sent with it and kept locally in full below.
             byte[] sig = crypto.Sign(rawBin, certHash, true);
 
             // One identifier serves both the sent receipt and the local record; it is upper-cased
@@ -104,7 +103,7 @@ namespace Client
 
             // Sending precedes the local save, so a failed send leaves no local ticket claiming an
             // answer went out.
-            SendDocReceipt(parentDocId, FileId.ToString(), fileName, null, sig, DocDesc.GetTypeString(answerType));
+            SendDocReceipt(parentDocId, FileId.ToString(), fileName, rawBin, sig, DocDesc.GetTypeString(answerType));
 
             DocumentModel docModel = new DocumentModel();
             docModel.FileName = fileName;
