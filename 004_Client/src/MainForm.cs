@@ -24,6 +24,7 @@ namespace Client
             this.login = login;
             this.putSign = putSign;
             this.Text = string.Format("{0} - {1}", this.Text, login);
+            InitSendCommands();
         }
 
         private void MainForm_Load(object sender, EventArgs e)

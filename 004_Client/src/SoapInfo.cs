@@ -10,7 +10,7 @@ namespace Client
     /// Оператор ЭДО через веб-службы UserService и AdditionalInfo.
     /// Результат с ненулевым кодом возврата бросает OperatorException с кодом оператора.
     /// </summary>
-    public class SoapInfo : IOperator
+    public partial class SoapInfo : IOperator
     {
         private readonly UserService.UserService userService = new UserService.UserService();
         private readonly AdditionalInfo.AdditionalInfo additionalInfo = new AdditionalInfo.AdditionalInfo();

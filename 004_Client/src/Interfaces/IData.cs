@@ -80,5 +80,7 @@ namespace Client
         string GetTicketSignGuid(string ticketId);
         short GetDocSubType(int id);
         void SetTicketDeleted(string docId, AllTicketsTypes type);
+
+        void AddSendDocToLDB(DocumentModel doc);
     }
 }

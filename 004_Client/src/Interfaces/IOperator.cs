@@ -50,5 +50,15 @@ namespace Client
         void _SendPaperDoc(string receiverOrgId, string relatedDocId, string text);
 
         void _SetPermissions(string login, PermissionEnum[] permissions);
+
+        /// <summary>
+        /// Создает у оператора документ с подписью; возвращает его идентификатор
+        /// </summary>
+        string _CreateDoc(string docName, byte[] docData, byte[] signature, string docType);
+
+        /// <summary>
+        /// Отправляет созданный документ получателю (mchd - МЧД подписанта-физического лица, иначе null)
+        /// </summary>
+        void _SendDoc(string docId, string mchd);
     }
 }
