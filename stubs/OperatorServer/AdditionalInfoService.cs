@@ -107,7 +107,8 @@ namespace OperatorServer
             {
                 var kind = (r.FileName ?? r.Type ?? "").ToUpperInvariant();
                 var rc = info.Receipts;
-                if (kind.StartsWith("DP_PDPOL")) rc.pod_pol_sf = r.Id;
+                if (r.Slot != null) typeof(Receipts).GetProperty(r.Slot)?.SetValue(rc, r.Id);
+                else if (kind.StartsWith("DP_PDPOL")) rc.pod_pol_sf = r.Id;
                 else if (kind.StartsWith("DP_PDOTPR")) rc.pod_otp_sf = r.Id;
                 else if (kind.StartsWith("DP_IZVPOL")) rc.izv_pol_sf = r.Id;
                 else if (kind.StartsWith("DP_UVUTOCH")) rc.utoch_sf = r.Id;

@@ -40,7 +40,7 @@ namespace OperatorServer
         public string ClientVersion { get; set; } public string InstallPath { get; set; } public DateTime LastLogin { get; set; }
     }
 
-    public class Doc
+    public partial class Doc
     {
         public string Id { get; set; } public string ParentId { get; set; } public string FileName { get; set; } public string Type { get; set; }
         public string SenderId { get; set; } public string RecipientId { get; set; } public string Author { get; set; }
@@ -75,10 +75,11 @@ namespace OperatorServer
         public long RowVersion { get; set; }
     }
 
-    public class Store
+    public partial class Store
     {
         static readonly JsonSerializerOptions Json = new() { WriteIndented = true };
         readonly string statePath;
+        readonly string certDir;
         readonly Dictionary<string, string> tokens = new();
         public State S { get; }
         public object Lock { get; } = new();
@@ -91,7 +92,7 @@ namespace OperatorServer
             statePath = Path.Combine(dataDir, "state.json");
             var from = File.Exists(statePath) ? statePath : seedPath;
             S = JsonSerializer.Deserialize<State>(File.ReadAllText(from), Json);
-            var certDir = Path.GetDirectoryName(Path.GetFullPath(seedPath));
+            certDir = Path.GetDirectoryName(Path.GetFullPath(seedPath));
             foreach (var u in S.Users.Where(x => x.CertFiles.Count > 0))
             {
                 u.CertHashes.Clear();
@@ -238,6 +239,7 @@ namespace OperatorServer
             if (d.Signature == null || d.Signature.Length == 0) throw new OpError(OpError.WrongStatus, "Документ не подписан");
             if (u.IsNaturalPerson && string.IsNullOrEmpty(mchdId)) throw new OpError(OpError.BadParams, "Для подписи физического лица нужна МЧД");
             d.IsSent = true; d.SendDate = DateTime.Now; d.MchdId = mchdId; d.RowVersion = ++S.RowVersion;
+            OperatorTicket(d, d, "DP_PDOTPR", "pod_otp_sf");
             Save();
         }
 
@@ -256,6 +258,7 @@ namespace OperatorServer
             if (d.ParentId == null && d.RecipientId == u.OrgId && d.DeliveryDate == default)
             {
                 d.DeliveryDate = DateTime.Now;
+                OperatorTicket(d, d, "DP_PDPOL", "pod_pol_sf");
                 Save();
             }
             return d.Content;
@@ -287,14 +290,16 @@ namespace OperatorServer
             var id = string.IsNullOrEmpty(receiptId) ? Guid.NewGuid().ToString() : receiptId;
             if (S.Docs.Any(x => string.Equals(x.Id, id, StringComparison.OrdinalIgnoreCase))) throw new OpError(OpError.Exists, "Квитанция уже существует");
             var other = parent.SenderId == u.OrgId ? parent.RecipientId : parent.SenderId;
-            S.Docs.Add(new Doc
+            var receipt = new Doc
             {
                 Id = id, ParentId = parent.Id, FileName = receiptName, Type = receiptType, SenderId = u.OrgId, RecipientId = other,
                 Author = u.Login, Content = data, Signature = signature, MchdId = mchdId, CreateDate = DateTime.Now, SendDate = DateTime.Now,
                 IsSent = true, RowVersion = ++S.RowVersion
-            });
+            };
+            S.Docs.Add(receipt);
             parent.Receipts.Add(id);
             parent.RowVersion = S.RowVersion;
+            PlaceReceipt(parent, receipt);
             Save();
         }
 
