@@ -1,0 +1,274 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using Client;
+using Client.Classes;
+using Client.Classes.NotificationRealization;
+using Client.Models;
+using Ru.TorvaTro.Xml;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Sending documents and the receipt exchange against the operator stand-in (OPERATOR_URL, default
+    /// http://127.0.0.1:8091): a.clerk of organisation A (2ZZ1111111111) sends to B (2ZZ2222222222), b.admin answers.
+    /// </summary>
+    public class ClientSendTests
+    {
+        const string OrgA = "2ZZ1111111111", OrgB = "2ZZ2222222222";
+
+        static ClientSendTests()
+        {
+            var url = (Environment.GetEnvironmentVariable("OPERATOR_URL") ?? "http://127.0.0.1:8091").TrimEnd('/');
+            var settings = (SettingsBase)typeof(SoapInfo).Assembly.GetType("Client.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["Client_UserService_UserService"] = url + "/userservice.asmx";
+            settings["Client_AdditionalInfo_AdditionalInfo"] = url + "/AdditionalInfo.asmx";
+        }
+
+        class User
+        {
+            public IClientProfile Profile;
+            public Set Set;
+            public OrgModel Org;
+            public string Login;
+            public string DbFile;
+
+            /// <summary>A value of the user's mailbox.</summary>
+            public object Sql(string sql, string id)
+            {
+                using (var conn = new SQLiteConnection("Data Source=" + DbFile))
+                {
+                    conn.Open();
+                    using (var cmd = new SQLiteCommand(sql, conn))
+                    {
+                        cmd.Parameters.AddWithValue("@id", id);
+                        return cmd.ExecuteScalar();
+                    }
+                }
+            }
+
+            /// <summary>Makes this user the signed-in one (AuthInfo is the program's static session).</summary>
+            public User Act()
+            {
+                AuthInfo.Login = Login;
+                return this;
+            }
+        }
+
+        /// <summary>Signs in with a new mailbox; the certificate is the one of the store that the operator lists for the login.</summary>
+        static User SignIn(string login, string password)
+        {
+            var profile = new ClientProfile(new SoapInfo(), new SqliteReadWrite());
+            var dbPath = Path.Combine(Path.GetTempPath(), "client-send-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dbPath);
+            new EnterRegistrSign(profile).Login(login, password, AppDomain.CurrentDomain.BaseDirectory, dbPath);
+            var hashes = profile.Operator.GetCertHashes();
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadOnly);
+            var hash = store.Certificates.Cast<X509Certificate2>().Where(c => c.HasPrivateKey)
+                .Select(c => c.Thumbprint).FirstOrDefault(t => hashes.Contains(t, StringComparer.OrdinalIgnoreCase));
+            store.Close();
+            var set = new Set { ClientCertificates = new List<ClientCertificate>() };
+            if (hash != null)
+                set.ClientCertificates.Add(new ClientCertificate { Login = login, CertificateHash = hash });
+            var org = profile.Operator._GetOrgInfo(profile.Operator._GetOrgId());
+            return new User { Profile = profile, Set = set, Org = org, Login = login, DbFile = Path.Combine(dbPath, "invoice2-" + login + ".sqlite") }.Act();
+        }
+
+        /// <summary>A small invoice (УПД, function СЧФ) of A to B in a file named as the tax service names it.</summary>
+        static string InvoiceFile(string from = OrgA, string to = OrgB)
+        {
+            var name = string.Format("ON_NSCHFDOPPR_{0}_{1}_{2:yyyyMMdd}_{3}", to, from, DateTime.Now, Guid.NewGuid());
+            var path = Path.Combine(Path.GetTempPath(), name + ".xml");
+            File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"windows-1251\"?>\n<Файл ИдФайл=\"" + name + "\" ВерсФорм=\"5.01\">" +
+                "<Документ КНД=\"1115131\" Функция=\"СЧФ\"><СвСчФакт НомерСчФ=\"17\" ДатаСчФ=\"15.01.2024\" /></Документ></Файл>",
+                Encoding.GetEncoding("windows-1251"));
+            return path;
+        }
+
+        /// <summary>The document as the recipient gets it from the operator.</summary>
+        static DocumentModel Received(User user, DocumentModel sent)
+        {
+            return new DocumentModel
+            {
+                FileId = sent.FileId, FileName = sent.FileName, id = 1,
+                FileContent = user.Profile.Operator._GetContent(sent.FileId), Signature = user.Profile.Operator._GetSignature(sent.FileId)
+            };
+        }
+
+        /// <summary>A receipt of the document as the operator keeps it: its content and signature, which must verify.</summary>
+        static byte[] ReceiptAtOperator(User user, DocumentModel doc, string receiptId)
+        {
+            Assert.Contains(receiptId, user.Profile.Operator._GetDocReceiptList(doc.FileId), StringComparer.OrdinalIgnoreCase);
+            var content = user.Profile.Operator._GetContent(receiptId);
+            new CryptoAction().CheckSignature(content, user.Profile.Operator._GetSignature(receiptId));
+            return content;
+        }
+
+        [Fact]
+        public void Send_SignsCreatesAndSendsTheFile_StoresItAsOutgoing()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+
+            var doc = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+
+            Assert.Null(doc.Comment);
+            Assert.Equal(new object[] { DocType.ON_SFAKT, "СЧФ", "17", OrgB }, new object[] { doc.DocType, doc.Function, doc.Number, doc.CompanyReceiver });
+            var content = a.Profile.Operator._GetContent(doc.FileId);
+            new CryptoAction().CheckSignature(content, a.Profile.Operator._GetSignature(doc.FileId));
+            Assert.Equal("5.01", a.Profile.IData.GetFormatVersion(doc.FileId));
+            Assert.Equal(0L, Convert.ToInt64(a.Sql("select IsReceiver from Files where DocId = @id", doc.FileId)));
+        }
+
+        [Fact]
+        public void Send_WithoutRight_ComesBackWithTheOperatorsComment_AndIsNotStored()
+        {
+            var b = SignIn("b.clerk", "beta-clerk");
+
+            var doc = MainForm.SendFile(b.Profile, b.Set, InvoiceFile(OrgB, OrgA));
+
+            Assert.Null(doc.FileId);
+            Assert.Contains("Sfakt_SendDoc", doc.Comment);
+        }
+
+        [Fact]
+        public void Send_RefusesAFileNotNamedAsTheTaxServiceNamesIt()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var path = Path.Combine(Path.GetTempPath(), "invoice-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.Copy(InvoiceFile(), path);
+
+            var ex = Assert.Throws<ClientException>(() => MainForm.SendFile(a.Profile, a.Set, path));
+            Assert.Contains("не является именем файла обмена", ex.Message);
+        }
+
+        [Fact]
+        public void Send_RefusesADocumentWithoutACertificateForTheLogin()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            a.Set.ClientCertificates.Clear();
+            var path = InvoiceFile();
+
+            var ex = Assert.Throws<ClientException>(() => MainForm.SendFile(a.Profile, a.Set, path));
+            Assert.Equal("Не выбран сертификат пользователя", ex.Message);
+        }
+
+        public static TheoryData<string> Versions = new TheoryData<string> { "1.02", "1.03" };
+
+        [Theory]
+        [MemberData(nameof(Versions))]
+        public void NoticeOfReceipt_OfTheDocumentAndOfTheOperatorsConfirmation_ReadsBackAndVerifies(string version)
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var b = SignIn("b.admin", "beta-admin");
+            var doc = Received(b, sent);
+            var factory = new NotificationFactory();
+
+            factory.CreateIZVPOL(new DocumentModel { FormatVersion = version }, b.Profile, b.Set).SendIzvPolDoc(doc, null, b.Org);
+
+            var toSender = ReceiptAtOperator(b, doc, (string)b.Sql("select DocId from Tickets where ParentId = @id and Type = 1", doc.FileId));
+            var head = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.Xml_Base_Class>(toSender);
+            Assert.Equal(version, head.FormatVersion);
+            if (version == "1.02")
+            {
+                var izv = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_IZVPOL.DP_IZVPOL_v1_02>(toSender).Document;
+                Assert.Equal(new[] { OrgB, Path.GetFileNameWithoutExtension(doc.FileName), OrgA, "ООО \"Альфа\"" },
+                    new[] { izv.EdoMemberInfo.Id, izv.NotificationInfo.ReceiptFileInfo.FileName, izv.DocumentSender.Id,
+                            ((Ru.TorvaTro.Nalog.DP_IZVPOL.v1_02.CompanyInfo)izv.DocumentSender.Item).OrgName });
+                Assert.Equal(Convert.ToBase64String(doc.Signature), izv.NotificationInfo.ReceiptFileInfo.Signature.Single());
+                Assert.Equal("Смирнов", izv.Signer.PersonName.FamilyName);
+            }
+            else
+            {
+                var izv = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_IZVPOL.DP_IZVPOL_v1_03>(toSender).Document;
+                Assert.Equal(new[] { OrgB, Path.GetFileNameWithoutExtension(doc.FileName), OrgA },
+                    new[] { izv.EdoMemberInfo.Id, izv.NotificationInfo.ReceiptFileInfo.FileName, izv.DocumentSender.Id });
+                Assert.Equal(Ru.TorvaTro.Nalog.DP_IZVPOL.v1_03.ItemChoiceType1.ЮЛ, izv.DocumentSender.ItemElementName);
+                Assert.Equal("Директор", izv.Signer.Title);
+            }
+
+            // The sender's notice of receipt of the operator's confirmation of the sending date names the operator.
+            a.Act();
+            var confirmation = a.Profile.Operator._GetDocReceiptList(sent.FileId).First();
+            sent.ExistingTickets = new Dictionary<AllTicketsTypes, string> { { AllTicketsTypes.ConfirmOtpDoc, confirmation } };
+            factory.CreateIZVPOL(new DocumentModel { FormatVersion = version }, a.Profile, a.Set).SendIzvFromSender(sent, null, a.Org, null);
+
+            var onConfirmation = ReceiptAtOperator(a, sent, (string)a.Sql("select DocId from Tickets where ParentId = @id and Type = 1", sent.FileId));
+            var received = version == "1.02"
+                ? Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_IZVPOL.DP_IZVPOL_v1_02>(onConfirmation).Document.DocumentSender.Item
+                : (object)Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_IZVPOL.DP_IZVPOL_v1_03>(onConfirmation).Document.DocumentSender.Item;
+            Assert.Contains("EdoOperatorInfo", received.GetType().Name);
+        }
+
+        [Theory]
+        [MemberData(nameof(Versions))]
+        public void Clarification_OfAReceivedDocument_ReadsBackAndVerifies(string version)
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var b = SignIn("b.admin", "beta-admin");
+            var doc = Received(b, sent);
+
+            var ticket = new NotificationFactory().CreateUVUTOCH(new DocumentModel { FormatVersion = version }, b.Profile, b.Set)
+                .SendUvutoch(doc, "Неверно указан номер договора", b.Org);
+
+            var xml = ReceiptAtOperator(b, doc, ticket.FileId);
+            Assert.Equal(version, Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.Xml_Base_Class>(xml).FormatVersion);
+            var text = version == "1.02"
+                ? Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_UVUTOCH.DP_UVUTOCH_v1_02>(xml).Document.RefineInfo.RefineText
+                : Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_UVUTOCH.DP_UVUTOCH_v1_03>(xml).Document.RefineInfo.RefineText;
+            Assert.Equal("Неверно указан номер договора", text);
+            Assert.Equal(xml, b.Profile.IData.GetTicketContent(ticket.FileId));
+        }
+
+        [Fact]
+        public void ProposalOfAnnulment_OfASentDocument_ReadsBackAndVerifies()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+
+            var ticket = new NotificationFactory().CreatePRANNUL(a.Profile, a.Set).SendPrannul(sent, "Документ выставлен ошибочно", a.Org);
+
+            var prannul = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_PRANNUL.DP_PRANNUL_v1_01>(ReceiptAtOperator(a, sent, ticket.FileId)).Document;
+            Assert.Equal(new[] { OrgA, OrgB, Path.GetFileNameWithoutExtension(sent.FileName), "Документ выставлен ошибочно" },
+                new[] { prannul.SenderInfo.Id, prannul.RecipientInfo.Id, prannul.RevocationInfo.FileInfo.FileName, prannul.RevocationInfo.RevocationText });
+        }
+
+        [Fact]
+        public void OperatorsConfirmations_OfSendingAndReceipt_AreWrittenWithTheirTypeAndVerifiedSignature()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var b = SignIn("b.admin", "beta-admin");
+            Received(b, sent);
+            a.Act();
+            var ids = a.Profile.Operator._GetDocReceiptList(sent.FileId);
+            sent.ExistingTickets = new Dictionary<AllTicketsTypes, string> { { AllTicketsTypes.ConfirmOtpDoc, ids[0] }, { AllTicketsTypes.ConfirmPolDoc, ids[1] } };
+            var factory = new NotificationFactory();
+
+            foreach (var id in ids)
+            {
+                var ticket = new DocumentModel { FileId = id, ParentId = sent.FileId, FormatVersion = "1.03",
+                    FileContent = a.Profile.Operator._GetContent(id), Signature = a.Profile.Operator._GetSignature(id) };
+                if (id == ids[0])
+                    factory.CreatePDOTPR(ticket, a.Profile, a.Set).Write(a.Profile.Operator, ticket, sent, true);
+                else
+                    factory.CreatePDPOL(ticket, a.Profile, a.Set).Write(a.Profile.Operator, ticket, sent, true);
+                Assert.True(ticket.IsSignCorrect);
+            }
+
+            Assert.Equal(new[] { (int)AllTicketsTypes.ConfirmOtpDoc, (int)AllTicketsTypes.ConfirmPolDoc },
+                ids.Select(id => Convert.ToInt32(a.Sql("select Type from Tickets where DocId = @id and IsSignCorrect = 1", id))));
+            var info = factory.CreatePDOTPR(new DocumentModel { FormatVersion = "1.03" }, a.Profile, a.Set)
+                .Deserialize(a.Profile.IData.GetTicketContent(ids[0]));
+            Assert.Equal(new[] { "2ZZ", Path.GetFileNameWithoutExtension(sent.FileName), OrgB }, new[] { info.idOperator, info.parentDocName, info.idReceiver });
+        }
+    }
+}
