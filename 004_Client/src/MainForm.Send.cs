@@ -146,8 +146,10 @@ namespace Client
             }
 
             doc.CreateDate = doc.SendDate = DateTime.Now;
+            doc.Status = 1;
+            doc.IsSignCorrect = true;
             doc.CompanyReceiverDetails = clientProfile.Operator._GetOrgInfo(name.A);
-            clientProfile.IData.AddSendDocToLDB(doc);
+            clientProfile.IData.SetDocInLDB(doc);
             return doc;
         }
 

@@ -24,12 +24,14 @@ namespace Client
             this.login = login;
             this.putSign = putSign;
             this.Text = string.Format("{0} - {1}", this.Text, login);
+            InitSyncCommands();
             InitSendCommands();
         }
 
         private void MainForm_Load(object sender, EventArgs e)
         {
             settings = new Set().Load();
+            StartSync();
         }
 
         #region IWorkResultsReceiver Members
@@ -74,11 +76,13 @@ namespace Client
 
         public void UpdateControls()
         {
+            ReloadList();
         }
 
         public void WorkCompleted()
         {
             ShowComment(null);
+            SyncCompleted();
         }
 
         #endregion

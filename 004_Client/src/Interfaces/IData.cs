@@ -81,6 +81,10 @@ namespace Client
         short GetDocSubType(int id);
         void SetTicketDeleted(string docId, AllTicketsTypes type);
 
-        void AddSendDocToLDB(DocumentModel doc);
+        List<DocumentModel> GetDocumentList();
+        void SetDocInLDB(DocumentModel doc);
+        void SetSignCorrect(string docId, bool isSignCorrect);
+        void UpdateTimeStamp(string docId, byte[] timeStamp);
+        bool IsTicketInLDB(string ticketId);
     }
 }

@@ -60,5 +60,9 @@ namespace Client
         /// Отправляет созданный документ получателю (mchd - МЧД подписанта-физического лица, иначе null)
         /// </summary>
         void _SendDoc(string docId, string mchd);
+
+        DocumentModel GetDocumentInfo(string docId);
+
+        void SetDocsInLDB(string[] docIds);
     }
 }
