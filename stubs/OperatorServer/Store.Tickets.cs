@@ -26,8 +26,9 @@ namespace OperatorServer
         static string NameOf(string fileName) => Path.GetFileNameWithoutExtension(fileName ?? "");
 
         /// <summary>Makes the operator's confirmation (kind DP_PDOTPR or DP_PDPOL) of file, a document or a receipt of
-        /// parent, and adds it to parent's receipts in slot.</summary>
-        public Doc OperatorTicket(Doc parent, Doc file, string kind, string slot)
+        /// parent, and adds it to parent's receipts in slot; changed marks parent as changed (a new row version) for the
+        /// next refresh of both sides.</summary>
+        public Doc OperatorTicket(Doc parent, Doc file, string kind, string slot, bool changed = true)
         {
             var op = S.Operator;
             bool sent = kind == "DP_PDOTPR";
@@ -63,7 +64,7 @@ namespace OperatorServer
             };
             S.Docs.Add(ticket);
             parent.Receipts.Add(id);
-            parent.RowVersion = S.RowVersion;
+            if (changed) parent.RowVersion = S.RowVersion;
             return ticket;
         }
 

@@ -258,7 +258,8 @@ namespace OperatorServer
             if (d.ParentId == null && d.RecipientId == u.OrgId && d.DeliveryDate == default)
             {
                 d.DeliveryDate = DateTime.Now;
-                OperatorTicket(d, d, "DP_PDPOL", "pod_pol_sf");
+                // The recipient takes this confirmation in the same refresh; the sender, with the recipient's notice of receipt.
+                OperatorTicket(d, d, "DP_PDPOL", "pod_pol_sf", false);
                 Save();
             }
             return d.Content;
