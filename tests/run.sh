@@ -12,4 +12,7 @@ stubs/OperatorServer/bin/Debug/net10.0/OperatorServer --urls http://127.0.0.1:80
 server=$!
 trap 'kill $server 2>/dev/null || true' EXIT
 for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/8091) 2>/dev/null && break; sleep 1; done
+# 006 checks the signer's chain: the test CA of tests/data/006 (and its CRL, since Mono checks revocation) into Mono's Trust store
+certmgr -add -c Trust tests/data/006/ca.cer >/dev/null
+certmgr -add -crl Trust tests/data/006/ca.crl >/dev/null
 xvfb-run -a dotnet test tests/Tests.csproj --no-build -v q --logger "console;verbosity=normal"
