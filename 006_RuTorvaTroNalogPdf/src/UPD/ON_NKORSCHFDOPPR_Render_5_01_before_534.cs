@@ -4,10 +4,10 @@ using System.Linq;
 using System.Text;
 using System.Security.Cryptography.Pkcs;
 
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using Document = MigraDocCore.DocumentObjectModel.Document;
 
-using Ru.TorvaTro.Nalog.UPD;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01;
 using Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK;
