@@ -765,7 +765,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             // The recipient-side organisation name appears only when part 2 is present.
             if (part2 != null)
             {
-                str = part2.InfoEdoMembers.InfoSender.OrgName;
+                str = part2.Buyer.OrgNameDocExchCreator;
                 p = row[7].AddParagraph(string.Format(str));
                 p.Format.Alignment = ParagraphAlignment.Center;
             }
