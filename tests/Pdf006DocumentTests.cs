@@ -91,6 +91,14 @@ namespace Tests
                 InvoiceRows.Concat(new[] { "от 19.08.2017 № 981", "2 Доставка 796 ШТ 1 50.00 50.00 без акциза без НДС без НДС 50.00" }).ToArray(), InvoiceAcceptance);
         }
 
+        [Fact]
+        public void SCHFDOPPR_RendersTheInvoiceAndTheBuyersAcceptance()
+        {
+            AssertRenders((a, b, c, d, e) => new ON_SCHFDOPPR_Render_5_01(a, b, c, d, e), "005inv", "schfdoppr_501.xml", "schfdoppok_501.xml",
+                InvoiceRows.Concat(new[] { "от 24.03.16 № ММВ-7-15/155@", "2 Доставка 796 ШТ 1 50.00 50.00 без акциза без НДС без НДС 50.00" }).ToArray(),
+                InvoiceAcceptance.Concat(new[] { "составителя документа АО Покупатель ООО Продавец" }).ToArray());
+        }
+
         static readonly string[] CorrectionRows =
         {
             "Корректировочный счет-фактура № 3 от 20.03.2019", "Продавец: ООО Продавец", "ИНН/КПП покупателя: 7700000003/770001001",
@@ -128,6 +136,16 @@ namespace Tests
         {
             AssertRenders((a, b, c, d, e) => new ON_NKORSCHFDOPPR_Render_5_01_before_534(a, b, c, d, e), "005inv", "nkorschfdoppr_501.xml", "nkorschfdoppok_501.xml",
                 CorrectionRows.Concat(new[] { "от 12.10.20 № ЕД-7-26/736@" }).ToArray(), CorrectionAgreement);
+        }
+
+        [Fact]
+        public void Akt_RendersTheActAndTheCustomersAcceptance()
+        {
+            AssertRenders((a, b, c, d, e) => new Akt_Render5_01(a, b, c, d, e), "005act", "DP_IAKTPRM.xml", "DP_ZAKTPRM.xml",
+                new[] { "АКТ № 17 от 15.01.2024", "Исполнитель выполнил, а заказчик принял работы", "1 Монтаж 1 шт 1000.00 1000.00 200.00 1200.00",
+                    "Итого: 1000.00 200.00 1200.00", "ИСПОЛНИТЕЛЬ ЗАКАЗЧИК", "ООО «Ромашка»", "ИНН 7701000002 КПП 770101001",
+                    "Адрес 101000, г. Москва, Тверская, 1", "Директор, Иванов Иван Иванович" },
+                new[] { "Иванович Главный инженер, Петров Пётр" });
         }
 
         static byte[] Sign(byte[] data)
