@@ -99,6 +99,21 @@ namespace Tests
                 InvoiceAcceptance.Concat(new[] { "составителя документа АО Покупатель ООО Продавец" }).ToArray());
         }
 
+        [Fact]
+        public void NSCHFDOPPR_PaymentOrders_GoOnAFreshLineWhereTheMeasuredLineIsFull()
+        {
+            var win1251 = System.Text.Encoding.GetEncoding(1251);
+            string orders = string.Concat(Enumerable.Range(101, 15).Select(n => "<СвПРД НомерПРД=\"" + n + "\" ДатаПРД=\"10.01.2020\"/>"));
+            byte[] xml = win1251.GetBytes(win1251.GetString(Data("005inv", "nschfdoppr_501.xml")).Replace("<СвПокуп>", orders + "<СвПокуп>"));
+
+            string text = Text(new ON_NSCHFDOPPR_Render_5_01(xml, null, null, null, null));
+            // The orders past the measured width start a fresh line, under the first ones and without the label
+            Assert.Single(Regex.Matches(text, "К платежно-расчетному документу №:"));
+            Assert.Matches(Row("К платежно-расчетному документу №: 101 от 10.01.2020, 102 от 10.01.2020"), text);
+            Assert.Matches(new Regex(@"^[ \u00A0]+1\d\d от 10\.01\.2020, ", RegexOptions.Multiline), text);
+            Assert.Matches(Row("114 от 10.01.2020, 115 от 10.01.2020"), text);
+        }
+
         static readonly string[] CorrectionRows =
         {
             "Корректировочный счет-фактура № 3 от 20.03.2019", "Продавец: ООО Продавец", "ИНН/КПП покупателя: 7700000003/770001001",
