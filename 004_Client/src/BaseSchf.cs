@@ -3,7 +3,6 @@ using Client.Classes;
 using System;
 using Ru.TorvaTro.Nalog;
 using System.IO;
-using Utils;
 
 namespace Client
 {

@@ -12,7 +12,7 @@ namespace Client
     /// <summary>
     /// Действия с сертификатами пользователя и подписью (CMS, отсоединенная подпись)
     /// </summary>
-    public class CryptoAction
+    public partial class CryptoAction
     {
         /// <summary>
         /// Отпечаток сертификата, выбранного пользователем для текущего логина

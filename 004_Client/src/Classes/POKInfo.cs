@@ -8,5 +8,17 @@ namespace Client.Classes
     [Serializable]
     public class POKInfo
     {
+        /// <summary>
+        /// ФИО и должность лица, принявшего товары (результаты работ)
+        /// </summary>
+        public string LastName { get; set; }
+        public string FirstName { get; set; }
+        public string SecondName { get; set; }
+        public string Position { get; set; }
+
+        /// <summary>
+        /// Содержание операции (СодОпер), например "Товары приняты без претензий"
+        /// </summary>
+        public string OperationContent { get; set; }
     }
 }
