@@ -15,11 +15,11 @@ namespace Client
             this.clientProfile = clientProfile;
             this.doc = doc;
         }
-        public virtual void Deserialize()
+        public override void Deserialize()
         {
         }
 
-        public virtual void DeserializeFileFromLDB()
+        public override void DeserializeFileFromLDB()
         {
         }
 

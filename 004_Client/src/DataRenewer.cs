@@ -220,7 +220,8 @@ namespace Client
         }
 
         /// <summary>
-        /// Загружает квитанцию и передает ее обработчику ее вида, который записывает ее в ЛБД
+        /// Загружает квитанцию (или вторую часть документа - титул покупателя, заказчика) и передает ее
+        /// обработчику ее вида, который записывает ее в ЛБД
         /// </summary>
         private void WriteTicket(NotificationFactory factory, DocumentModel doc, string ticketId, bool isCheckSign)
         {
@@ -239,6 +240,8 @@ namespace Client
                 factory.CreatePDOTPR(ticket, clientProfile, set).Write(clientProfile.Operator, ticket, doc, isCheckSign);
             else if (kind.StartsWith("DP_IZVPOL"))
                 factory.CreateIZVPOL(ticket, clientProfile, set).Write(clientProfile.Operator, ticket, doc, NalogAction.ParseFileName(ticket.FileName), isCheckSign);
+            else if (kind.StartsWith("ON_") && kind.Contains("POK") || kind.StartsWith("DP_ZAKTPRM"))
+                new DocumentFactory().ValidateAndCreate(doc, clientProfile, set).WriteSecondPart(clientProfile.Operator, ticket, isCheckSign);
         }
 
         /// <summary>

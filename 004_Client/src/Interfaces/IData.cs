@@ -86,5 +86,15 @@ namespace Client
         void SetSignCorrect(string docId, bool isSignCorrect);
         void UpdateTimeStamp(string docId, byte[] timeStamp);
         bool IsTicketInLDB(string ticketId);
+
+        /// <summary>
+        /// Заполняет модель документа его содержимым, подписью и версией формата из ЛБД
+        /// </summary>
+        void GetDocContent(DocumentModel doc);
+
+        /// <summary>
+        /// Квитанции и ответы документа (с содержимым и подписью) в порядке получения
+        /// </summary>
+        List<DocumentModel> GetTickets(string docId);
     }
 }

@@ -1,0 +1,300 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Client.Classes;
+using Client.Classes.DocumentRealization;
+using Client.Models;
+using Ru.TorvaTro.Nalog.Pdf;
+
+namespace Client
+{
+    /// <summary>
+    /// Просмотр выбранного документа (печатная форма 006), сохранение в PDF, его квитанции и подпись
+    /// титула покупателя (заказчика) полученного документа
+    /// </summary>
+    public partial class MainForm
+    {
+        private void InitOpenCommands()
+        {
+            var mnuOpen = new ToolStripMenuItem("Открыть", null, (s, e) => OpenSelected());
+            mnuOpen.ShortcutKeys = Keys.Control | Keys.O;
+            var mnuSavePdf = new ToolStripMenuItem("Сохранить в PDF...", null, (s, e) => SaveSelectedPdf());
+            var mnuTickets = new ToolStripMenuItem("Квитанции...", null, (s, e) => ShowTickets());
+            var mnuSecondPart = new ToolStripMenuItem("Подписать титул покупателя...", null, (s, e) => SignSecondPart());
+            mnuDocuments.DropDownItems.AddRange(new ToolStripItem[] { new ToolStripSeparator(), mnuOpen, mnuSavePdf, mnuTickets, mnuSecondPart });
+            lstDocuments.DoubleClick += (s, e) => OpenSelected();
+        }
+
+        /// <summary>
+        /// Выбранный документ с содержимым из ЛБД, проверенный и разобранный классом его формата;
+        /// null - документ не выбран или не прошел проверку (сообщение показано)
+        /// </summary>
+        private BaseStructedDoc LoadSelected(out DocumentModel doc)
+        {
+            doc = SelectedDocuments.FirstOrDefault();
+            if (doc == null)
+                return null;
+            try
+            {
+                clientProfile.IData.GetDocContent(doc);
+                var structed = new DocumentFactory().ValidateAndCreate(doc, clientProfile, settings);
+                structed.Deserialize();
+                return structed;
+            }
+            catch (Exception ex) when (ex is ClientException || ex is ArgumentException || ex is InvalidOperationException)
+            {
+                ShowErrorWindow(ex.Message, doc.FileName);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Вторая часть документа (титул покупателя, заказчика), если она есть
+        /// </summary>
+        private DocumentModel GetAnswer(DocumentModel doc)
+        {
+            return clientProfile.IData.GetTickets(doc.FileId).FirstOrDefault(t => t.TicketType == AllTicketsTypes.AnswerTicket);
+        }
+
+        private void OpenSelected()
+        {
+            DocumentModel doc;
+            var structed = LoadSelected(out doc);
+            if (structed == null)
+                return;
+            if (structed is BaseTorg12)
+            {
+                ShowErrorWindow("Печатная форма для документа этого формата не предусмотрена", doc.FileName);
+                return;
+            }
+            var answer = GetAnswer(doc) ?? new DocumentModel();
+            try
+            {
+                structed.ShowDocPDF(doc.FileContent, answer.FileContent, doc.Signature, answer.Signature, new ClientData(), this);
+            }
+            catch (ArgumentException ex)
+            {
+                ShowErrorWindow(ex.Message, doc.FileName);
+            }
+        }
+
+        private void SaveSelectedPdf()
+        {
+            DocumentModel doc;
+            var structed = LoadSelected(out doc);
+            if (structed == null)
+                return;
+            if (structed is BaseTorg12)
+            {
+                ShowErrorWindow("Печатная форма для документа этого формата не предусмотрена", doc.FileName);
+                return;
+            }
+            using (var dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "PDF (*.pdf)|*.pdf";
+                dialog.FileName = Path.GetFileNameWithoutExtension(doc.FileName) + ".pdf";
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var answer = GetAnswer(doc) ?? new DocumentModel();
+                try
+                {
+                    structed.SavePDF(doc.FileContent, answer.FileContent, doc.Signature, answer.Signature, new ClientData(), dialog.FileName);
+                    ShowComment("Сохранен " + dialog.FileName);
+                }
+                catch (Exception ex) when (ex is ArgumentException || ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    ShowErrorWindow(ex.Message, dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Формат второй части, которую формирует класс документа; null - не формирует
+        /// </summary>
+        private static string SecondPartFormat(BaseStructedDoc structed)
+        {
+            if (structed is NSCHFDOPPR_5_01)
+                return NSCHFDOPPR_5_01.SecondPartFormat;
+            if (structed is IAKTPRM_5_01)
+                return IAKTPRM_5_01.SecondPartFormat;
+            return null;
+        }
+
+        /// <summary>
+        /// Подписывает и отправляет титул покупателя (заказчика) полученного документа. Сведения о
+        /// принявшем берутся из настроек ЛБД (или из сертификата) и сохраняются там для следующего раза
+        /// </summary>
+        private void SignSecondPart()
+        {
+            DocumentModel doc;
+            var structed = LoadSelected(out doc);
+            if (structed == null)
+                return;
+            string format = SecondPartFormat(structed);
+            if (doc.IsSender || format == null)
+            {
+                ShowErrorWindow("Титул покупателя подписывает получатель счета-фактуры (УПД) или акта", doc.FileName);
+                return;
+            }
+            if (GetAnswer(doc) != null)
+            {
+                ShowErrorWindow("Титул покупателя уже подписан", doc.FileName);
+                return;
+            }
+
+            try
+            {
+                POKSettings pokSettings = clientProfile.IData.GetSettings();
+                POKInfo pokInfo = pokSettings.PokInfo;
+                if (pokInfo == null)
+                {
+                    SignData signer = StructedDocAction.GetSigner(settings);
+                    pokInfo = new POKInfo
+                    {
+                        LastName = signer.LastName, FirstName = signer.FirstName, SecondName = signer.SecondName, Position = signer.UserPosition,
+                        OperationContent = "Товары (работы, услуги) приняты без претензий"
+                    };
+                }
+                using (var form = new SecondPartForm(doc.DocTypeDesc + " № " + doc.Number, pokInfo))
+                {
+                    if (form.ShowDialog(this) != DialogResult.OK)
+                        return;
+                    pokInfo = form.PokInfo;
+                }
+                clientProfile.IData.SetSettings(pokInfo, pokSettings.ConsigneeType);
+
+                ShowComment("Отправка титула покупателя");
+                structed.SendSecondPart(StructedDocAction.SecondPartName(format, doc), doc, pokInfo);
+                ShowComment("Титул покупателя отправлен");
+                ReloadList();
+            }
+            catch (ClientException ex)
+            {
+                ShowErrorWindow(ex.Message, doc.FileName);
+            }
+            catch (OperatorException ex)
+            {
+                ShowErrorWindow(ex.ReturnCodeDescription, doc.FileName);
+            }
+            catch (System.Net.WebException ex)
+            {
+                ShowInfoConnectionStatus(false);
+                ShowErrorWindow(ex.Message, doc.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Квитанции выбранного документа: просмотр и сохранение их печатных форм
+        /// </summary>
+        private void ShowTickets()
+        {
+            var doc = SelectedDocuments.FirstOrDefault();
+            if (doc == null)
+                return;
+            var tickets = clientProfile.IData.GetTickets(doc.FileId);
+
+            using (var form = new Form())
+            {
+                form.Text = "Квитанции: " + doc.DocTypeDesc + " № " + doc.Number;
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ClientSize = new Size(760, 300);
+                var list = new ListView { View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false, Dock = DockStyle.Fill };
+                list.Columns.Add("Вид", 300);
+                list.Columns.Add("Файл", 260);
+                list.Columns.Add("Дата", 110);
+                list.Columns.Add("Подпись", 70);
+                foreach (var ticket in tickets)
+                {
+                    var item = new ListViewItem(new[]
+                    {
+                        ticket.TicketType == AllTicketsTypes.AnswerTicket ? "Титул покупателя (заказчика)" : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
+                        ticket.FileName, ticket.CreateDate.ToString("dd.MM.yyyy HH:mm"), ticket.IsSignCorrect ? "Верна" : "Не верна"
+                    });
+                    item.Tag = ticket;
+                    list.Items.Add(item);
+                }
+                var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+                var btnClose = new Button { Text = "Закрыть", DialogResult = DialogResult.Cancel, Width = 90 };
+                var btnSave = new Button { Text = "Сохранить в PDF...", Width = 140 };
+                var btnOpen = new Button { Text = "Открыть", Width = 90 };
+                Func<DocumentModel> selected = () => list.SelectedItems.Count == 0 ? null : (DocumentModel)list.SelectedItems[0].Tag;
+                btnOpen.Click += (s, e) => { if (selected() != null) OpenTicket(doc, selected(), null, form); };
+                list.DoubleClick += (s, e) => { if (selected() != null) OpenTicket(doc, selected(), null, form); };
+                btnSave.Click += (s, e) =>
+                {
+                    if (selected() == null)
+                        return;
+                    using (var dialog = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", FileName = Path.GetFileNameWithoutExtension(selected().FileName) + ".pdf" })
+                    {
+                        if (dialog.ShowDialog(form) == DialogResult.OK)
+                            OpenTicket(doc, selected(), dialog.FileName, form);
+                    }
+                };
+                buttons.Controls.AddRange(new Control[] { btnClose, btnSave, btnOpen });
+                form.Controls.Add(list);
+                form.Controls.Add(buttons);
+                form.CancelButton = btnClose;
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Показывает печатную форму квитанции (fileName == null) или сохраняет ее в файл. Титул
+        /// покупателя показывается вместе с документом
+        /// </summary>
+        private void OpenTicket(DocumentModel doc, DocumentModel ticket, string fileName, IWin32Window owner)
+        {
+            try
+            {
+                if (ticket.TicketType == AllTicketsTypes.AnswerTicket)
+                {
+                    clientProfile.IData.GetDocContent(doc);
+                    var structed = new DocumentFactory().ValidateAndCreate(doc, clientProfile, settings);
+                    if (fileName == null)
+                        structed.ShowDocPDF(doc.FileContent, ticket.FileContent, doc.Signature, ticket.Signature, new ClientData(), owner);
+                    else
+                        structed.SavePDF(doc.FileContent, ticket.FileContent, doc.Signature, ticket.Signature, new ClientData(), fileName);
+                    return;
+                }
+
+                var factory = new NotificationFactory();
+                var kind = (ticket.FileName ?? "").ToUpperInvariant();
+                byte[] pdf = null;
+                if (kind.StartsWith("DP_PDPOL"))
+                {
+                    var handler = factory.CreatePDPOL(ticket, clientProfile, settings);
+                    if (fileName == null)
+                        handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName, owner);
+                    else
+                        pdf = handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName);
+                }
+                else if (kind.StartsWith("DP_PDOTPR"))
+                {
+                    var handler = factory.CreatePDOTPR(ticket, clientProfile, settings);
+                    if (fileName == null)
+                        handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName, owner);
+                    else
+                        pdf = handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName);
+                }
+                else
+                {
+                    ShowErrorWindow("Печатная форма для квитанции этого вида не предусмотрена", ticket.FileName, owner);
+                    return;
+                }
+                if (fileName != null)
+                {
+                    if (pdf == null)
+                        throw new ClientException("Печатная форма квитанции не сформирована");
+                    File.WriteAllBytes(fileName, pdf);
+                }
+            }
+            catch (Exception ex) when (ex is ClientException || ex is ArgumentException || ex is InvalidOperationException || ex is IOException)
+            {
+                ShowErrorWindow(ex.Message, ticket.FileName, owner);
+            }
+        }
+    }
+}
