@@ -26,6 +26,7 @@ namespace Client
             this.Text = string.Format("{0} - {1}", this.Text, login);
             InitSyncCommands();
             InitOpenCommands();
+            InitAdminCommands();
         }
 
         private void MainForm_Load(object sender, EventArgs e)

@@ -143,7 +143,8 @@ namespace Client
                         if (fm.ShowDialog() == DialogResult.Yes)
                         {
                             //блокирование пользователя
-                            this.clientProfile.Operator._BlockUnblockUser();
+                            this.clientProfile.Operator._BlockUnblockUser(clientModel.Login);
+                            GetUsersInfo();
                         }
                     }
                 }
@@ -167,10 +168,11 @@ namespace Client
         /// </summary>
         private void gridUsers_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Uses the selected row rather than e.RowIndex. MultiSelect is off and FullRowSelect
-            // is on, so at most one row is selected. A null Rights value clears every box.
-            var permissions = (List<PermissionEnum>) gridUsers.SelectedRows[0].Cells["Rights"].Value;
-            var userLogin = (string) gridUsers.SelectedRows[0].Cells["Login"].Value;
+            // Uses the clicked row: under Mono CellClick comes before the selection moves to it.
+            // A null Rights value clears every box.
+            if (e.RowIndex < 0) return;
+            var permissions = (List<PermissionEnum>) gridUsers.Rows[e.RowIndex].Cells["Rights"].Value;
+            var userLogin = (string) gridUsers.Rows[e.RowIndex].Cells["Login"].Value;
             ChooseChkBoxes(permissions, userLogin);
         }
 
@@ -270,8 +272,11 @@ namespace Client
                     // SHA-1 thumbprint of the new user's certificate.
                     var fileData = new CryptoAction().Sign(buf, clientModel.UserCert.GetCertHashString(), true);
 
-                    // The list is reloaded only after signing succeeds. Any exception caught below
-                    // skips this reload.
+                    var result = this.clientProfile.Operator._AddUser(buf, fileData);
+                    MessageBox.Show(result, "Пользователь добавлен", MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+                    // The list is reloaded only after the operator accepts the application. Any
+                    // exception caught below skips this reload.
                     GetUsersInfo();
                 }
             }
@@ -543,6 +548,25 @@ namespace Client
             if (!Visible) return;
 
             gridUsers.Rows.Clear();
+            try
+            {
+                foreach (var user in this.clientProfile.Operator._GetUsers())
+                {
+                    gridUsers.Rows.Add(imgUserTypes.Images[user.IsBlocked ? 1 : 0],
+                        string.Join(" ", new[] { user.LastName, user.FirstName, user.SecondName }.Where(n => !string.IsNullOrEmpty(n))),
+                        user.LastName, user.FirstName, user.SecondName, user.Login, user.Permissions);
+                }
+                // The boxes show the rights of the row that is selected after the reload
+                if (gridUsers.SelectedRows.Count > 0) gridUsers_CellClick(gridUsers, new DataGridViewCellEventArgs(0, gridUsers.SelectedRows[0].Index));
+            }
+            catch (OperatorException ex)
+            {
+                ErrorWindow(ex);
+            }
+            catch (WebException ex)
+            {
+                ErrorWindow(ex);
+            }
         }
 
         #endregion

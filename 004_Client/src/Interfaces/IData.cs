@@ -88,6 +88,11 @@ namespace Client
         bool IsTicketInLDB(string ticketId);
 
         /// <summary>
+        /// Заносит уведомление оператора в почтовый ящик, если его там еще нет
+        /// </summary>
+        void AddNotif(string id);
+
+        /// <summary>
         /// Заполняет модель документа его содержимым, подписью и версией формата из ЛБД
         /// </summary>
         void GetDocContent(DocumentModel doc);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Client.Classes;
 using Client.Models;
 
@@ -54,5 +55,31 @@ namespace Client
         DocumentModel GetDocumentInfo(string docId);
 
         void SetDocsInLDB(string[] docIds);
+
+        /// <summary>
+        /// Блокирует активного пользователя организации, разблокирует заблокированного
+        /// </summary>
+        /// <returns>true - пользователь теперь заблокирован</returns>
+        bool _BlockUnblockUser(string userLogin);
+
+        /// <summary>
+        /// Пользователи организации с их правами (для администратора организации)
+        /// </summary>
+        List<ClientModel> _GetUsers();
+
+        /// <summary>
+        /// Отправляет подписанную заявку на нового пользователя; возвращает ответ оператора (логин и пароль)
+        /// </summary>
+        string _AddUser(byte[] application, byte[] signature);
+
+        /// <summary>
+        /// Уведомления оператора для организации
+        /// </summary>
+        List<UserPostMessage> _GetNotifications();
+
+        /// <summary>
+        /// Задает прокси-сервер для обращений к оператору по настройкам пользователя
+        /// </summary>
+        void SetProxy(Set set);
     }
 }
