@@ -3,7 +3,6 @@ using Client.Classes;
 using System;
 using Ru.TorvaTro.Nalog;
 using System.IO;
-using Utils;
 
 namespace Client
 {
@@ -16,11 +15,11 @@ namespace Client
             this.clientProfile = clientProfile;
             this.doc = doc;
         }
-        public virtual void Deserialize()
+        public override void Deserialize()
         {
         }
 
-        public virtual void DeserializeFileFromLDB()
+        public override void DeserializeFileFromLDB()
         {
         }
 

@@ -91,5 +91,15 @@ namespace Client
         /// Заносит уведомление оператора в почтовый ящик, если его там еще нет
         /// </summary>
         void AddNotif(string id);
+
+        /// <summary>
+        /// Заполняет модель документа его содержимым, подписью и версией формата из ЛБД
+        /// </summary>
+        void GetDocContent(DocumentModel doc);
+
+        /// <summary>
+        /// Квитанции и ответы документа (с содержимым и подписью) в порядке получения
+        /// </summary>
+        List<DocumentModel> GetTickets(string docId);
     }
 }
