@@ -70,6 +70,23 @@ namespace Client.ObjectListViewExt
             }
         }
 
+        /// <summary>
+        /// The equality terms live in this class's own list, which the base filter does not read:
+        /// with any of them set, an object is shown when one searchable column's whole text equals
+        /// a term; with none, the base text filter decides.
+        /// </summary>
+        public override bool Filter(object modelObject)
+        {
+            if (ListView == null || MatchingStrategies.Count == 0) return base.Filter(modelObject);
+            foreach (BrightIdeasSoftware.OLVColumn column in IterateColumns())
+            {
+                if (!column.IsVisible || !column.Searchable) continue;
+                string cellText = column.GetStringValue(modelObject);
+                foreach (TextMatchingStrategy strategy in MatchingStrategies) if (strategy.MatchesText(cellText)) return true;
+            }
+            return false;
+        }
+
         #region Nested Classes
 
         /// <summary>
