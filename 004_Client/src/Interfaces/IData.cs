@@ -80,5 +80,11 @@ namespace Client
         string GetTicketSignGuid(string ticketId);
         short GetDocSubType(int id);
         void SetTicketDeleted(string docId, AllTicketsTypes type);
+
+        List<DocumentModel> GetDocumentList();
+        void SetDocInLDB(DocumentModel doc);
+        void SetSignCorrect(string docId, bool isSignCorrect);
+        void UpdateTimeStamp(string docId, byte[] timeStamp);
+        bool IsTicketInLDB(string ticketId);
     }
 }
