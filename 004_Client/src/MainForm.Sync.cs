@@ -112,6 +112,7 @@ namespace Client
                 lstDocuments.Items.Add(item);
             }
             lstDocuments.EndUpdate();
+            ApplyDocsFilter();
         }
     }
 }

@@ -25,6 +25,7 @@ namespace Client
             this.putSign = putSign;
             this.Text = string.Format("{0} - {1}", this.Text, login);
             InitSyncCommands();
+            InitDocsCommands();
         }
 
         private void MainForm_Load(object sender, EventArgs e)

@@ -23,31 +23,9 @@ namespace BrightIdeasSoftware
         }
     }
 
-    /// <summary>A filter given as a predicate.</summary>
-    public class ModelFilter : IModelFilter
-    {
-        private readonly Predicate<object> predicate;
-
-        public ModelFilter(Predicate<object> predicate)
-        {
-            this.predicate = predicate;
-        }
-
-        public bool Filter(object modelObject)
-        {
-            return predicate(modelObject);
-        }
-    }
-
-    public delegate object AspectGetterDelegate(object rowObject);
-
-    /// <summary>A column that shows one aspect (a property, or what AspectGetter gives) of each model object.</summary>
+    /// <summary>A column that shows one aspect (a property) of each model object.</summary>
     public class OLVColumn : ColumnHeader
     {
-        public OLVColumn()
-        {
-        }
-
         public OLVColumn(string title, string aspectName)
         {
             Text = title;
@@ -56,19 +34,12 @@ namespace BrightIdeasSoftware
 
         public string AspectName { get; set; }
 
-        public AspectGetterDelegate AspectGetter { get; set; }
-
-        /// <summary>A composite format such as "{0:dd.MM.yyyy}" for the aspect's text.</summary>
-        public string AspectToStringFormat { get; set; }
-
         public bool IsVisible { get; set; } = true;
 
         public bool Searchable { get; set; } = true;
 
         public object GetValue(object rowObject)
         {
-            if (AspectGetter != null)
-                return AspectGetter(rowObject);
             if (string.IsNullOrEmpty(AspectName) || rowObject == null)
                 return null;
             var property = rowObject.GetType().GetProperty(AspectName);
@@ -78,86 +49,13 @@ namespace BrightIdeasSoftware
         public string GetStringValue(object rowObject)
         {
             var value = GetValue(rowObject);
-            if (value == null)
-                return string.Empty;
-            return string.IsNullOrEmpty(AspectToStringFormat) ? value.ToString() : string.Format(AspectToStringFormat, value);
+            return value == null ? string.Empty : value.ToString();
         }
     }
 
-    /// <summary>A details ListView whose rows are model objects, shown through its OLVColumns and filtered by ModelFilter.</summary>
+    /// <summary>A details ListView whose rows stand for model objects (ListViewItem.Tag).</summary>
     public class ObjectListView : ListView
     {
-        private ArrayList objects = new ArrayList();
-        private IModelFilter modelFilter;
-
-        public ObjectListView()
-        {
-            View = View.Details;
-            FullRowSelect = true;
-            HideSelection = false;
-        }
-
-        public IEnumerable Objects
-        {
-            get { return objects; }
-            set { SetObjects(value); }
-        }
-
-        /// <summary>The objects that pass ModelFilter, in list order.</summary>
-        public IEnumerable FilteredObjects
-        {
-            get { return objects.Cast<object>().Where(o => modelFilter == null || modelFilter.Filter(o)).ToList(); }
-        }
-
-        public IModelFilter ModelFilter
-        {
-            get { return modelFilter; }
-            set
-            {
-                modelFilter = value;
-                BuildList();
-            }
-        }
-
-        public IList SelectedObjects
-        {
-            get { return SelectedItems.Cast<ListViewItem>().Select(i => i.Tag).ToList(); }
-        }
-
-        public object SelectedObject
-        {
-            get { return SelectedItems.Count == 1 ? SelectedItems[0].Tag : null; }
-        }
-
-        public OLVColumn GetColumn(int index)
-        {
-            return (OLVColumn)Columns[index];
-        }
-
-        public virtual void SetObjects(IEnumerable collection)
-        {
-            objects = new ArrayList();
-            if (collection != null)
-                foreach (var o in collection)
-                    objects.Add(o);
-            BuildList();
-        }
-
-        /// <summary>Fills the rows again from the objects that pass the filter.</summary>
-        public void BuildList()
-        {
-            BeginUpdate();
-            Items.Clear();
-            var columns = Columns.OfType<OLVColumn>().ToList();
-            foreach (var model in FilteredObjects)
-            {
-                var item = new ListViewItem(columns.Count > 0 ? columns[0].GetStringValue(model) : model.ToString()) { Tag = model };
-                foreach (var column in columns.Skip(1))
-                    item.SubItems.Add(column.GetStringValue(model));
-                Items.Add(item);
-            }
-            EndUpdate();
-        }
     }
 
     /// <summary>Shows the objects whose text in a searchable column contains one of the given strings.</summary>
@@ -181,11 +79,6 @@ namespace BrightIdeasSoftware
             ListView = olv;
             ContainsStrings = new string[] { text };
             StringComparison = comparison;
-        }
-
-        public static TextMatchFilter Contains(ObjectListView olv, params string[] texts)
-        {
-            return new TextMatchFilter(olv) { ContainsStrings = texts };
         }
 
         public ObjectListView ListView { get; set; }
