@@ -172,11 +172,11 @@ namespace Client
             foreach (int i in chosen)
             {
                 var related = candidates[i];
-                string refusal = !clientProfile.IData.IsRightDocsRelated(doc.FileId, related.FileId) ? "документы одного вида не связываются"
-                    : !clientProfile.IData.IsAktTorgFree(doc.FileId, related.FileId) ? "документ уже связан со счетом-фактурой" : null;
+                string refusal = !clientProfile.IData.IsRightDocsRelated(doc.FileId, related.FileId) ? "{2} № {3} и {0} № {1} - документы одного вида"
+                    : !clientProfile.IData.IsAktTorgFree(doc.FileId, related.FileId) ? "{0} № {1} уже связан со счетом-фактурой, {2} № {3} не привязан" : null;
                 if (refusal != null)
                 {
-                    MessageBox.Show(this, string.Format("{0} № {1}: {2}", related.DocTypeDesc, related.Number, refusal), "Связать документы", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(this, string.Format(refusal, doc.DocTypeDesc, doc.Number, related.DocTypeDesc, related.Number), "Связать документы", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     continue;
                 }
                 clientProfile.IData.MakeLinkDocs(doc.FileId, new[] { related.FileId });
@@ -206,7 +206,10 @@ namespace Client
                 var treeView = new TreeView { Dock = DockStyle.Fill };
                 treeView.Nodes.Add(makeNode(tree.Count > 0 ? tree[0].HeadDocId : doc.FileId));
                 treeView.ExpandAll();
+                var btnClose = new Button { Text = "Закрыть", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
                 form.Controls.Add(treeView);
+                form.Controls.Add(btnClose);
+                form.CancelButton = btnClose;
                 form.ShowDialog(this);
             }
         }
@@ -257,6 +260,8 @@ namespace Client
                 form.Controls.Add(list);
                 form.Controls.Add(btnOK);
                 form.AcceptButton = btnOK;
+                form.KeyPreview = true;
+                form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.Close(); };
                 return form.ShowDialog(this) == DialogResult.OK ? list.CheckedIndices.Cast<int>().ToList() : new List<int>();
             }
         }
