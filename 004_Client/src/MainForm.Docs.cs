@@ -279,6 +279,7 @@ namespace Client
         {
             search = newSearch;
             docTypeFilter = null;
+            ShowComment(null);
             if (search != null && search.DocType != DocType.NONE)
             {
                 var filter = DocTypeMatchFilter.EqualsStr(lstDocuments, DocDesc.GetTypeDescription(search.DocType, null));

@@ -27,7 +27,7 @@ namespace Client
             this.grdReport.ReadOnly = true;
             this.grdReport.AllowUserToAddRows = false;
             this.grdReport.AutoGenerateColumns = false;
-            this.grdReport.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            this.grdReport.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             AddColumn("CompanyName", "Название компании");
             AddColumn("DocDirection", "Направление документа");
             AddColumn("DocType", "Тип документа");
@@ -53,7 +53,12 @@ namespace Client
             {
                 rows = this.clientProfile.IData.ShowReportResult(this.report);
             }
-            catch (System.Exception ex)
+            catch (System.Data.SQLite.SQLiteException ex)
+            {
+                this.worker.ShowErrorWindow("Не удалось построить отчет", ex.Message, this);
+                rows = new List<ReportModel>();
+            }
+            catch (ClientException ex)
             {
                 this.worker.ShowErrorWindow("Не удалось построить отчет", ex.Message, this);
                 rows = new List<ReportModel>();

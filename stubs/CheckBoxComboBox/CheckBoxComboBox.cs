@@ -82,7 +82,7 @@ namespace PresentationControls
             {
                 DroppedDown = false;
                 var items = CheckBoxItems;
-                var height = Math.Min(300, Math.Max(1, items.Count) * 24 + 4);
+                var height = Math.Min(300, Math.Max(1, items.Count) * 28 + 4);
                 panel.Size = new Size(Width, height);
                 popup.Items[0].Size = panel.Size;
                 popup.Show(this, new Point(0, Height));
