@@ -86,5 +86,10 @@ namespace Client
         void SetSignCorrect(string docId, bool isSignCorrect);
         void UpdateTimeStamp(string docId, byte[] timeStamp);
         bool IsTicketInLDB(string ticketId);
+
+        /// <summary>
+        /// Заносит уведомление оператора в почтовый ящик, если его там еще нет
+        /// </summary>
+        void AddNotif(string id);
     }
 }
