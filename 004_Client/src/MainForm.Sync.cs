@@ -140,6 +140,7 @@ namespace Client
                 lstDocuments.Items.Add(item);
             }
             lstDocuments.EndUpdate();
+            ApplyDocsFilter();
         }
     }
 }

@@ -28,6 +28,7 @@ namespace Client
             InitOpenCommands();
             InitAdminCommands();
             InitSendCommands();
+            InitDocsCommands();
         }
 
         private void MainForm_Load(object sender, EventArgs e)
