@@ -5,8 +5,12 @@ set -e
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build Client.sln -v q -nologo
-bash stubs/make-certs.sh
 dotnet build stubs/OperatorServer -v q -nologo
+# The tests get a HOME of their own: Mono's certificate stores, the client's settings and mailboxes
+# start empty, whatever earlier runs left on this machine.
+export NUGET_PACKAGES="${NUGET_PACKAGES:-$HOME/.nuget/packages}" DOTNET_CLI_HOME="${DOTNET_CLI_HOME:-$HOME}"
+export HOME=$(mktemp -d)
+bash stubs/make-certs.sh
 data=$(mktemp -d)
 stubs/OperatorServer/bin/Debug/net10.0/OperatorServer --urls http://127.0.0.1:8091 --data "$data" > "$data/operator.log" 2>&1 &
 server=$!
