@@ -33,33 +33,17 @@ namespace Client
         }
 
         /// <summary>
-        /// Поле субъекта сертификата (SN, G, T, CN ...); null - поля нет
-        /// </summary>
-        protected static string SubjectField(X509Certificate2 cert, string name)
-        {
-            foreach (string line in cert.SubjectName.Format(true).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                if (line.StartsWith(name + "=", StringComparison.Ordinal))
-                    return line.Substring(name.Length + 1).Trim('"');
-            }
-            return null;
-        }
-
-        /// <summary>
         /// ФИО подписанта из сертификата: фамилия (SN) и имя с отчеством (G), иначе из CN
         /// </summary>
         protected static PersonName SignerName(X509Certificate2 cert)
         {
-            string surname = SubjectField(cert, "SN");
-            string given = SubjectField(cert, "G");
-            if (surname == null || given == null)
+            SignData signer = new CryptoAction().GetSigner(cert.RawData, null);
+            if (signer.LastName == null || signer.FirstName == null)
             {
-                string[] cn = cert.GetNameInfo(X509NameType.SimpleName, false).Split(new[] { ' ' }, 2);
-                surname = cn[0];
-                given = cn.Length > 1 ? cn[1] : cn[0];
+                string[] cn = cert.GetNameInfo(X509NameType.SimpleName, false).Split(new[] { ' ' }, 3);
+                return new PersonName { FamilyName = cn[0], Name = cn.Length > 1 ? cn[1] : cn[0], MiddleName = cn.Length > 2 ? cn[2] : null };
             }
-            string[] names = given.Split(new[] { ' ' }, 2);
-            return new PersonName { FamilyName = surname, Name = names[0], MiddleName = names.Length > 1 ? names[1] : null };
+            return new PersonName { FamilyName = signer.LastName, Name = signer.FirstName, MiddleName = signer.SecondName };
         }
 
         /// <summary>
@@ -67,7 +51,7 @@ namespace Client
         /// </summary>
         protected static string SignerTitle(X509Certificate2 cert)
         {
-            return SubjectField(cert, "T") ?? "Уполномоченное лицо";
+            return new CryptoAction().GetSigner(cert.RawData, null).UserPosition ?? "Уполномоченное лицо";
         }
 
         /// <summary>

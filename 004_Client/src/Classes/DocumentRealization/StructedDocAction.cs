@@ -66,8 +66,7 @@ namespace Client.Classes.DocumentRealization
         /// </summary>
         public static SignData GetSigner(Set set)
         {
-            CryptoAction crypto = new CryptoAction();
-            return crypto.GetSigner(crypto.GetCertificateRaw(crypto.GetClientCertificateHash(set)), true, set);
+            return new CryptoWorkflow().GetCertInfo(true, set);
         }
 
         /// <summary>
