@@ -114,7 +114,7 @@ namespace Client
             {
                 doc.Function = (string)document.Attribute("Функция");
                 var attributes = document.Descendants().Attributes().ToList();
-                doc.Number = (string)attributes.FirstOrDefault(a => a.Name.LocalName.StartsWith("Номер"));
+                doc.Number = (string)attributes.FirstOrDefault(a => a.Name.LocalName.StartsWith("Ном"));
                 DateTime docDate;
                 var date = attributes.FirstOrDefault(a => a.Name.LocalName.StartsWith("Дата"));
                 if (date != null && DateTime.TryParseExact(date.Value, "dd.MM.yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out docDate))

@@ -125,7 +125,7 @@ namespace OperatorServer
             return o == null ? null : new OrgInfoBase { Id = o.Id, Name = o.Name, Inn = o.Inn, Kpp = o.Kpp };
         }
 
-        /// <summary>Number, date and sums from a tax-service XML document (first Номер*/Дата* attribute of the
+        /// <summary>Number, date and sums from a tax-service XML document (first Ном*/Дата* attribute of the
         /// document part, СтТовБезНДСВсего, СтТовУчНалВсего, СумНал); nothing for content that is not XML.</summary>
         static void ReadRequisites(byte[] content, DocumentInfo info)
         {
@@ -135,7 +135,7 @@ namespace OperatorServer
             foreach (XmlElement e in x.GetElementsByTagName("*"))
                 foreach (XmlAttribute a in e.Attributes)
                 {
-                    if (info.Number == null && a.Name.StartsWith("Номер") && e.Name != "Файл") info.Number = a.Value;
+                    if (info.Number == null && a.Name.StartsWith("Ном") && e.Name != "Файл") info.Number = a.Value;
                     else if (info.Date == null && a.Name.StartsWith("Дата") && e.Name != "Файл" && e.Name != "Документ") info.Date = a.Value;
                     else if (a.Name == "СтТовБезНДСВсего") info.SummWithoutVat ??= a.Value;
                     else if (a.Name == "СтТовУчНалВсего") info.SummWithVat ??= a.Value;
