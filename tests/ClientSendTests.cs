@@ -228,6 +228,30 @@ namespace Tests
             Assert.Equal(xml, b.Profile.IData.GetTicketContent(ticket.FileId));
         }
 
+        class Quiet : IWorkResultsReceiver
+        {
+            public void ShowComment(string comment) { }
+            public void ShowErrorWindow(string error, string errorDetail) { }
+            public void ShowErrorWindow(string error, string errorDetail, System.Windows.Forms.IWin32Window owner) { }
+            public void ShowInfoConnectionStatus(bool isConnected) { }
+            public void UpdateControls() { }
+            public void WorkCompleted() { }
+        }
+
+        [Fact]
+        public void Refresh_StoresTheCounterpartysClarificationRequest()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var b = SignIn("b.admin", "beta-admin");
+            var ticket = new NotificationFactory().CreateUVUTOCH(new DocumentModel { FormatVersion = "1.03" }, b.Profile, b.Set)
+                .SendUvutoch(Received(b, sent), "Неверно указан номер договора", b.Org);
+
+            a.Act();
+            new DataRenewer(a.Profile, new Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new System.Threading.CancellationTokenSource());
+            Assert.Equal(1L, Convert.ToInt64(a.Sql("select count(*) from Tickets where DocId = @id", ticket.FileId)));
+        }
+
         [Fact]
         public void ProposalOfAnnulment_OfASentDocument_ReadsBackAndVerifies()
         {

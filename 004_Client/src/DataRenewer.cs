@@ -240,6 +240,12 @@ namespace Client
                 factory.CreatePDOTPR(ticket, clientProfile, set).Write(clientProfile.Operator, ticket, doc, isCheckSign);
             else if (kind.StartsWith("DP_IZVPOL"))
                 factory.CreateIZVPOL(ticket, clientProfile, set).Write(clientProfile.Operator, ticket, doc, NalogAction.ParseFileName(ticket.FileName), isCheckSign);
+            else if (kind.StartsWith("DP_UVUTOCH"))
+                factory.CreateUVUTOCH(ticket, clientProfile, set).Write(clientProfile.Operator, ticket, doc, isCheckSign);
+            else if (kind.StartsWith("DP_PRANNUL"))
+                factory.CreatePRANNUL(clientProfile, set).Write(clientProfile.Operator, ticket, doc, isCheckSign);
+            else if (kind.StartsWith("DP_ERROR"))
+                factory.CreateERROR(ticket, clientProfile, set).Write(clientProfile.Operator, ticket, doc, isCheckSign);
             else if (kind.StartsWith("ON_") && kind.Contains("POK") || kind.StartsWith("DP_ZAKTPRM"))
                 new DocumentFactory().ValidateAndCreate(doc, clientProfile, set).WriteSecondPart(clientProfile.Operator, ticket, isCheckSign);
         }
