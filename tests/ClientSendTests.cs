@@ -253,6 +253,24 @@ namespace Tests
         }
 
         [Fact]
+        public void Refresh_AnswersTheOperatorsSendingConfirmationOnce()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            a.Set.AutoSendIzvPolSF = true;
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var renewer = new DataRenewer(a.Profile, new Quiet(), a.Set);
+            renewer.SetOrgData(a.Org);
+
+            renewer.UpdateDoc(sent.FileId, true);
+            var notice = a.Profile.Operator.GetDocumentInfo(sent.FileId).ExistingNotices["izv_pod_otp_sf"];
+            renewer.UpdateDoc(sent.FileId, true);
+
+            Assert.NotNull(notice);
+            Assert.Equal(new[] { notice }, a.Profile.Operator._GetDocReceiptList(sent.FileId)
+                .Where(id => a.Profile.Operator.GetDocumentInfo(id).FileName.StartsWith("DP_IZVPOL")));
+        }
+
+        [Fact]
         public void ProposalOfAnnulment_OfASentDocument_ReadsBackAndVerifies()
         {
             var a = SignIn("a.clerk", "alpha-clerk");

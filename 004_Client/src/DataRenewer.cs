@@ -192,7 +192,7 @@ namespace Client
 
         /// <summary>
         /// Загружает новые квитанции к документам и, если так задано в настройках, отправляет
-        /// извещения о получении входящих документов
+        /// извещения о получении входящих документов и подтверждений оператора
         /// </summary>
         public List<DocumentModel> GetAndSendTickets(List<DocumentModel> docs, bool isPutSign, CancellationTokenSource cts)
         {
@@ -209,14 +209,37 @@ namespace Client
                         WriteTicket(factory, doc, ticketId, isPutSign);
                 }
 
-                if (isPutSign && set.AutoSendIzvPolSF && !doc.IsSender && doc.FormatVersion != null
-                    && doc.ExistingTickets != null && doc.ExistingTickets[AllTicketsTypes.IzvPol] == null)
-                {
-                    factory.CreateIZVPOL(doc, clientProfile, set).SendIzvPolDoc(doc, workRecv, orgModel);
-                }
+                if (isPutSign && set.AutoSendIzvPolSF && doc.FormatVersion != null && doc.ExistingTickets != null)
+                    SendNotices(factory.CreateIZVPOL(doc, clientProfile, set), doc, cts);
                 result.Add(doc);
             }
             return result;
+        }
+
+        /// <summary>
+        /// Извещения о получении, которых еще нет у оператора: получатель - на документ, на подтверждение даты
+        /// получения и на подтверждение отправки своего извещения; отправитель - на подтверждение даты отправки
+        /// </summary>
+        private void SendNotices(BaseIZVPOL izv, DocumentModel doc, CancellationTokenSource cts)
+        {
+            if (doc.IsSender)
+            {
+                if (doc.ExistingTickets[AllTicketsTypes.ConfirmOtpDoc] != null && doc.ExistingNotices["izv_pod_otp_sf"] == null)
+                    izv.SendIzvFromSender(doc, workRecv, orgModel, cts);
+                return;
+            }
+            if (doc.ExistingTickets[AllTicketsTypes.IzvPol] == null)
+                izv.SendIzvPolDoc(doc, workRecv, orgModel);
+            if (doc.ExistingTickets[AllTicketsTypes.ConfirmPolDoc] != null && doc.ExistingNotices["izv_pod_pol_sf"] == null)
+                izv.SendIzvPolComfirmReceiver(doc, workRecv, orgModel, cts);
+            string confirmation = doc.ExistingTickets[AllTicketsTypes.ConfirmOtprIzv];
+            if (confirmation != null && doc.ExistingNotices["izv_pod_izv_pol_sf"] == null)
+            {
+                DocumentModel finalNotif = new Notification(clientProfile, set).GetNoticeContentAndSign(confirmation);
+                finalNotif.FileId = confirmation;
+                finalNotif.ParentId = doc.FileId;
+                izv.SendFinalIzvFromReceiver(finalNotif, workRecv, orgModel, cts);
+            }
         }
 
         /// <summary>

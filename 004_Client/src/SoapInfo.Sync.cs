@@ -58,6 +58,12 @@ namespace Client
                 { AllTicketsTypes.ConfirmOtprPok, r.pod_otp_pok },
                 { AllTicketsTypes.AnswerTicket, r.pr_annul_answer }
             };
+            doc.ExistingNotices = new Dictionary<string, string>
+            {
+                { "izv_pod_otp_sf", r.izv_pod_otp_sf },
+                { "izv_pod_pol_sf", r.izv_pod_pol_sf },
+                { "izv_pod_izv_pol_sf", r.izv_pod_izv_pol_sf }
+            };
             return doc;
         }
 

@@ -109,6 +109,12 @@ namespace Client.Models
         /// </summary>
         [Browsable(false)]
         public Dictionary<AllTicketsTypes, string> ExistingTickets { get; set; }
+        /// <summary>
+        /// Извещения участника на подтверждения оператора, по имени ячейки оператора (izv_pod_otp_sf, izv_pod_pol_sf,
+        /// izv_pod_izv_pol_sf); null - извещения нет
+        /// </summary>
+        [Browsable(false)]
+        public Dictionary<string, string> ExistingNotices { get; set; }
         
         [Browsable(false)]
         public Byte[] FileContent { get; set; }
