@@ -59,15 +59,7 @@ namespace Client
         /// </summary>
         protected static void CheckTicketSign(DocumentModel ticketModel)
         {
-            try
-            {
-                new CryptoAction().CheckSignature(ticketModel.FileContent, ticketModel.Signature);
-                ticketModel.IsSignCorrect = true;
-            }
-            catch (System.Security.Cryptography.CryptographicException)
-            {
-                ticketModel.IsSignCorrect = false;
-            }
+            ticketModel.IsSignCorrect = new CryptoAction().IsSignatureCorrect(ticketModel.FileContent, ticketModel.Signature);
         }
 
         /// <summary>

@@ -79,6 +79,22 @@ namespace Client
         }
 
         /// <summary>
+        /// Верна ли отсоединенная подпись данных (CheckSignature без исключения)
+        /// </summary>
+        public bool IsSignatureCorrect(byte[] content, byte[] signature)
+        {
+            try
+            {
+                CheckSignature(content, signature);
+                return true;
+            }
+            catch (CryptographicException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Сертификат пользователя выдан физическому лицу (нет ОГРН и ОГРНИП): подписывает по МЧД
         /// </summary>
         public bool IsFizikCertificate(Set set)

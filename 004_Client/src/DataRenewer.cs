@@ -177,15 +177,7 @@ namespace Client
             {
                 if (token.IsCancellationRequested)
                     break;
-                try
-                {
-                    crypto.CheckSignature(doc.FileContent, doc.Signature);
-                    doc.IsSignCorrect = true;
-                }
-                catch (System.Security.Cryptography.CryptographicException)
-                {
-                    doc.IsSignCorrect = false;
-                }
+                doc.IsSignCorrect = crypto.IsSignatureCorrect(doc.FileContent, doc.Signature);
                 clientProfile.IData.SetSignCorrect(doc.FileId, doc.IsSignCorrect);
             }
         }

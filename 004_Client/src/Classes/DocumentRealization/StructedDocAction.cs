@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Security.Cryptography;
 using Client.Models;
 using Ru.TorvaTro.Nalog;
 using Ru.TorvaTro.Xml;
@@ -100,15 +99,7 @@ namespace Client.Classes.DocumentRealization
         /// </summary>
         public static void WriteSecondPart(IClientProfile clientProfile, DocumentModel ticketModel)
         {
-            try
-            {
-                new CryptoAction().CheckSignature(ticketModel.FileContent, ticketModel.Signature);
-                ticketModel.IsSignCorrect = true;
-            }
-            catch (CryptographicException)
-            {
-                ticketModel.IsSignCorrect = false;
-            }
+            ticketModel.IsSignCorrect = new CryptoAction().IsSignatureCorrect(ticketModel.FileContent, ticketModel.Signature);
             ticketModel.TicketType = AllTicketsTypes.AnswerTicket;
             clientProfile.IData.AddTicketToLDB(ticketModel);
             clientProfile.IData.UpdateDocStatus(SignedByBothStatus, ticketModel.ParentId);
