@@ -95,8 +95,8 @@ namespace Client
         /// и сохраняет в локальной БД
         /// </summary>
         /// <returns>Квитанция, как она сохранена</returns>
-        protected static DocumentModel SignAndSend(IClientProfile clientProfile, Set set, string parentDocId, Guid fileId, string fileName,
-                                                   byte[] xml, AllTicketsTypes ticketType, string formatVersion)
+        protected internal static DocumentModel SignAndSend(IClientProfile clientProfile, Set set, string parentDocId, Guid fileId, string fileName,
+                                                            byte[] xml, AllTicketsTypes ticketType, string formatVersion)
         {
             CryptoAction crypto = new CryptoAction();
             byte[] sig = crypto.Sign(xml, crypto.GetClientCertificateHash(set), true);

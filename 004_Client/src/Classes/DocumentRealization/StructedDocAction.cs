@@ -74,23 +74,8 @@ namespace Client.Classes.DocumentRealization
         /// </summary>
         public static void SendSecondPart(IClientProfile clientProfile, Set set, string secondPartName, byte[] content, string parentDocId)
         {
-            CryptoAction crypto = new CryptoAction();
-            byte[] sign = crypto.Sign(content, crypto.GetClientCertificateHash(set), true);
-            string fileId = Guid.NewGuid().ToString();
-            string receiptType = NalogAction.ParseFileName(secondPartName).R_T;
-            new Notification(clientProfile, set).SendDocReceipt(parentDocId, fileId, secondPartName + ".xml", content, sign, receiptType);
-
-            DocumentModel ticket = new DocumentModel();
-            ticket.FileId = fileId;
-            ticket.ParentId = parentDocId;
-            ticket.FileName = secondPartName + ".xml";
-            ticket.FileContent = content;
-            ticket.Signature = sign;
-            ticket.IsSignCorrect = true;
-            ticket.CreateDate = DateTime.Now;
-            ticket.FormatVersion = Util.DeserializeXmlToClass<Xml_Base_Class>(content).FormatVersion;
-            ticket.TicketType = AllTicketsTypes.AnswerTicket;
-            clientProfile.IData.AddTicketToLDB(ticket);
+            string formatVersion = Util.DeserializeXmlToClass<Xml_Base_Class>(content).FormatVersion;
+            BaseNotification.SignAndSend(clientProfile, set, parentDocId, Guid.NewGuid(), secondPartName, content, AllTicketsTypes.AnswerTicket, formatVersion);
             clientProfile.IData.UpdateDocStatus(SignedByBothStatus, parentDocId);
         }
 
