@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
@@ -19,14 +18,6 @@ namespace Tests
     /// </summary>
     public class ClientAdminTests
     {
-        static ClientAdminTests()
-        {
-            var url = (Environment.GetEnvironmentVariable("OPERATOR_URL") ?? "http://127.0.0.1:8091").TrimEnd('/');
-            var settings = (SettingsBase)typeof(SoapInfo).Assembly.GetType("Client.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["Client_UserService_UserService"] = url + "/userservice.asmx";
-            settings["Client_AdditionalInfo_AdditionalInfo"] = url + "/AdditionalInfo.asmx";
-        }
-
         static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
@@ -41,17 +32,6 @@ namespace Tests
         {
             return new[] { "chkSFRead", "chkSFSend", "chkAktRead", "chkAktSend", "chkAktSign", "chkTorgRead", "chkTorgSend", "chkTorgSign", "chkOtherRead", "chkOtherSend", "chkAdmin" }
                 .Where(n => Box(users, n).Checked).ToArray();
-        }
-
-        static IClientProfile SignIn(string login, string password)
-        {
-            var profile = new ClientProfile(new SoapInfo(), new SqliteReadWrite());
-            var dbPath = Path.Combine(Path.GetTempPath(), "client-admin-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dbPath);
-            var entrance = new EnterRegistrSign(profile);
-            entrance.Login(login, password, AppDomain.CurrentDomain.BaseDirectory, dbPath);
-            Assert.True(entrance.IsLoginSuccessfull);
-            return profile;
         }
 
         [Fact]
@@ -80,7 +60,7 @@ namespace Tests
         [Fact]
         public void Rights_SavedAtOperator_ComeBackAsTheSameBoxes()
         {
-            var profile = SignIn("b.admin", "beta-admin");
+            var profile = StandIn.SignIn("b.admin", "beta-admin");
             ClientInfo.Login = "b.admin";
             var before = profile.Operator._GetUsers().Single(u => u.Login == "b.clerk").Permissions;
             try
@@ -109,9 +89,9 @@ namespace Tests
         public void Notification_MarkedRead_AtOperatorAndInMailbox()
         {
             var text = "Проверка " + Guid.NewGuid().ToString("N");
-            SignIn("a.admin", "alpha-admin").Operator._SendPaperDoc("2ZZ2222222222", null, text);
+            StandIn.SignIn("a.admin", "alpha-admin").Operator._SendPaperDoc("2ZZ2222222222", null, text);
 
-            var profile = SignIn("b.admin", "beta-admin");
+            var profile = StandIn.SignIn("b.admin", "beta-admin");
             var message = profile.Operator._GetNotifications().Single(m => m.Message == text);
             Assert.False(message.NotShowAgain);
             profile.IData.AddNotif(message.id);

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
 using Client;
@@ -18,28 +16,13 @@ namespace Tests
     /// </summary>
     public class ClientQaTests
     {
-        static ClientQaTests()
-        {
-            var url = (Environment.GetEnvironmentVariable("OPERATOR_URL") ?? "http://127.0.0.1:8091").TrimEnd('/');
-            var settings = (SettingsBase)typeof(SoapInfo).Assembly.GetType("Client.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["Client_UserService_UserService"] = url + "/userservice.asmx";
-            settings["Client_AdditionalInfo_AdditionalInfo"] = url + "/AdditionalInfo.asmx";
-        }
-
         [Fact]
         public void SendAct_TakesTheActsNumber_NotTheBankAccountBeforeIt()
         {
-            var profile = new ClientProfile(new SoapInfo(), new SqliteReadWrite());
-            var dbPath = Path.Combine(Path.GetTempPath(), "client-qa-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dbPath);
-            new EnterRegistrSign(profile).Login("a.admin", "alpha-admin", AppDomain.CurrentDomain.BaseDirectory, dbPath);
+            string dbPath;
+            var profile = StandIn.SignIn("a.admin", "alpha-admin", out dbPath);
             AuthInfo.Login = "a.admin";
-            var hashes = profile.Operator.GetCertHashes();
-            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadOnly);
-            var hash = store.Certificates.Cast<X509Certificate2>().Where(c => c.HasPrivateKey)
-                .Select(c => c.Thumbprint).First(t => hashes.Contains(t, StringComparer.OrdinalIgnoreCase));
-            store.Close();
+            var hash = StandIn.CertHash(profile);
             var set = new Set { ClientCertificates = new List<ClientCertificate> { new ClientCertificate { Login = "a.admin", CertificateHash = hash } } };
 
             // DP_IAKTPRM: НомАкт="17" of СвАктИ, then НомерСчета of the seller's bank

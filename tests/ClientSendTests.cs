@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Client;
 using Client.Classes;
@@ -22,14 +20,6 @@ namespace Tests
     public class ClientSendTests
     {
         const string OrgA = "2ZZ1111111111", OrgB = "2ZZ2222222222";
-
-        static ClientSendTests()
-        {
-            var url = (Environment.GetEnvironmentVariable("OPERATOR_URL") ?? "http://127.0.0.1:8091").TrimEnd('/');
-            var settings = (SettingsBase)typeof(SoapInfo).Assembly.GetType("Client.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["Client_UserService_UserService"] = url + "/userservice.asmx";
-            settings["Client_AdditionalInfo_AdditionalInfo"] = url + "/AdditionalInfo.asmx";
-        }
 
         class User
         {
@@ -64,16 +54,9 @@ namespace Tests
         /// <summary>Signs in with a new mailbox; the certificate is the one of the store that the operator lists for the login.</summary>
         static User SignIn(string login, string password)
         {
-            var profile = new ClientProfile(new SoapInfo(), new SqliteReadWrite());
-            var dbPath = Path.Combine(Path.GetTempPath(), "client-send-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dbPath);
-            new EnterRegistrSign(profile).Login(login, password, AppDomain.CurrentDomain.BaseDirectory, dbPath);
-            var hashes = profile.Operator.GetCertHashes();
-            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadOnly);
-            var hash = store.Certificates.Cast<X509Certificate2>().Where(c => c.HasPrivateKey)
-                .Select(c => c.Thumbprint).FirstOrDefault(t => hashes.Contains(t, StringComparer.OrdinalIgnoreCase));
-            store.Close();
+            string dbPath;
+            var profile = StandIn.SignIn(login, password, out dbPath);
+            var hash = StandIn.CertHash(profile);
             var set = new Set { ClientCertificates = new List<ClientCertificate>() };
             if (hash != null)
                 set.ClientCertificates.Add(new ClientCertificate { Login = login, CertificateHash = hash });
@@ -228,16 +211,6 @@ namespace Tests
             Assert.Equal(xml, b.Profile.IData.GetTicketContent(ticket.FileId));
         }
 
-        class Quiet : IWorkResultsReceiver
-        {
-            public void ShowComment(string comment) { }
-            public void ShowErrorWindow(string error, string errorDetail) { }
-            public void ShowErrorWindow(string error, string errorDetail, System.Windows.Forms.IWin32Window owner) { }
-            public void ShowInfoConnectionStatus(bool isConnected) { }
-            public void UpdateControls() { }
-            public void WorkCompleted() { }
-        }
-
         [Fact]
         public void Refresh_StoresTheCounterpartysClarificationRequest()
         {
@@ -248,7 +221,7 @@ namespace Tests
                 .SendUvutoch(Received(b, sent), "Неверно указан номер договора", b.Org);
 
             a.Act();
-            new DataRenewer(a.Profile, new Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new System.Threading.CancellationTokenSource());
+            new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new System.Threading.CancellationTokenSource());
             Assert.Equal(1L, Convert.ToInt64(a.Sql("select count(*) from Tickets where DocId = @id", ticket.FileId)));
         }
 
@@ -258,7 +231,7 @@ namespace Tests
             var a = SignIn("a.clerk", "alpha-clerk");
             a.Set.AutoSendIzvPolSF = true;
             var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
-            var renewer = new DataRenewer(a.Profile, new Quiet(), a.Set);
+            var renewer = new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set);
             renewer.SetOrgData(a.Org);
 
             renewer.UpdateDoc(sent.FileId, true);

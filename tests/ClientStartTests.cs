@@ -1,10 +1,8 @@
 using System;
-using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using Client;
 using Xunit;
 
@@ -19,11 +17,7 @@ namespace Tests
     {
         static ClientStartTests()
         {
-            // The client reads the service addresses from its Settings; the test host has no Client.exe.config.
-            var url = (Environment.GetEnvironmentVariable("OPERATOR_URL") ?? "http://127.0.0.1:8091").TrimEnd('/');
-            var settings = (SettingsBase)typeof(SoapInfo).Assembly.GetType("Client.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["Client_UserService_UserService"] = url + "/userservice.asmx";
-            settings["Client_AdditionalInfo_AdditionalInfo"] = url + "/AdditionalInfo.asmx";
+            StandIn.Use();
         }
 
         static string NewDbFolder()
@@ -93,10 +87,7 @@ namespace Tests
         [Fact]
         public void CryptoAction_SignsDetached_VerifiesAndRefusesTamperedData()
         {
-            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadOnly);
-            var cert = store.Certificates.Cast<X509Certificate2>().First(c => c.HasPrivateKey && c.Subject.Contains("Петрова"));
-            store.Close();
+            var cert = StandIn.Certificate("Петрова");
             var data = System.Text.Encoding.UTF8.GetBytes("<Файл ИдФайл=\"ON_NSCHFDOPPR_1\"/>");
             var crypto = new CryptoAction();
 

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
-using System.Windows.Forms;
 using Client;
 using Client.Models;
 using Xunit;
@@ -20,57 +17,19 @@ namespace Tests
     /// </summary>
     public class ClientSyncTests
     {
-        static readonly string Url = (Environment.GetEnvironmentVariable("OPERATOR_URL") ?? "http://127.0.0.1:8091").TrimEnd('/');
-
-        static ClientSyncTests()
-        {
-            var settings = (SettingsBase)typeof(SoapInfo).Assembly.GetType("Client.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["Client_UserService_UserService"] = Url + "/userservice.asmx";
-            settings["Client_AdditionalInfo_AdditionalInfo"] = Url + "/AdditionalInfo.asmx";
-        }
-
-        class Receiver : IWorkResultsReceiver
-        {
-            public void ShowComment(string comment) { }
-            public void ShowErrorWindow(string error, string errorDetail) { }
-            public void ShowErrorWindow(string error, string errorDetail, IWin32Window owner) { }
-            public void ShowInfoConnectionStatus(bool isConnected) { }
-            public void UpdateControls() { }
-            public void WorkCompleted() { }
-        }
-
         /// <summary>An invoice from organisation B to A, signed by b.admin and sent; returns its id.</summary>
         static string SendFromB(string number)
         {
             var name = "ON_NSCHFDOPPR_2ZZ1111111111_2ZZ2222222222_20240301_" + Guid.NewGuid();
             var data = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><Файл ИдФайл=\"" + name + "\" ВерсФорм=\"5.01\" ВерсПрог=\"test\">"
                 + "<Документ КНД=\"1115131\"><СвСчФакт НомерСчФ=\"" + number + "\" ДатаСчФ=\"01.03.2024\"/></Документ></Файл>");
-            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadOnly);
-            var cert = store.Certificates.Cast<X509Certificate2>().First(c => c.HasPrivateKey && c.Subject.Contains("b.admin@beta.example"));
-            store.Close();
-            var signature = new CryptoAction().Sign(data, cert.Thumbprint, true);
+            var signature = new CryptoAction().Sign(data, StandIn.Certificate("b.admin@beta.example").Thumbprint, true);
 
-            var service = new Client.UserService.UserService { Url = Url + "/userservice.asmx" };
+            var service = new Client.UserService.UserService { Url = StandIn.Url + "/userservice.asmx" };
             var created = service.CreateDoc2("b.admin", "beta-admin", name + ".xml", data, signature, "ON_SFAKT");
             Assert.Equal(0, created.ResultCode);
             Assert.Equal(0, service.SendDoc2("b.admin", "beta-admin", created.DocId).ResultCode);
             return created.DocId;
-        }
-
-        static IClientProfile SignInFresh()
-        {
-            string dbPath;
-            return SignInFresh(out dbPath);
-        }
-
-        static IClientProfile SignInFresh(out string dbPath)
-        {
-            dbPath = Path.Combine(Path.GetTempPath(), "client-sync-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dbPath);
-            IClientProfile profile = new ClientProfile(new SoapInfo(), new SqliteReadWrite());
-            new EnterRegistrSign(profile).Login("a.clerk", "alpha-clerk", AppDomain.CurrentDomain.BaseDirectory, dbPath);
-            return profile;
         }
 
         static long Marker(byte[] timeStamp)
@@ -86,7 +45,7 @@ namespace Tests
         /// <summary>The steps of UpdateWorker's refresh, in its order; tamper runs on the loaded documents before they are stored.</summary>
         static void Renew(IClientProfile profile, string[] ids, Action<List<DocumentModel>> tamper = null)
         {
-            var renewer = new DataRenewer(profile, new Receiver(), new Set());
+            var renewer = new DataRenewer(profile, new StandIn.Quiet(), new Set());
             var cts = new CancellationTokenSource();
             var docs = renewer.LoadDocSignature(renewer.GetBaseInfo(ids, true, cts), true, cts);
             if (tamper != null)
@@ -104,7 +63,7 @@ namespace Tests
             var first = SendFromB("S-1");
             var second = SendFromB("S-2");
             string dbPath;
-            var profile = SignInFresh(out dbPath);
+            var profile = StandIn.SignIn("a.clerk", "alpha-clerk", out dbPath);
 
             Renew(profile, NewIds(profile));
 
@@ -132,7 +91,7 @@ namespace Tests
         public void Renew_SignatureNotOfTheContent_IsStoredAsNotCorrect()
         {
             var docId = SendFromB("S-3");
-            var profile = SignInFresh();
+            var profile = StandIn.SignIn("a.clerk", "alpha-clerk");
 
             Renew(profile, new[] { docId }, docs => docs[0].FileContent[docs[0].FileContent.Length - 2] ^= 1);
 
@@ -144,12 +103,12 @@ namespace Tests
         [Fact]
         public void SyncMarker_AdvancesOnlyAfterTheTicketStep()
         {
-            var profile = SignInFresh();
+            var profile = StandIn.SignIn("a.clerk", "alpha-clerk");
             Renew(profile, NewIds(profile));
             var before = profile.IData.ReturnLastTimeStamp();
             var docId = SendFromB("S-4");
 
-            var renewer = new DataRenewer(profile, new Receiver(), new Set());
+            var renewer = new DataRenewer(profile, new StandIn.Quiet(), new Set());
             var cts = new CancellationTokenSource();
             var docs = renewer.LoadDocSignature(renewer.GetBaseInfo(new[] { docId }, true, cts), true, cts);
             renewer.SetDocsInLDB(docs, cts.Token);
