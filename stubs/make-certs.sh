@@ -51,6 +51,17 @@ CNF
     openssl crl -in "$OUT/ca.crl.pem" -outform DER -out "$OUT/ca.crl"
 fi
 
+# An RSA key whose private integers have their full length: Mono pairs a key with its certificate only
+# then (openssl drops leading zero bytes, about one key in fifteen).
+new_key() {
+    while :; do
+        openssl genrsa -traditional -out "$1" 2048 2>/dev/null
+        openssl rsa -in "$1" -traditional -outform DER 2>/dev/null | openssl asn1parse -inform DER | awk '
+            /INTEGER/ { n++; match($0, / l= *[0-9]+/); s = substr($0, RSTART, RLENGTH); gsub(/[^0-9]/, "", s); l[n] = s + 0 }
+            END { exit (l[4] < 256 || l[5] < 128 || l[6] < 128 || l[7] < 128 || l[8] < 128 || l[9] < 128) }' && break
+    done
+}
+
 # name | surname | given names | title | organisation | e-mail | INN (12 digits) | OGRN | city
 users="a-admin|Иванов|Иван Иванович|Генеральный директор|ООО \"Альфа\"|a.admin@alfa.example|007701000001|1027700000001|Москва
 a-clerk|Петрова|Анна Сергеевна|Бухгалтер|ООО \"Альфа\"|a.clerk@alfa.example|007701000001|1027700000001|Москва
@@ -62,7 +73,8 @@ operator|Операторов|Олег Олегович|Администрато
 
 while IFS='|' read -r name sn g t o e inn ogrn city; do
     if [ ! -e "$OUT/$name.cer" ]; then
-        openssl req -new -newkey rsa:2048 -nodes -utf8 -keyout "$OUT/$name.key" -out "$OUT/$name.csr" \
+        new_key "$OUT/$name.key"
+        openssl req -new -key "$OUT/$name.key" -utf8 -out "$OUT/$name.csr" \
             -subj "/C=RU/L=$city/O=$o/title=$t/SN=$sn/GN=$g/CN=$sn $g/emailAddress=$e/1.2.643.3.131.1.1=$inn/1.2.643.100.1=$ogrn" 2>/dev/null
         openssl x509 -req -in "$OUT/$name.csr" -CA "$OUT/ca.pem" -CAkey "$OUT/ca.key" -CAcreateserial -days 1825 \
             -extfile "$OUT/ext.cnf" -extensions user -out "$OUT/$name.pem" 2>/dev/null
