@@ -19,4 +19,6 @@ for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/8091) 2>/dev/null && break; s
 # 006 checks the signer's chain: the test CA of tests/data/006 (and its CRL, since Mono checks revocation) into Mono's Trust store
 certmgr -add -c Trust tests/data/006/ca.cer >/dev/null
 certmgr -add -crl Trust tests/data/006/ca.crl >/dev/null
-xvfb-run -a dotnet test tests/Tests.csproj --no-build -v q --logger "console;verbosity=normal"
+set -o pipefail
+xvfb-run -a dotnet test tests/Tests.csproj --no-build -v q --logger "console;verbosity=normal" | tee "$data/tests.log"
+echo "$(awk '/^ +Passed: /{print $2}' "$data/tests.log") passed, $(awk '/^ +Failed: /{print $2}' "$data/tests.log" | grep . || echo 0) failed"
