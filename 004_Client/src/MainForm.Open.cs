@@ -59,17 +59,26 @@ namespace Client
             return clientProfile.IData.GetTickets(doc.FileId).FirstOrDefault(t => t.TicketType == AllTicketsTypes.AnswerTicket);
         }
 
-        private void OpenSelected()
+        /// <summary>
+        /// Выбранный документ, у формата которого есть печатная форма; иначе null и сообщение
+        /// </summary>
+        private BaseStructedDoc LoadPrintable(out DocumentModel doc)
         {
-            DocumentModel doc;
             var structed = LoadSelected(out doc);
-            if (structed == null)
-                return;
             if (structed is BaseTorg12)
             {
                 ShowErrorWindow("Печатная форма для документа этого формата не предусмотрена", doc.FileName);
-                return;
+                return null;
             }
+            return structed;
+        }
+
+        private void OpenSelected()
+        {
+            DocumentModel doc;
+            var structed = LoadPrintable(out doc);
+            if (structed == null)
+                return;
             var answer = GetAnswer(doc) ?? new DocumentModel();
             try
             {
@@ -84,14 +93,9 @@ namespace Client
         private void SaveSelectedPdf()
         {
             DocumentModel doc;
-            var structed = LoadSelected(out doc);
+            var structed = LoadPrintable(out doc);
             if (structed == null)
                 return;
-            if (structed is BaseTorg12)
-            {
-                ShowErrorWindow("Печатная форма для документа этого формата не предусмотрена", doc.FileName);
-                return;
-            }
             using (var dialog = new SaveFileDialog())
             {
                 dialog.Filter = "PDF (*.pdf)|*.pdf";
