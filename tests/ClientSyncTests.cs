@@ -25,11 +25,11 @@ namespace Tests
                 + "<Документ КНД=\"1115131\"><СвСчФакт НомерСчФ=\"" + number + "\" ДатаСчФ=\"01.03.2024\"/></Документ></Файл>");
             var signature = new CryptoAction().Sign(data, StandIn.Certificate("b.admin@beta.example").Thumbprint, true);
 
-            var service = new Client.UserService.UserService { Url = StandIn.Url + "/userservice.asmx" };
-            var created = service.CreateDoc2("b.admin", "beta-admin", name + ".xml", data, signature, "ON_SFAKT");
-            Assert.Equal(0, created.ResultCode);
-            Assert.Equal(0, service.SendDoc2("b.admin", "beta-admin", created.DocId).ResultCode);
-            return created.DocId;
+            var operatorB = new SoapInfo();
+            operatorB._Authorization("b.admin", "beta-admin");
+            var docId = operatorB._CreateDoc(name + ".xml", data, signature, "ON_SFAKT");
+            operatorB._SendDoc(docId, null);
+            return docId;
         }
 
         static long Marker(byte[] timeStamp)

@@ -80,7 +80,6 @@ namespace OperatorServer
         static readonly JsonSerializerOptions Json = new() { WriteIndented = true };
         readonly string statePath;
         readonly string certDir;
-        readonly Dictionary<string, string> tokens = new();
         public State S { get; }
         public object Lock { get; } = new();
 
@@ -135,24 +134,15 @@ namespace OperatorServer
             return u;
         }
 
-        public User CheckToken(string login, string token)
-        {
-            if (token == null || !tokens.TryGetValue(token, out var l) || !string.Equals(l, login, StringComparison.OrdinalIgnoreCase))
-                throw new OpError(OpError.Auth, "Неверный или устаревший токен");
-            return CheckPassword(login, S.Users.First(x => x.Login == l).Password);
-        }
-
         public string Authorize(string login, string password)
         {
             var u = CheckPassword(login, password);
             var token = Guid.NewGuid().ToString("N");
-            tokens[token] = u.Login;
             u.LastLogin = DateTime.Now;
             Save();
             return token;
         }
 
-        public Org OrgOf(User u) => S.Orgs.First(o => o.Id == u.OrgId);
         public Org FindOrg(string id) => S.Orgs.FirstOrDefault(o => o.Id == id) ?? throw new OpError(OpError.BadParams, "Нет организации " + id);
 
         // ---- permissions ----
@@ -240,15 +230,6 @@ namespace OperatorServer
             if (u.IsNaturalPerson && string.IsNullOrEmpty(mchdId)) throw new OpError(OpError.BadParams, "Для подписи физического лица нужна МЧД");
             d.IsSent = true; d.SendDate = DateTime.Now; d.MchdId = mchdId; d.RowVersion = ++S.RowVersion;
             OperatorTicket(d, d, "DP_PDOTPR", "pod_otp_sf");
-            Save();
-        }
-
-        public void AddSignature(User u, string docId, byte[] signature)
-        {
-            var d = GetDoc(u, docId);
-            if (d.SenderId != u.OrgId || d.IsSent) throw new OpError(OpError.WrongStatus, "Документ находится в неверном статусе");
-            if (!SignatureValid(d.Content, signature)) throw new OpError(OpError.BadSignature, "Подпись документа неверна");
-            d.Signature = signature; d.RowVersion = ++S.RowVersion;
             Save();
         }
 

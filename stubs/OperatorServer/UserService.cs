@@ -1,5 +1,4 @@
 // Stand-in for the operator's UserService (.../userservice.asmx): the web methods the client calls.
-// Each Foo takes (login, authToken) from Authorization, each Foo2 (login, password).
 using System.ServiceModel;
 using OperatorServer.UserApi;
 
@@ -9,60 +8,25 @@ namespace OperatorServer
     public interface IUserService
     {
         [OperationContract(Action = Ns.Value + "Authorization")] AuthResult Authorization(string login, string password);
-        [OperationContract(Action = Ns.Value + "GetOrgId")] GetOrgIdResult GetOrgId(string login, string authToken);
         [OperationContract(Action = Ns.Value + "GetOrgId2")] GetOrgIdResult GetOrgId2(string login, string password);
-        [OperationContract(Action = Ns.Value + "CreateDoc")] CreateDocResult CreateDoc(string login, string authToken, string docName, byte[] docData, byte[] signature, string docType);
         [OperationContract(Action = Ns.Value + "CreateDoc2")] CreateDocResult CreateDoc2(string login, string password, string docName, byte[] docData, byte[] signature, string docType);
-        [OperationContract(Action = Ns.Value + "AddSignature")] BaseResult AddSignature(string login, string authToken, string docId, byte[] signature);
-        [OperationContract(Action = Ns.Value + "AddSignature2")] BaseResult AddSignature2(string login, string password, string docId, byte[] signature);
-        [OperationContract(Action = Ns.Value + "SendDoc")] BaseResult SendDoc(string login, string authToken, string docId, string mchdId);
-        [OperationContract(Action = Ns.Value + "SendDoc2")] BaseResult SendDoc2(string login, string password, string docId);
         [OperationContract(Action = Ns.Value + "SendDoc3")] BaseResult SendDoc3(string login, string password, string docId, string mchdId);
-        [OperationContract(Action = Ns.Value + "GetDocInfo")] GetDocInfoResult GetDocInfo(string login, string authToken, string docId);
-        [OperationContract(Action = Ns.Value + "GetDocInfo2")] GetDocInfoResult GetDocInfo2(string login, string password, string docId);
-        [OperationContract(Action = Ns.Value + "GetDocContent")] GetBinaryDataResult GetDocContent(string login, string authToken, string docId);
         [OperationContract(Action = Ns.Value + "GetDocContent2")] GetBinaryDataResult GetDocContent2(string login, string password, string docId);
-        [OperationContract(Action = Ns.Value + "GetDocSignature")] GetBinaryDataResult GetDocSignature(string login, string authToken, string docId);
         [OperationContract(Action = Ns.Value + "GetDocSignature2")] GetBinaryDataResult GetDocSignature2(string login, string password, string docId);
-        [OperationContract(Action = Ns.Value + "GetDocList")] GetIdListResult GetDocList(string login, string authToken, string[] docType);
-        [OperationContract(Action = Ns.Value + "GetDocList2")] GetIdListResult GetDocList2(string login, string password, string[] docType);
-        [OperationContract(Action = Ns.Value + "GetDocListFromDate")] GetIdListResult GetDocListFromDate(string login, string authToken, string[] docType, DateTime fromDate);
         [OperationContract(Action = Ns.Value + "GetDocListFromDate2")] GetIdListResult GetDocListFromDate2(string login, string password, string[] docType, DateTime fromDate);
-        [OperationContract(Action = Ns.Value + "GetDocListFromRowVersion")] GetIdListResult GetDocListFromRowVersion(string login, string authToken, string[] docType, byte[] rowVersion);
-        [OperationContract(Action = Ns.Value + "GetDocListFromRowVersion2")] GetIdListResult GetDocListFromRowVersion2(string login, string password, string[] docType, byte[] rowVersion);
-        [OperationContract(Action = Ns.Value + "GetDocListFromDateAndRowVersion")] GetIdListResult GetDocListFromDateAndRowVersion(string login, string authToken, string[] docType, DateTime fromDate, byte[] rowVersion);
         [OperationContract(Action = Ns.Value + "GetDocListFromDateAndRowVersion2")] GetIdListResult GetDocListFromDateAndRowVersion2(string login, string pswd, string[] docType, DateTime fromDate, byte[] rowVersion);
         [OperationContract(Action = Ns.Value + "GetDocListMissTickets")] GetIdListResult GetDocListMissTickets(string login, string pswd, int top, bool isSendIzv, DateTime fromDate);
-        [OperationContract(Action = Ns.Value + "GetDocReceiptList")] GetIdListResult GetDocReceiptList(string login, string authToken, string docId);
         [OperationContract(Action = Ns.Value + "GetDocReceiptList2")] GetIdListResult GetDocReceiptList2(string login, string password, string docId);
-        [OperationContract(Action = Ns.Value + "SendDocReceipt")] BaseResult SendDocReceipt(string login, string authToken, string parentDocId, string receiptId, string receiptName, byte[] receiptData, byte[] receiptSignature, string receiptType, string mchdId);
-        [OperationContract(Action = Ns.Value + "SendDocReceipt2")] BaseResult SendDocReceipt2(string login, string password, string parentDocId, string receiptId, string receiptName, byte[] receiptData, byte[] receiptSignature, string receiptType);
         [OperationContract(Action = Ns.Value + "SendDocReceipt3")] BaseResult SendDocReceipt3(string login, string password, string parentDocId, string receiptId, string receiptName, byte[] receiptData, byte[] receiptSignature, string receiptType, string mchdId);
-        [OperationContract(Action = Ns.Value + "FindOrg")] GetIdListResult FindOrg(string login, string authToken, string inn, string kpp);
-        [OperationContract(Action = Ns.Value + "FindOrg2")] GetIdListResult FindOrg2(string login, string password, string inn, string kpp);
-        [OperationContract(Action = Ns.Value + "GetOrgInfo")] GetOrgInfoResult GetOrgInfo(string login, string authToken, string orgId);
         [OperationContract(Action = Ns.Value + "GetOrgInfo2")] GetOrgInfoResult GetOrgInfo2(string login, string password, string orgId);
-        [OperationContract(Action = Ns.Value + "GetOperatorInfo")] GetOperatorInfoResult GetOperatorInfo(string login, string authToken);
         [OperationContract(Action = Ns.Value + "GetOperatorInfo2")] GetOperatorInfoResult GetOperatorInfo2(string login, string password);
-        [OperationContract(Action = Ns.Value + "GetOrgList")] GetOrgListResult GetOrgList(string login, string authToken);
-        [OperationContract(Action = Ns.Value + "GetOrgList2")] GetOrgListResult GetOrgList2(string login, string password);
-        [OperationContract(Action = Ns.Value + "SendNotification")] BaseResult SendNotification(string login, string authToken, string recepientOrgId, NotificationType notificationType, string docId, string message);
         [OperationContract(Action = Ns.Value + "SendNotification2")] BaseResult SendNotification2(string login, string password, string recepientOrgId, NotificationType notificationType, string docId, string message);
-        [OperationContract(Action = Ns.Value + "GetNotifications")] NotificationResult GetNotifications(string login, string authToken);
         [OperationContract(Action = Ns.Value + "GetNotifications2")] NotificationResult GetNotifications2(string login, string password);
-        [OperationContract(Action = Ns.Value + "SetNotificationRead")] BaseResult SetNotificationRead(string login, string authToken, string notificationId);
         [OperationContract(Action = Ns.Value + "SetNotificationRead2")] BaseResult SetNotificationRead2(string login, string password, string notificationId);
-        [OperationContract(Action = Ns.Value + "GetUserInfo")] GetUserInfoResult GetUserInfo(string login, string authToken);
         [OperationContract(Action = Ns.Value + "GetUserInfo2")] GetUserInfoResult GetUserInfo2(string login, string password);
-        [OperationContract(Action = Ns.Value + "GetNotificationSet")] NotificationSetResult GetNotificationSet(string login, string authToken);
         [OperationContract(Action = Ns.Value + "GetNotificationSet2")] NotificationSetResult GetNotificationSet2(string login, string password);
-        [OperationContract(Action = Ns.Value + "SetNotificationSet")] BoolResult SetNotificationSet(string login, string authToken, NotificationSet notificationSet);
         [OperationContract(Action = Ns.Value + "SetNotificationSet2")] BoolResult SetNotificationSet2(string login, string password, NotificationSet notificationSet);
-        [OperationContract(Action = Ns.Value + "AddNewMCHD")] GetStringResult AddNewMCHD(string login, string authToken, string mchdName, byte[] mchdContent, byte[] mchdSign);
         [OperationContract(Action = Ns.Value + "AddNewMCHD2")] GetStringResult AddNewMCHD2(string login, string password, string mchdName, byte[] mchdContent, byte[] mchdSign);
-        [OperationContract(Action = Ns.Value + "GetMchdInfo")] GetMchdInfoResult GetMchdInfo(string login, string authToken, string docId);
-        [OperationContract(Action = Ns.Value + "GetMchdInfo2")] GetMchdInfoResult GetMchdInfo2(string login, string password, string docId);
-        [OperationContract(Action = Ns.Value + "GetMchdData")] GetMchdInfoResult GetMchdData(string login, string password, string guid);
     }
 
     public class UserService : IUserService
@@ -80,98 +44,41 @@ namespace OperatorServer
             }
         }
 
-        User T(string login, string token) => store.CheckToken(login, token);
         User P(string login, string password) => store.CheckPassword(login, password);
 
         public AuthResult Authorization(string login, string password) => Run(() => new AuthResult { Token = store.Authorize(login, password) });
 
-        public GetOrgIdResult GetOrgId(string login, string authToken) => Run(() => new GetOrgIdResult { OrgId = T(login, authToken).OrgId });
         public GetOrgIdResult GetOrgId2(string login, string password) => Run(() => new GetOrgIdResult { OrgId = P(login, password).OrgId });
 
         CreateDocResult Create(User u, string docName, byte[] docData, byte[] signature, string docType) =>
             new CreateDocResult { DocId = store.CreateDoc(u, docName, docData, signature, docType).Id };
-        public CreateDocResult CreateDoc(string login, string authToken, string docName, byte[] docData, byte[] signature, string docType) =>
-            Run(() => Create(T(login, authToken), docName, docData, signature, docType));
         public CreateDocResult CreateDoc2(string login, string password, string docName, byte[] docData, byte[] signature, string docType) =>
             Run(() => Create(P(login, password), docName, docData, signature, docType));
 
-        public BaseResult AddSignature(string login, string authToken, string docId, byte[] signature) =>
-            Run(() => { store.AddSignature(T(login, authToken), docId, signature); return new BaseResult(); });
-        public BaseResult AddSignature2(string login, string password, string docId, byte[] signature) =>
-            Run(() => { store.AddSignature(P(login, password), docId, signature); return new BaseResult(); });
-
-        public BaseResult SendDoc(string login, string authToken, string docId, string mchdId) =>
-            Run(() => { store.SendDoc(T(login, authToken), docId, mchdId); return new BaseResult(); });
-        public BaseResult SendDoc2(string login, string password, string docId) =>
-            Run(() => { store.SendDoc(P(login, password), docId, null); return new BaseResult(); });
         public BaseResult SendDoc3(string login, string password, string docId, string mchdId) =>
             Run(() => { store.SendDoc(P(login, password), docId, mchdId); return new BaseResult(); });
 
-        GetDocInfoResult Info(User u, string docId)
-        {
-            var d = store.GetDoc(u, docId);
-            return new GetDocInfoResult
-            {
-                DocInfo = new DocInfo
-                {
-                    Type = d.Type, Id = d.Id, ParentId = d.ParentId, FileName = d.FileName, StatusId = Status(d), StatusDescription = StatusText(d),
-                    IsSender = d.SenderId == u.OrgId, SenderId = d.SenderId, RecipientId = d.RecipientId, CreateDate = d.CreateDate,
-                    SendDate = d.SendDate, DeliveryDate = d.DeliveryDate, RowVersion = Store.RowVersionBytes(d.RowVersion)
-                }
-            };
-        }
         public static int Status(Doc d) => !d.IsSent ? 1 : d.DeliveryDate == default ? 2 : 3;
         public static string StatusText(Doc d) => new[] { "", "Создан", "Отправлен", "Доставлен" }[Status(d)];
-        public GetDocInfoResult GetDocInfo(string login, string authToken, string docId) => Run(() => Info(T(login, authToken), docId));
-        public GetDocInfoResult GetDocInfo2(string login, string password, string docId) => Run(() => Info(P(login, password), docId));
 
-        public GetBinaryDataResult GetDocContent(string login, string authToken, string docId) =>
-            Run(() => new GetBinaryDataResult { Value = store.Content(T(login, authToken), docId) });
         public GetBinaryDataResult GetDocContent2(string login, string password, string docId) =>
             Run(() => new GetBinaryDataResult { Value = store.Content(P(login, password), docId) });
-        public GetBinaryDataResult GetDocSignature(string login, string authToken, string docId) =>
-            Run(() => new GetBinaryDataResult { Value = store.GetDoc(T(login, authToken), docId).Signature });
         public GetBinaryDataResult GetDocSignature2(string login, string password, string docId) =>
             Run(() => new GetBinaryDataResult { Value = store.GetDoc(P(login, password), docId).Signature });
 
         GetIdListResult Ids(IEnumerable<Doc> docs) => new GetIdListResult { IdList = docs.Select(d => d.Id).ToArray() };
-        public GetIdListResult GetDocList(string login, string authToken, string[] docType) =>
-            Run(() => Ids(store.List(T(login, authToken), docType, DateTime.MinValue)));
-        public GetIdListResult GetDocList2(string login, string password, string[] docType) =>
-            Run(() => Ids(store.List(P(login, password), docType, DateTime.MinValue)));
-        public GetIdListResult GetDocListFromDate(string login, string authToken, string[] docType, DateTime fromDate) =>
-            Run(() => Ids(store.List(T(login, authToken), docType, fromDate)));
         public GetIdListResult GetDocListFromDate2(string login, string password, string[] docType, DateTime fromDate) =>
             Run(() => Ids(store.List(P(login, password), docType, fromDate)));
-        public GetIdListResult GetDocListFromRowVersion(string login, string authToken, string[] docType, byte[] rowVersion) =>
-            Run(() => Ids(store.List(T(login, authToken), docType, DateTime.MinValue).Where(d => d.RowVersion > Store.RowVersionValue(rowVersion))));
-        public GetIdListResult GetDocListFromRowVersion2(string login, string password, string[] docType, byte[] rowVersion) =>
-            Run(() => Ids(store.List(P(login, password), docType, DateTime.MinValue).Where(d => d.RowVersion > Store.RowVersionValue(rowVersion))));
-        public GetIdListResult GetDocListFromDateAndRowVersion(string login, string authToken, string[] docType, DateTime fromDate, byte[] rowVersion) =>
-            Run(() => Ids(store.List(T(login, authToken), docType, fromDate).Where(d => d.RowVersion > Store.RowVersionValue(rowVersion))));
         public GetIdListResult GetDocListFromDateAndRowVersion2(string login, string pswd, string[] docType, DateTime fromDate, byte[] rowVersion) =>
             Run(() => Ids(store.List(P(login, pswd), docType, fromDate).Where(d => d.RowVersion > Store.RowVersionValue(rowVersion))));
         public GetIdListResult GetDocListMissTickets(string login, string pswd, int top, bool isSendIzv, DateTime fromDate) =>
             Run(() => new GetIdListResult { IdList = store.ListMissTickets(P(login, pswd), top, isSendIzv, fromDate) });
 
-        public GetIdListResult GetDocReceiptList(string login, string authToken, string docId) =>
-            Run(() => new GetIdListResult { IdList = store.Receipts(T(login, authToken), docId) });
         public GetIdListResult GetDocReceiptList2(string login, string password, string docId) =>
             Run(() => new GetIdListResult { IdList = store.Receipts(P(login, password), docId) });
 
-        public BaseResult SendDocReceipt(string login, string authToken, string parentDocId, string receiptId, string receiptName, byte[] receiptData, byte[] receiptSignature, string receiptType, string mchdId) =>
-            Run(() => { store.SendReceipt(T(login, authToken), parentDocId, receiptId, receiptName, receiptData, receiptSignature, receiptType, mchdId); return new BaseResult(); });
-        public BaseResult SendDocReceipt2(string login, string password, string parentDocId, string receiptId, string receiptName, byte[] receiptData, byte[] receiptSignature, string receiptType) =>
-            Run(() => { store.SendReceipt(P(login, password), parentDocId, receiptId, receiptName, receiptData, receiptSignature, receiptType, null); return new BaseResult(); });
         public BaseResult SendDocReceipt3(string login, string password, string parentDocId, string receiptId, string receiptName, byte[] receiptData, byte[] receiptSignature, string receiptType, string mchdId) =>
             Run(() => { store.SendReceipt(P(login, password), parentDocId, receiptId, receiptName, receiptData, receiptSignature, receiptType, mchdId); return new BaseResult(); });
-
-        GetIdListResult Find(string inn, string kpp) => new GetIdListResult
-        {
-            IdList = store.S.Orgs.Where(o => o.Inn == inn && (string.IsNullOrEmpty(kpp) || o.Kpp == kpp)).Select(o => o.Id).ToArray()
-        };
-        public GetIdListResult FindOrg(string login, string authToken, string inn, string kpp) => Run(() => { T(login, authToken); return Find(inn, kpp); });
-        public GetIdListResult FindOrg2(string login, string password, string inn, string kpp) => Run(() => { P(login, password); return Find(inn, kpp); });
 
         static OrgInfo OrgWire(Org o) => new OrgInfo
         {
@@ -180,21 +87,14 @@ namespace OperatorServer
             City = o.City, Settlement = o.Settlement, Street = o.Street, House = o.House, Building = o.Building, Apartment = o.Apartment,
             CountryCode = "643", IsActive = true
         };
-        public GetOrgInfoResult GetOrgInfo(string login, string authToken, string orgId) =>
-            Run(() => { T(login, authToken); return new GetOrgInfoResult { OrgInfo = OrgWire(store.FindOrg(orgId)) }; });
         public GetOrgInfoResult GetOrgInfo2(string login, string password, string orgId) =>
             Run(() => { P(login, password); return new GetOrgInfoResult { OrgInfo = OrgWire(store.FindOrg(orgId)) }; });
-        public GetOrgListResult GetOrgList(string login, string authToken) =>
-            Run(() => { T(login, authToken); return new GetOrgListResult { OrgList = store.S.Orgs.Select(OrgWire).ToArray() }; });
-        public GetOrgListResult GetOrgList2(string login, string password) =>
-            Run(() => { P(login, password); return new GetOrgListResult { OrgList = store.S.Orgs.Select(OrgWire).ToArray() }; });
 
         GetOperatorInfoResult Oper()
         {
             var o = store.S.Operator;
             return new GetOperatorInfoResult { Id = o.Id, FullName = o.FullName, ShortName = o.ShortName, Inn = o.Inn };
         }
-        public GetOperatorInfoResult GetOperatorInfo(string login, string authToken) => Run(() => { T(login, authToken); return Oper(); });
         public GetOperatorInfoResult GetOperatorInfo2(string login, string password) => Run(() => { P(login, password); return Oper(); });
 
         BaseResult Notify(User u, string recepientOrgId, NotificationType type, string docId, string message)
@@ -209,8 +109,6 @@ namespace OperatorServer
             store.Save();
             return new BaseResult();
         }
-        public BaseResult SendNotification(string login, string authToken, string recepientOrgId, NotificationType notificationType, string docId, string message) =>
-            Run(() => Notify(T(login, authToken), recepientOrgId, notificationType, docId, message));
         public BaseResult SendNotification2(string login, string password, string recepientOrgId, NotificationType notificationType, string docId, string message) =>
             Run(() => Notify(P(login, password), recepientOrgId, notificationType, docId, message));
 
@@ -223,7 +121,6 @@ namespace OperatorServer
                 RecipientOrgId = n.RecipientOrgId, DocId = n.DocId
             }).ToArray()
         };
-        public NotificationResult GetNotifications(string login, string authToken) => Run(() => Notes(T(login, authToken)));
         public NotificationResult GetNotifications2(string login, string password) => Run(() => Notes(P(login, password)));
 
         BaseResult Read(User u, string id)
@@ -234,7 +131,6 @@ namespace OperatorServer
             store.Save();
             return new BaseResult();
         }
-        public BaseResult SetNotificationRead(string login, string authToken, string notificationId) => Run(() => Read(T(login, authToken), notificationId));
         public BaseResult SetNotificationRead2(string login, string password, string notificationId) => Run(() => Read(P(login, password), notificationId));
 
         static GetUserInfoResult UserWire(User u) => new GetUserInfoResult
@@ -246,7 +142,6 @@ namespace OperatorServer
                 SignerType = u.IsNaturalPerson ? CompanySignerType.NaturalPerson : CompanySignerType.LegalEntity
             }
         };
-        public GetUserInfoResult GetUserInfo(string login, string authToken) => Run(() => UserWire(T(login, authToken)));
         public GetUserInfoResult GetUserInfo2(string login, string password) => Run(() => UserWire(P(login, password)));
 
         static NotificationSetResult NoteSet(User u) => new NotificationSetResult
@@ -261,9 +156,7 @@ namespace OperatorServer
             store.Save();
             return new BoolResult { Value = true };
         }
-        public NotificationSetResult GetNotificationSet(string login, string authToken) => Run(() => NoteSet(T(login, authToken)));
         public NotificationSetResult GetNotificationSet2(string login, string password) => Run(() => NoteSet(P(login, password)));
-        public BoolResult SetNotificationSet(string login, string authToken, NotificationSet notificationSet) => Run(() => SetNoteSet(T(login, authToken), notificationSet));
         public BoolResult SetNotificationSet2(string login, string password, NotificationSet notificationSet) => Run(() => SetNoteSet(P(login, password), notificationSet));
 
         GetStringResult AddMchd(User u, string name, byte[] content, byte[] sign)
@@ -276,24 +169,7 @@ namespace OperatorServer
             store.Save();
             return new GetStringResult { Value = m.Guid };
         }
-        public GetStringResult AddNewMCHD(string login, string authToken, string mchdName, byte[] mchdContent, byte[] mchdSign) =>
-            Run(() => AddMchd(T(login, authToken), mchdName, mchdContent, mchdSign));
         public GetStringResult AddNewMCHD2(string login, string password, string mchdName, byte[] mchdContent, byte[] mchdSign) =>
             Run(() => AddMchd(P(login, password), mchdName, mchdContent, mchdSign));
-
-        GetMchdInfoResult MchdWire(string guid)
-        {
-            var m = store.S.Mchds.FirstOrDefault(x => x.Guid == guid) ?? throw new OpError(OpError.BadParams, "Нет МЧД " + guid);
-            return new GetMchdInfoResult
-            {
-                Guid = m.Guid, FileName = m.FileName, PrincipalInn = store.FindOrg(m.OrgId).Inn, CreateDate = m.CreateDate,
-                Content = m.Content, Signature = m.Signature, Powers = new Power[0]
-            };
-        }
-        GetMchdInfoResult MchdOfDoc(User u, string docId) =>
-            MchdWire(store.GetDoc(u, docId).MchdId ?? throw new OpError(OpError.BadParams, "Документ подписан без МЧД"));
-        public GetMchdInfoResult GetMchdInfo(string login, string authToken, string docId) => Run(() => MchdOfDoc(T(login, authToken), docId));
-        public GetMchdInfoResult GetMchdInfo2(string login, string password, string docId) => Run(() => MchdOfDoc(P(login, password), docId));
-        public GetMchdInfoResult GetMchdData(string login, string password, string guid) => Run(() => { P(login, password); return MchdWire(guid); });
     }
 }

@@ -12,10 +12,8 @@ namespace OperatorServer.UserApi
     [XmlType(Namespace = Ns.Value)] public class GetOrgIdResult : BaseResult { public string OrgId { get; set; } }
     [XmlType(Namespace = Ns.Value)] public class GetIdListResult : BaseResult { public string[] IdList { get; set; } }
     [XmlType(Namespace = Ns.Value)] public class CreateDocResult : BaseResult { public string DocId { get; set; } }
-    [XmlType(Namespace = Ns.Value)] public class GetDocInfoResult : BaseResult { public DocInfo DocInfo { get; set; } }
     [XmlType(Namespace = Ns.Value)] public class GetBinaryDataResult : BaseResult { [XmlElement(DataType = "base64Binary")] public byte[] Value { get; set; } }
     [XmlType(Namespace = Ns.Value)] public class GetOrgInfoResult : BaseResult { public OrgInfo OrgInfo { get; set; } }
-    [XmlType(Namespace = Ns.Value)] public class GetOrgListResult : BaseResult { public OrgInfo[] OrgList { get; set; } }
     [XmlType(Namespace = Ns.Value)]
     public class GetOperatorInfoResult : BaseResult
     {
@@ -26,27 +24,6 @@ namespace OperatorServer.UserApi
     [XmlType(Namespace = Ns.Value)] public class NotificationSetResult : BaseResult { public NotificationSet NotificationSet { get; set; } }
     [XmlType(Namespace = Ns.Value)] public class BoolResult : BaseResult { public bool Value { get; set; } }
     [XmlType(Namespace = Ns.Value)] public class GetStringResult : BaseResult { public string Value { get; set; } }
-    [XmlType(Namespace = Ns.Value)]
-    public class GetMchdInfoResult : BaseResult
-    {
-        public string Guid { get; set; } public string FileName { get; set; } public string PrincipalInn { get; set; }
-        public DateTime CreateDate { get; set; } public DateTime ValidFrom { get; set; } public DateTime ValidTo { get; set; }
-        public Power[] Powers { get; set; }
-        [XmlElement(DataType = "base64Binary")] public byte[] Content { get; set; }
-        [XmlElement(DataType = "base64Binary")] public byte[] Signature { get; set; }
-    }
-
-    [XmlType(Namespace = Ns.Value)]
-    public class DocInfo
-    {
-        public string Type { get; set; } public string Id { get; set; } public string ParentId { get; set; } public string FileName { get; set; }
-        public int StatusId { get; set; } public string StatusDescription { get; set; } public bool IsSender { get; set; }
-        public string SenderId { get; set; } public string RecipientId { get; set; }
-        public DateTime CreateDate { get; set; } public DateTime SendDate { get; set; } public DateTime DeliveryDate { get; set; }
-        public bool NeedSecondSignature { get; set; }
-        [XmlElement(DataType = "base64Binary")] public byte[] RowVersion { get; set; }
-        public string Function { get; set; } public short SubType { get; set; }
-    }
 
     [XmlType(Namespace = Ns.Value)]
     public class OrgInfo
@@ -79,7 +56,6 @@ namespace OperatorServer.UserApi
 
     [XmlType(Namespace = Ns.Value)]
     public class NotificationSet { public bool NeedNotificate { get; set; } public int PeriodInMinutes { get; set; } public string Email { get; set; } }
-    [XmlType(Namespace = Ns.Value)] public class Power { public string Code { get; set; } public string Description { get; set; } }
     [XmlType(Namespace = Ns.Value)] public enum NotificationType { Message, PaperDocument, Operator }
     [XmlType(Namespace = Ns.Value)] public enum CompanySignerType { LegalEntity, IndividualEntrepreneur, NaturalPerson }
 }
