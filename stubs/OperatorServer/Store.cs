@@ -23,6 +23,7 @@ namespace OperatorServer
         public string PostIndex { get; set; } public string RegionCode { get; set; } public string Area { get; set; } public string City { get; set; }
         public string Settlement { get; set; } public string Street { get; set; } public string House { get; set; }
         public string Building { get; set; } public string Apartment { get; set; }
+        public string CountryCode { get; set; } public bool IsActive { get; set; }
     }
 
     public class User

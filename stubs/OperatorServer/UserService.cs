@@ -85,7 +85,7 @@ namespace OperatorServer
             Id = o.Id, Name = o.Name, Inn = o.Inn, Kpp = o.Kpp, Ogrn = o.Ogrn, IsPersonal = o.IsPersonal, LastName = o.LastName,
             FirstName = o.FirstName, SecondName = o.SecondName, PostIndex = o.PostIndex, RegionCode = o.RegionCode, Area = o.Area,
             City = o.City, Settlement = o.Settlement, Street = o.Street, House = o.House, Building = o.Building, Apartment = o.Apartment,
-            CountryCode = "643", IsActive = true
+            CountryCode = o.CountryCode, IsActive = o.IsActive
         };
         public GetOrgInfoResult GetOrgInfo2(string login, string password, string orgId) =>
             Run(() => { P(login, password); return new GetOrgInfoResult { OrgInfo = OrgWire(store.FindOrg(orgId)) }; });
