@@ -1,2 +1,0 @@
-// Client.Forms holds the dialogs under Forms/, which later issues bring into the build; PokSettings.cs names it already.
-namespace Client.Forms { }
