@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using Ru.TorvaTro.Nalog.DP_TOVTORGPR.v5_01;
 
 namespace Ru.TorvaTro.Nalog.DP_UVUTOCH.v1_02
 {
