@@ -294,6 +294,7 @@ namespace Tests
                 Assert.Equal(3.60m, row.TaxDifference.Item);
                 Assert.Equal(20m, row.SummWithoutTaxes.Decrease);
                 Assert.Equal("23.60", d.Document.KorSfaktTable.TotalDecrease.TotalSumm);
+                Assert.Equal(3.60m, d.Document.KorSfaktTable.TotalDecrease.VatSumm.Summ);
                 Assert.IsType<KORSFAKT.v5_01.SignerIP>(d.Document.Signer.Item);
             });
         }

@@ -180,7 +180,7 @@ namespace Ru.TorvaTro.Nalog.ON_KORSFAKT.v5_01
         [System.Xml.Serialization.XmlAttribute("СтТовУчНалВсего")]
         public string TotalSumm { get; set; }
 
-        [System.Xml.Serialization.XmlElement("СумНалВсего")]
+        [System.Xml.Serialization.XmlElement("СумНал")]
         public VatSumm VatSumm { get; set; }
     }
 
