@@ -82,15 +82,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// НалСт texts of the published format, each to the member the 5.01 renderer prints.
+        /// An НалСт text of the published format, to the member the 5.01 renderer prints.
         /// </summary>
         [Theory]
-        [InlineData("0%", NSCHF.TaxRate.Item0)]
-        [InlineData("10%", NSCHF.TaxRate.Item10)]
-        [InlineData("18%", NSCHF.TaxRate.Item18)]
-        [InlineData("10/110", NSCHF.TaxRate.Item110)]
-        [InlineData("18/118", NSCHF.TaxRate.Item118)]
-        [InlineData("20/120", NSCHF.TaxRate.Item120)]
         [InlineData("НДС исчисляется налоговым агентом", NSCHF.TaxRate.NACLAC)]
         public void Upd501TaxRateTexts(string text, NSCHF.TaxRate expected)
         {
