@@ -12,7 +12,7 @@ namespace Tests
 {
     /// <summary>
     /// Receipts and tickets of the tax service's exchange (005): hand-written documents of each root format
-    /// are read, checked where the client and the renderers read them, and written back.
+    /// are read and written back intact (Pdf006TicketTests checks the values the renderers print).
     /// </summary>
     public class Nalog005ReceiptTests
     {
@@ -90,73 +90,6 @@ namespace Tests
             byte[] written = Write(root, Read(root, xml));
             Assert.Equal(Canon(xml), Canon(written));
             Assert.Equal(Canon(written), Canon(Write(root, Read(root, written))));
-        }
-
-        [Fact]
-        public void Confirmations_1_02_give_the_client_and_renderer_their_fields()
-        {
-            var pol = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_PDPOL.DP_PDPOL_v1_02>(Data("DP_PDPOL_1_02.xml")).Document;
-            var otpr = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_PDOTPR.DP_PDOTPR_v1_02>(Data("DP_PDOTPR_1_02.xml")).Document;
-
-            Assert.Equal(new[] { "2AB", "7700000001", "2AB-0002", SentFile, "15.01.2024 10.16.05", "Петров Пётр Петрович" },
-                new[] { pol.EdoOperatorInfo.Id, pol.EdoOperatorInfo.Inn, pol.RecipientInfo.Id, pol.ConfirmInfo.SendFileInfo.FileName,
-                        pol.ConfirmInfo.SendDate + " " + pol.ConfirmInfo.SendTime, pol.Signer.PersonName.ToString() });
-            Assert.Equal(new[] { "2AB", "7700000001", "2AB-0002", SentFile, "15.01.2024 10.15.30", "Петров Пётр Петрович" },
-                new[] { otpr.EdoOperatorInfo.Id, otpr.EdoOperatorInfo.Inn, otpr.RecipientInfo.Id, otpr.ConfirmInfo.SendFileInfo.FileName,
-                        otpr.ConfirmInfo.SendDate + " " + otpr.ConfirmInfo.SendTime, otpr.Signer.PersonName.ToString() });
-
-            var sender = Assert.IsType<Ru.TorvaTro.Nalog.DP_PDOTPR.v1_02.CompanyInfo>(otpr.SenderInfo.Item);
-            Assert.Equal("770101001", sender.Kpp);
-            var recipient = Assert.IsType<Ru.TorvaTro.Nalog.DP_PDOTPR.v1_02.PersonInfo>(otpr.RecipientInfo.Item);
-            Assert.Equal("500100000003", recipient.Inn);
-        }
-
-        [Fact]
-        public void Confirmations_1_03_tell_each_kind_of_participant_apart()
-        {
-            var otpr = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_PDOTPR.DP_PDOTPR_v1_03>(Data("DP_PDOTPR_1_03.xml")).Document;
-            Assert.Equal(SentFile, otpr.ConfirmInfo.SendFileInfo.FileName ?? otpr.ConfirmInfo.SendFileInfo.FileName1);
-            Assert.Equal("ООО \"Ромашка\"", Assert.IsType<Ru.TorvaTro.Nalog.DP_PDOTPR.v1_03.CompanyInfo>(otpr.SenderInfo.Item).OrgName);
-            var foreign = Assert.IsType<Ru.TorvaTro.Nalog.DP_PDOTPR.v1_03.ForeignCompany>(otpr.RecipientInfo.Item);
-            Assert.Equal(Ru.TorvaTro.Nalog.DP_PDOTPR.v1_03.ItemChoiceType.СвИнУчастНеУч, otpr.RecipientInfo.ItemElementName);
-            Assert.Equal("Blume GmbH DE123456789", foreign.OrgName + " " + foreign.TaxPayerCode);
-
-            var pol = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_PDPOL.DP_PDPOL_v1_03>(Data("DP_PDPOL_1_03.xml")).Document;
-            Assert.Null(pol.ConfirmInfo.SendFileInfo);
-            Assert.Equal(SentFile, pol.ConfirmInfo.SendFileInfo1.FileName1);
-            Assert.Equal(Ru.TorvaTro.Nalog.DP_PDPOL.v1_03.ItemChoiceType.ФЛ, pol.RecipientInfo.ItemElementName);
-            Assert.Equal("Иванов Иван Иванович", Assert.IsType<Ru.TorvaTro.Nalog.DP_PDPOL.v1_03.PersonInfo>(pol.RecipientInfo.Item).PersonName.ToString());
-        }
-
-        [Fact]
-        public void Notices_and_refinements_give_the_renderers_their_fields()
-        {
-            var izv = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_IZVPOL.DP_IZVPOL_v1_03>(Data("DP_IZVPOL_1_03.xml")).Document;
-            Assert.Equal(new[] { "15.01.2024", "11.02.00", SentFile, "2AB-0002", "2AB-0001" },
-                new[] { izv.NotificationInfo.ReceiptDate, izv.NotificationInfo.ReceiptTime, izv.NotificationInfo.ReceiptFileInfo.FileName,
-                        izv.EdoMemberInfo.Id, izv.DocumentSender.Id });
-            Assert.Equal(Ru.TorvaTro.Nalog.DP_IZVPOL.v1_03.SignerStatus.Item2, izv.Signer.SignerStatus);
-            Assert.Equal("Иванов Иван Иванович Бухгалтер", izv.Signer.PersonName + " " + izv.Signer.Title);
-
-            var uv = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_UVUTOCH.DP_UVUTOCH_v1_03>(Data("DP_UVUTOCH_1_03.xml")).Document;
-            Assert.Equal(new[] { "15.01.2024", "11.05.00", SentFile, "Неверно указан номер договора" },
-                new[] { uv.RefineInfo.ReceiptDate, uv.RefineInfo.ReceiptTime, uv.RefineInfo.ReceiptFileInfo.FileName, uv.RefineInfo.RefineText });
-            Assert.Equal(Ru.TorvaTro.Nalog.DP_UVUTOCH.v1_03.ItemChoiceType.ИП, uv.EdoMemberInfo.ItemElementName);
-            Assert.Equal(Ru.TorvaTro.Nalog.DP_UVUTOCH.v1_03.WarrantDigitalPresentationMethod.Item1, uv.Signer.WarrantDigital.PresentationMethod);
-        }
-
-        [Fact]
-        public void Annulment_and_error_give_the_renderers_their_fields()
-        {
-            var an = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_PRANNUL.DP_PRANNUL_v1_01>(Data("DP_PRANNUL_1_01.xml")).Document;
-            Assert.Equal(new[] { SentFile, "Документ выставлен ошибочно", "2AB-0001", "2AB-0002" },
-                new[] { an.RevocationInfo.FileInfo.FileName, an.RevocationInfo.RevocationText, an.SenderInfo.Id, an.RecipientInfo.Id });
-
-            var err = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_ERROR.DP_ERROR_v1_01>(Data("DP_ERROR_1_01.xml")).Document;
-            Assert.Equal(new[] { "15.01.2024", "10.15.31", SentFile, "Получатель не найден", "2AB" },
-                new[] { err.ErrorInfo.SendDate, err.ErrorInfo.SendTime, err.ErrorInfo.ReceivedFileInfo.FileName, err.ErrorInfo.ErrorText, err.EdoOperatorInfo.Id });
-            Assert.Equal("7701000002", Assert.IsType<Ru.TorvaTro.Nalog.DP_ERROR.v1_01.CompanyInfo>(err.SenderInfo.Item).Inn);
-            Assert.Equal("Иванов", Assert.IsType<Ru.TorvaTro.Nalog.DP_ERROR.v1_01.PersonInfo>(err.RecipientInfo.Item).PersonName.FamilyName);
         }
 
         [Theory]
