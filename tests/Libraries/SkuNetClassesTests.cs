@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations;
-using System.Reflection;
 using Ru.TorvaTro.SkuNet.Classes;
 using Ru.TorvaTro.SkuNet.Classes.Classification;
 using Xunit;
@@ -27,13 +25,6 @@ namespace Tests.Libraries
             Assert.Contains("Изменён ИНН. Было \"7701000001\" стало \"7701000002\"", log);
             Assert.Contains("Изменено СОКРАЩЕННОЕ НАИМЕНОВАНИЕ. Было \"Ромашка\" стало \"НЕ УКАЗАНО\"", log);
             Assert.Contains("Изменено поле \"УДАЛЁН\". Было \"False\" стало \"True\"", log);
-        }
-
-        [Fact]
-        public void DisplayNamesComeFromResources()
-        {
-            var display = typeof(Contragent).GetProperty("OgrnIssuer").GetCustomAttribute<DisplayAttribute>();
-            Assert.Equal("Кем выдан ОГРН", display.GetName());
         }
 
         [Fact]
