@@ -256,6 +256,47 @@ namespace Tests
                 new[] { prannul.SenderInfo.Id, prannul.RecipientInfo.Id, prannul.RevocationInfo.FileInfo.FileName, prannul.RevocationInfo.RevocationText });
         }
 
+        /// <summary>The document as the main window lists it once the user's refresh has brought it and its receipts.</summary>
+        static DocumentModel Refreshed(User user, string fileId)
+        {
+            user.Act();
+            new DataRenewer(user.Profile, new StandIn.Quiet(), user.Set).UpdateDoc(fileId, true);
+            return user.Profile.IData.GetDocumentList().Single(d => d.FileId == fileId);
+        }
+
+        [Fact]
+        public void ClarificationCommand_OnAReceivedDocument_ReachesTheSendersMailbox()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var b = SignIn("b.admin", "beta-admin");
+            ClientInfo.GetOrgData(b.Profile);
+
+            var received = Refreshed(b, sent.FileId);
+            var ticket = MainForm.SendClarification(b.Profile, b.Set, received, "Неверно указан номер договора");
+
+            // The request is an answer to the document, but not its buyer's part (which opening and signing look for)
+            using (var window = new MainForm(b.Profile, null, b.Login, true))
+                Assert.Null(typeof(MainForm).GetMethod("GetAnswer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(window, new object[] { received }));
+            Refreshed(a, sent.FileId);
+            Assert.Equal(1L, Convert.ToInt64(a.Sql("select count(*) from Tickets where DocId = @id and IsSignCorrect = 1", ticket.FileId)));
+        }
+
+        [Fact]
+        public void AnnulmentCommand_OnAReceivedDocument_ReachesTheSendersMailbox()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var b = SignIn("b.admin", "beta-admin");
+            ClientInfo.GetOrgData(b.Profile);
+
+            var ticket = MainForm.ProposeAnnulment(b.Profile, b.Set, Refreshed(b, sent.FileId), "Документ выставлен ошибочно");
+
+            Refreshed(a, sent.FileId);
+            var prannul = Util.DeserializeXmlToClass<Ru.TorvaTro.Nalog.DP_PRANNUL.DP_PRANNUL_v1_01>((byte[])a.Sql("select Content from Tickets where DocId = @id and IsSignCorrect = 1", ticket.FileId)).Document;
+            Assert.Equal(new[] { OrgB, OrgA, "Документ выставлен ошибочно" }, new[] { prannul.SenderInfo.Id, prannul.RecipientInfo.Id, prannul.RevocationInfo.RevocationText });
+        }
+
         [Fact]
         public void OperatorsConfirmations_OfSendingAndReceipt_AreWrittenWithTheirTypeAndVerifiedSignature()
         {

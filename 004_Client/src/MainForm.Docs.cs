@@ -13,7 +13,8 @@ namespace Client
 {
     /// <summary>
     /// Команды главного окна для документов: поиск, отчет, карточка контрагента, бумажная копия, связи,
-    /// ошибки, аннулирование, внутренняя транзакция, статус корректировки, очистка локальной БД
+    /// ошибки, аннулирование, предложение об аннулировании, уведомление об уточнении, внутренняя транзакция,
+    /// статус корректировки, очистка локальной БД
     /// </summary>
     public partial class MainForm
     {
@@ -37,6 +38,10 @@ namespace Client
                 DocItem("Исправлен", d => clientProfile.IData.SetCorrectStatus(CorrectionStatus.CorrectionDone, d.id))
             });
             var mnuSearch = new ToolStripMenuItem("Поиск...", null, (s, e) => ShowSearch()) { ShortcutKeys = Keys.Control | Keys.F };
+            // Уведомления подписываются: без права подписи (PutSign) команды недоступны
+            var mnuAnnulment = DocItem("Предложить аннулирование...", d => AskAndSend(d, "Причина аннулирования", ProposeAnnulment));
+            var mnuClarification = DocItem("Уведомление об уточнении...", d => AskAndSend(d, "Текст уведомления об уточнении", SendClarification));
+            mnuAnnulment.Enabled = mnuClarification.Enabled = putSign;
 
             mnuDocuments.DropDownItems.AddRange(new ToolStripItem[]
             {
@@ -51,6 +56,8 @@ namespace Client
                 DocItem("Связанные документы", ShowRelatedDocs),
                 DocItem("Ошибки документа", ShowDocErrors),
                 DocItem("Аннулировать", d => RefuseDoc(d, true)),
+                mnuAnnulment,
+                mnuClarification,
                 DocItem("Отменить аннулирование", d => RefuseDoc(d, false)),
                 DocItem("Внутренняя транзакция", d => clientProfile.IData.SetDocInternalTransacted(d.id, DateTime.Now)),
                 mnuCorrection,
@@ -227,6 +234,56 @@ namespace Client
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             clientProfile.IData.SetDocRefused(doc.FileId, isRefused);
+        }
+
+        /// <summary>
+        /// Спрашивает текст уведомления и отправляет его; отказ в окне - ничего не отправляется
+        /// </summary>
+        private void AskAndSend(DocumentModel doc, string title, Func<IClientProfile, Set, DocumentModel, string, DocumentModel> send)
+        {
+            using (var form = new Form { Text = title, ClientSize = new Size(500, 160), StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false })
+            {
+                var text = new TextBox { Dock = DockStyle.Fill, Multiline = true };
+                var btnOK = new Button { Text = "Подписать и отправить", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                form.Controls.Add(text);
+                form.Controls.Add(btnOK);
+                form.KeyPreview = true;
+                form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) form.Close(); };
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+                send(clientProfile, settings, doc, text.Text.Trim());
+            }
+        }
+
+        /// <summary>
+        /// Подписывает и отправляет отправителю полученного документа уведомление об уточнении (ДП_УВУТОЧ)
+        /// </summary>
+        public static DocumentModel SendClarification(IClientProfile clientProfile, Set set, DocumentModel doc, string text)
+        {
+            if (doc.IsSender)
+                throw new ClientException("Уведомление об уточнении направляется на полученный документ");
+            clientProfile.IData.GetDocContent(doc);
+            return new NotificationFactory().CreateUVUTOCH(doc, clientProfile, set).SendUvutoch(doc, text, null);
+        }
+
+        /// <summary>
+        /// Подписывает и отправляет контрагенту предложение об аннулировании документа (ДП_ПРАННУЛ)
+        /// </summary>
+        public static DocumentModel ProposeAnnulment(IClientProfile clientProfile, Set set, DocumentModel doc, string text)
+        {
+            clientProfile.IData.GetDocContent(doc);
+            return new NotificationFactory().CreatePRANNUL(clientProfile, set).SendPrannul(doc, text, null);
+        }
+
+        /// <summary>
+        /// Вторая часть документа (титул покупателя, заказчика) среди его ответов: ответом на документ
+        /// (AnswerTicket) записываются и уведомления об уточнении, и предложения об аннулировании
+        /// </summary>
+        private static bool IsSecondPart(DocumentModel ticket)
+        {
+            string name = ticket.FileName ?? "";
+            return ticket.TicketType == AllTicketsTypes.AnswerTicket && !name.StartsWith("DP_UVUTOCH", StringComparison.OrdinalIgnoreCase)
+                && !name.StartsWith("DP_PRANNUL", StringComparison.OrdinalIgnoreCase);
         }
 
         private void ClearLocalDatabase()

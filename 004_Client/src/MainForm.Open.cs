@@ -56,7 +56,7 @@ namespace Client
         /// </summary>
         private DocumentModel GetAnswer(DocumentModel doc)
         {
-            return clientProfile.IData.GetTickets(doc.FileId).FirstOrDefault(t => t.TicketType == AllTicketsTypes.AnswerTicket);
+            return clientProfile.IData.GetTickets(doc.FileId).FirstOrDefault(IsSecondPart);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace Client
                 {
                     var item = new ListViewItem(new[]
                     {
-                        ticket.TicketType == AllTicketsTypes.AnswerTicket ? "Титул покупателя (заказчика)" : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
+                        IsSecondPart(ticket) ? "Титул покупателя (заказчика)" : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
                         ticket.FileName, ticket.CreateDate.ToString("dd.MM.yyyy HH:mm"), ticket.IsSignCorrect ? "Верна" : "Не верна"
                     });
                     item.Tag = ticket;
@@ -253,7 +253,7 @@ namespace Client
         {
             try
             {
-                if (ticket.TicketType == AllTicketsTypes.AnswerTicket)
+                if (IsSecondPart(ticket))
                 {
                     clientProfile.IData.GetDocContent(doc);
                     var structed = new DocumentFactory().ValidateAndCreate(doc, clientProfile, settings);

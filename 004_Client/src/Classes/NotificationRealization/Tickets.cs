@@ -271,14 +271,16 @@ namespace Client.Classes.NotificationRealization
         }
 
         /// <summary>
-        /// Предложение об аннулировании своего отправленного документа doc; направляется его получателю
+        /// Предложение об аннулировании документа doc; направляется контрагенту: получателю отправленного
+        /// документа, отправителю полученного
         /// </summary>
         public override DocumentModel SendPrannul(DocumentModel doc, string text, OrgModel orgModel)
         {
             if (string.IsNullOrEmpty(text))
                 throw new ClientException("Не указана причина аннулирования");
             string docName = ReceivedFileName(doc);
-            string recipientId = new Ru.TorvaTro.Nalog.FileNameStruct(docName).A;
+            var name = new Ru.TorvaTro.Nalog.FileNameStruct(docName);
+            string recipientId = doc.IsSender ? name.A : name.O;
             OrgModel own = orgModel != null && !string.IsNullOrEmpty(orgModel.CompanyId) ? orgModel : clientProfile.Operator._GetOrgInfo(ClientInfo.CompanyId);
             OrgModel recipient = clientProfile.Operator._GetOrgInfo(recipientId);
             var cert = SignerCertificate(set);
