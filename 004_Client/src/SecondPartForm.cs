@@ -14,6 +14,7 @@ namespace Client
         private readonly TextBox txtSecondName = new TextBox();
         private readonly TextBox txtPosition = new TextBox();
         private readonly TextBox txtOperation = new TextBox();
+        private BusinessOperationItem businessOperationItem = null;
 
         public POKInfo PokInfo { get; private set; }
 
@@ -23,7 +24,8 @@ namespace Client
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = false;
-            ClientSize = new System.Drawing.Size(460, 230);
+            ClientSize = new System.Drawing.Size(460, 260);
+            businessOperationItem = pokInfo.BusinessOperationItem;
 
             int top = 12;
             foreach (var field in new[]
@@ -41,6 +43,11 @@ namespace Client
                 Controls.Add(field.Item2);
                 top += 30;
             }
+
+            var btnInfo = new Button { Text = "Информационное поле...", Left = 170, Top = top, Width = 165 };
+            btnInfo.Click += btnInfo_Click;
+            Controls.Add(btnInfo);
+            top += 30;
 
             var btnOK = new Button { Text = "Подписать и отправить", Left = 170, Top = top + 10, Width = 165 };
             var btnCancel = new Button { Text = "Отмена", Left = 345, Top = top + 10, Width = 100, DialogResult = DialogResult.Cancel };
@@ -64,9 +71,22 @@ namespace Client
                 FirstName = txtFirstName.Text.Trim(),
                 SecondName = txtSecondName.Text.Trim().Length == 0 ? null : txtSecondName.Text.Trim(),
                 Position = txtPosition.Text.Trim(),
-                OperationContent = txtOperation.Text.Trim()
+                OperationContent = txtOperation.Text.Trim(),
+                BusinessOperationItem = businessOperationItem
             };
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// Информационное поле факта хозяйственной жизни: пары идентификатор/значение и идентификатор файла
+        /// </summary>
+        private void btnInfo_Click(object sender, EventArgs e)
+        {
+            using (var form = new Client.Forms.BusinessOperationForm(businessOperationItem))
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                    businessOperationItem = form.BusinessOperationItem;
+            }
         }
     }
 }

@@ -20,5 +20,12 @@ namespace Client.Classes
         /// Содержание операции (СодОпер), например "Товары приняты без претензий"
         /// </summary>
         public string OperationContent { get; set; }
+
+        /// <summary>
+        /// Информационное поле факта хозяйственной жизни (ИнфПолФХЖ4) - свое у каждого документа,
+        /// поэтому в настройках не хранится
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public BusinessOperationItem BusinessOperationItem { get; set; }
     }
 }

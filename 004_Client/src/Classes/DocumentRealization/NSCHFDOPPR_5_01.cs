@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Client.Models;
 using Ru.TorvaTro.Nalog.Pdf;
@@ -138,6 +139,7 @@ namespace Client.Classes.DocumentRealization
                     Function = schf.Document.Fuction.ToString(),
                     SFaktNumber = schf.Document.SFaktInfo.Number,
                     SFaktDate = schf.Document.SFaktInfo.Date,
+                    BusinessOperationItem = InfoField(secondPartInfo.BusinessOperationItem),
                     GoodsReceiptance = new Buyer.GoodsReceiptance
                     {
                         ActionCode = new Buyer.ActionCode { ResultCode = Buyer.ResultCode.Item1 },
@@ -170,6 +172,20 @@ namespace Client.Classes.DocumentRealization
                 }
             };
             return pok.SerializeToByteArray();
+        }
+
+        /// <summary>
+        /// ИнфПолФХЖ4 титула покупателя из пар, заполненных в BusinessOperationForm; null - поля нет
+        /// </summary>
+        private static Buyer.BusinessOperationItem InfoField(BusinessOperationItem item)
+        {
+            if (item == null)
+                return null;
+            return new Buyer.BusinessOperationItem
+            {
+                TextInfos = item.TextInfos == null ? null : item.TextInfos.Select(t => new Buyer.TextInfo { Id = t[0], Value = t[1] }).ToArray(),
+                DocId = item.FileId
+            };
         }
 
         public override void SendSecondPart(string secondPartName, DocumentModel baseDoc, POKInfo secondPartInfo)
