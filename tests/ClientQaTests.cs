@@ -35,5 +35,17 @@ namespace Tests
 
             Assert.Equal("17", MainForm.SendFile(profile, set, path).Number);
         }
+
+        [Fact]
+        public void ViewOnlyMode_TheMainWindowsSigningCommandsAreOff()
+        {
+            var profile = StandIn.SignIn("a.admin", "alpha-admin");
+
+            using (var window = new MainForm(profile, new Client.Classes.DataUpdates.ListDataLoader(profile), "a.admin", false))
+            {
+                Assert.False(StandIn.Command(window, "Отправить документы...").Enabled);
+                Assert.False(StandIn.Command(window, "Подписать титул покупателя...").Enabled);
+            }
+        }
     }
 }

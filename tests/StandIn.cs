@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -76,6 +77,14 @@ namespace Tests
             var hashes = profile.Operator.GetCertHashes();
             var cert = Certificate(c => hashes.Contains(c.Thumbprint, StringComparer.OrdinalIgnoreCase));
             return cert == null ? null : cert.Thumbprint;
+        }
+
+        /// <summary>The command of the window's menu with this text.</summary>
+        public static ToolStripMenuItem Command(Form window, string text)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripMenuItem>> all = null;
+            all = items => items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(all(i.DropDownItems)));
+            return all(window.MainMenuStrip.Items).Single(i => i.Text == text);
         }
 
         /// <summary>Takes the refresh's messages and shows none.</summary>

@@ -24,6 +24,7 @@ namespace Client
             var mnuSavePdf = new ToolStripMenuItem("Сохранить в PDF...", null, (s, e) => SaveSelectedPdf());
             var mnuTickets = new ToolStripMenuItem("Квитанции...", null, (s, e) => ShowTickets());
             var mnuSecondPart = new ToolStripMenuItem("Подписать титул покупателя...", null, (s, e) => SignSecondPart());
+            mnuSecondPart.Enabled = putSign;
             mnuDocuments.DropDownItems.AddRange(new ToolStripItem[] { new ToolStripSeparator(), mnuOpen, mnuSavePdf, mnuTickets, mnuSecondPart });
             lstDocuments.DoubleClick += (s, e) => OpenSelected();
         }

@@ -20,6 +20,7 @@ namespace Client
         {
             var mnuSendDocuments = new ToolStripMenuItem("Отправить документы...");
             mnuSendDocuments.Click += mnuSendDocuments_Click;
+            mnuSendDocuments.Enabled = putSign;
             mnuDocuments.DropDownItems.Add(mnuSendDocuments);
         }
 
