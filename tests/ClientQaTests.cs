@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using Client;
 using Client.Classes;
 using Xunit;
@@ -46,6 +47,20 @@ namespace Tests
                 Assert.False(StandIn.Command(window, "Отправить документы...").Enabled);
                 Assert.False(StandIn.Command(window, "Подписать титул покупателя...").Enabled);
             }
+        }
+
+        [Fact]
+        public void ProxyPasswordTypedAtSignIn_StaysWithTheMainWindow()
+        {
+            var profile = StandIn.SignIn("a.admin", "alpha-admin");
+            var signIn = new Set { UseProxy = true, ProxyUrl = "http://proxy.example", ProxyPort = 3128, UseProxyLogin = true, ProxyLogin = "user", ProxyPassword = "proxy-secret" };
+            var typed = new List<string>();
+
+            using (var window = StandIn.OpenMainWindow(profile, "a.admin", true, signIn, form => { }))
+                StandIn.Answer(StandIn.Command(window, "Прокси-сервер...").PerformClick,
+                    form => typed.AddRange(form.Controls.OfType<TextBox>().Where(t => t.UseSystemPasswordChar).Select(t => t.Text)));
+
+            Assert.Equal(new[] { "proxy-secret" }, typed);
         }
     }
 }

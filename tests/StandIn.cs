@@ -87,6 +87,42 @@ namespace Tests
             return all(window.MainMenuStrip.Items).Single(i => i.Text == text);
         }
 
+        /// <summary>
+        /// Runs a command of the main window on this thread as a user answers it: each other window it shows is
+        /// handed to read, then closed (as by Cancel).
+        /// </summary>
+        public static void Answer(Action command, Action<Form> read)
+        {
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm) && f.Visible && seen.Add(f)).ToList())
+                    {
+                        read(form);
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                command();
+            }
+        }
+
+        /// <summary>
+        /// Opens the main window as Program does after sign-in, with the sign-in's settings (AuthInfo) set; their load
+        /// period starts tomorrow, so the window's first refresh finds nothing. read gets each window that opening shows.
+        /// </summary>
+        public static MainForm OpenMainWindow(IClientProfile profile, string login, bool putSign, Set set, Action<Form> read)
+        {
+            set.IsLoadFromDate = true;
+            set.LoadPeriod = DateTime.Today.AddDays(1);
+            AuthInfo.Settings = set;
+            var window = new MainForm(profile, new Client.Classes.DataUpdates.ListDataLoader(profile), login, putSign);
+            Answer(window.Show, read);
+            return window;
+        }
+
         /// <summary>Takes the refresh's messages and shows none.</summary>
         public class Quiet : IWorkResultsReceiver
         {

@@ -23,5 +23,10 @@ namespace Client
         /// Ни один из указанных у оператора сертификатов пользователя не найден на компьютере
         /// </summary>
         public static bool ErrorCert { get; set; }
+
+        /// <summary>
+        /// Настройки, с которыми выполнен вход (с паролем прокси-сервера, который в Settings.xml не пишется)
+        /// </summary>
+        public static Set Settings { get; set; }
     }
 }

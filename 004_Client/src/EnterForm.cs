@@ -504,6 +504,7 @@ namespace Client
 
             AuthInfo.Login = login;
             AuthInfo.Password = password;
+            AuthInfo.Settings = settings;
 
             #endregion
 

@@ -33,7 +33,7 @@ namespace Client
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            settings = new Set().Load();
+            settings = AuthInfo.Settings;
             StartSync();
         }
 
