@@ -50,6 +50,24 @@ namespace Tests
         }
 
         [Fact]
+        public void CertificateNotInTheStore_TheMainWindowSaysSoOnce()
+        {
+            var profile = StandIn.SignIn("a.nocert", "alpha-nocert");
+            AuthInfo.ErrorCert = true; // as EnterForm leaves a sign-in with signature whose certificate the store lacks
+            var told = new List<string>();
+            try
+            {
+                using (StandIn.OpenMainWindow(profile, "a.nocert", false, new Set(), form => told.Add(form.Controls.Find("lblError", true).Single().Text))) { }
+            }
+            finally
+            {
+                AuthInfo.ErrorCert = false;
+            }
+
+            Assert.Equal(new[] { "Сертификат пользователя, указанный у оператора, не найден на компьютере. Подпись документов отключена" }, told);
+        }
+
+        [Fact]
         public void ProxyPasswordTypedAtSignIn_StaysWithTheMainWindow()
         {
             var profile = StandIn.SignIn("a.admin", "alpha-admin");

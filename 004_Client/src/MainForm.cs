@@ -34,6 +34,8 @@ namespace Client
         private void MainForm_Load(object sender, EventArgs e)
         {
             settings = AuthInfo.Settings;
+            if (AuthInfo.ErrorCert)
+                ShowErrorWindow("Сертификат пользователя, указанный у оператора, не найден на компьютере. Подпись документов отключена", null);
             StartSync();
         }
 
