@@ -4,6 +4,8 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using Client;
 using Client.Classes;
 using Client.Classes.NotificationRealization;
@@ -221,8 +223,50 @@ namespace Tests
                 .SendUvutoch(Received(b, sent), "Неверно указан номер договора", b.Org);
 
             a.Act();
-            new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new System.Threading.CancellationTokenSource());
+            new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new CancellationTokenSource());
             Assert.Equal(1L, Convert.ToInt64(a.Sql("select count(*) from Tickets where DocId = @id", ticket.FileId)));
+        }
+
+        /// <summary>A's invoice to B, on which B has sent a clarification request.</summary>
+        static DocumentModel SentAndClarified(User a)
+        {
+            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
+            var b = SignIn("b.admin", "beta-admin");
+            new NotificationFactory().CreateUVUTOCH(new DocumentModel { FormatVersion = "1.03" }, b.Profile, b.Set)
+                .SendUvutoch(Received(b, sent), "Неверно указан номер договора", b.Org);
+            a.Act();
+            return sent;
+        }
+
+        /// <summary>Reads the list as the main window does (ReloadList) each time the refresh asks for it.</summary>
+        class ListReader : IWorkResultsReceiver
+        {
+            public Action Reload;
+            public void ShowComment(string comment) { }
+            public void ShowErrorWindow(string error, string errorDetail) { }
+            public void ShowErrorWindow(string error, string errorDetail, IWin32Window owner) { }
+            public void ShowInfoConnectionStatus(bool isConnected) { }
+            public void UpdateControls() { Reload(); }
+            public void WorkCompleted() { Reload(); }
+        }
+
+        [Fact]
+        public void Refresh_TheListShowsTheStatusThatTheTicketsWrote()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            a.Set.IsLoadFromDate = true;
+            a.Set.LoadPeriod = DateTime.Now.AddSeconds(-1);
+            var sent = SentAndClarified(a);
+            var shown = new List<string>();
+            var list = new ListReader { Reload = () => { lock (shown) shown.Add(a.Profile.IData.GetDocumentList().Single(d => d.FileId == sent.FileId).CorrectStatusString); } };
+            ClientInfo.GetOrgData(a.Profile);
+
+            Assert.True(new UpdateWorker(a.Set, list, a.Profile, true).StartUpdate(false, false));
+            Func<string> last = () => { lock (shown) return shown.LastOrDefault(); };
+            for (int i = 0; i < 200 && last() != "Отправлено уведомление об уточнении"; i++)
+                Thread.Sleep(100);
+
+            Assert.Equal("Отправлено уведомление об уточнении", last());
         }
 
         [Fact]

@@ -403,6 +403,8 @@ namespace Client
                 }
 
             });
+            // Квитанции меняют статусы документов: список перечитывается после них, а не только по завершении работы
+            workRecv.UpdateControls();
             return resultCollection;
         }
 
