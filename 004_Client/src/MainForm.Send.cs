@@ -149,6 +149,7 @@ namespace Client
             doc.CreateDate = doc.SendDate = DateTime.Now;
             doc.Status = 1;
             doc.IsSignCorrect = true;
+            doc.SummCostAll = clientProfile.Operator.GetDocumentInfo(doc.FileId).SummCostAll;
             doc.CompanyReceiverDetails = clientProfile.Operator._GetOrgInfo(name.A);
             clientProfile.IData.SetDocInLDB(doc);
             return doc;

@@ -113,7 +113,7 @@ namespace Client
                                     select last_insert_rowid();"
                         : @"update Files set SendDate = @SendDate, ReceiveDate = @ReceiveDate,
                                     FormatVersion = ifnull(@FormatVersion, FormatVersion), FileContent = ifnull(@FileContent, FileContent),
-                                    Status = max(Status, @Status), NeedSecondSign = @NeedSecondSign
+                                    Status = max(Status, @Status), NeedSecondSign = @NeedSecondSign, SummWithVAR = ifnull(@SummWithVAR, SummWithVAR)
                                     where DocId = @DocId;
                                     select id from Files where DocId = @DocId;";
                     using (SQLiteCommand command = new SQLiteCommand(sql, connection, transaction))

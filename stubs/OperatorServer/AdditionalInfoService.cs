@@ -126,7 +126,7 @@ namespace OperatorServer
         }
 
         /// <summary>Number, date and sums from a tax-service XML document (first Ном*/Дата* attribute of the
-        /// document part, СтТовБезНДСВсего, СтТовУчНалВсего, СумНал); nothing for content that is not XML.</summary>
+        /// document part, СтТовБезНДСВсего, СтТовУчНалВсего or an act's СумУчНДСИт, СумНал); nothing for content that is not XML.</summary>
         static void ReadRequisites(byte[] content, DocumentInfo info)
         {
             var x = new XmlDocument();
@@ -138,7 +138,7 @@ namespace OperatorServer
                     if (info.Number == null && a.Name.StartsWith("Ном") && e.Name != "Файл") info.Number = a.Value;
                     else if (info.Date == null && a.Name.StartsWith("Дата") && e.Name != "Файл" && e.Name != "Документ") info.Date = a.Value;
                     else if (a.Name == "СтТовБезНДСВсего") info.SummWithoutVat ??= a.Value;
-                    else if (a.Name == "СтТовУчНалВсего") info.SummWithVat ??= a.Value;
+                    else if (a.Name == "СтТовУчНалВсего" || a.Name == "СумУчНДСИт") info.SummWithVat ??= a.Value;
                 }
             info.Vat = x.SelectSingleNode("//*[local-name()='СумНалВсего']/*[local-name()='СумНал']")?.InnerText;
         }
