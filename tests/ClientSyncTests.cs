@@ -101,6 +101,17 @@ namespace Tests
         }
 
         [Fact]
+        public void Renew_TheFirstLoadStoresTheReceiveDate()
+        {
+            var docId = SendFromB("S-5");
+            var profile = StandIn.SignIn("a.clerk", "alpha-clerk");
+
+            Renew(profile, new[] { docId });
+
+            Assert.NotEqual(DateTime.MinValue, profile.IData.GetDocumentList().Single(d => d.FileId == docId).ReceiveDate);
+        }
+
+        [Fact]
         public void SyncMarker_AdvancesOnlyAfterTheTicketStep()
         {
             var profile = StandIn.SignIn("a.clerk", "alpha-clerk");

@@ -93,7 +93,7 @@ namespace OperatorServer
         public GetDocumentInfoResult GetDocumentInfo(string login, string password, string docId) => Run(() =>
         {
             var u = P(login, password);
-            var d = store.GetDoc(u, docId);
+            var d = store.Deliver(u, store.GetDoc(u, docId));
             var info = new DocumentInfo
             {
                 Type = d.Type, Id = d.Id, ParentId = d.ParentId, FileName = d.FileName, StatusId = UserService.Status(d),

@@ -252,9 +252,12 @@ namespace OperatorServer
             Save();
         }
 
-        public byte[] Content(User u, string docId)
+        public byte[] Content(User u, string docId) => Deliver(u, GetDoc(u, docId)).Content;
+
+        /// <summary>The recipient's first look at a main document, at its info or its content, delivers it: the delivery
+        /// date and the operator's confirmation of receipt.</summary>
+        public Doc Deliver(User u, Doc d)
         {
-            var d = GetDoc(u, docId);
             if (d.ParentId == null && d.RecipientId == u.OrgId && d.DeliveryDate == default)
             {
                 d.DeliveryDate = DateTime.Now;
@@ -262,7 +265,7 @@ namespace OperatorServer
                 OperatorTicket(d, d, "DP_PDPOL", "pod_pol_sf", false);
                 Save();
             }
-            return d.Content;
+            return d;
         }
 
         /// <summary>Main documents this user may read, created since fromDate.</summary>
