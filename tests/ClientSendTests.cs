@@ -270,6 +270,26 @@ namespace Tests
         }
 
         [Fact]
+        public void Tickets_ShowTheClarificationRequestUnderItsKind()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = SentAndClarified(a);
+            new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new CancellationTokenSource());
+            var kinds = new List<string>();
+
+            using (var window = StandIn.OpenMainWindow(a.Profile, a.Login, true, a.Set, form => { }))
+            {
+                foreach (ListViewItem item in ((ListView)window.Controls.Find("lstDocuments", true).Single()).Items)
+                    item.Selected = ((DocumentModel)item.Tag).FileId == sent.FileId;
+                StandIn.Answer(StandIn.Command(window, "Квитанции...").PerformClick, form => kinds.AddRange(
+                    form.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>()
+                        .Where(i => i.SubItems[1].Text.StartsWith("DP_UVUTOCH")).Select(i => i.Text)));
+            }
+
+            Assert.Equal(new[] { "Уведомление об уточнении документа" }, kinds);
+        }
+
+        [Fact]
         public void Refresh_AnswersTheOperatorsSendingConfirmationOnce()
         {
             var a = SignIn("a.clerk", "alpha-clerk");

@@ -57,7 +57,17 @@ namespace Client
         /// </summary>
         private DocumentModel GetAnswer(DocumentModel doc)
         {
-            return clientProfile.IData.GetTickets(doc.FileId).FirstOrDefault(t => t.TicketType == AllTicketsTypes.AnswerTicket);
+            return clientProfile.IData.GetTickets(doc.FileId).FirstOrDefault(IsSecondPart);
+        }
+
+        /// <summary>
+        /// Ответ на документ - его вторая часть, а не уведомление об уточнении, предложение об аннулировании или
+        /// извещение об ошибке, которые хранятся тем же видом AnswerTicket: по формату файла (R_T имени)
+        /// </summary>
+        private static bool IsSecondPart(DocumentModel ticket)
+        {
+            return ticket.TicketType == AllTicketsTypes.AnswerTicket
+                && new[] { NSCHFDOPPR_5_01.SecondPartFormat, IAKTPRM_5_01.SecondPartFormat }.Contains(NalogAction.ParseFileName(ticket.FileName).R_T);
         }
 
         /// <summary>
@@ -215,7 +225,9 @@ namespace Client
                 {
                     var item = new ListViewItem(new[]
                     {
-                        ticket.TicketType == AllTicketsTypes.AnswerTicket ? "Титул покупателя (заказчика)" : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
+                        IsSecondPart(ticket) ? "Титул покупателя (заказчика)"
+                            : ticket.TicketType == AllTicketsTypes.AnswerTicket ? TicketDesc.GetTicketTypeDescription(NalogAction.ParseFileName(ticket.FileName).R_T)
+                            : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
                         ticket.FileName, ticket.CreateDate.ToString("dd.MM.yyyy HH:mm"), ticket.IsSignCorrect ? "Верна" : "Не верна"
                     });
                     item.Tag = ticket;
@@ -254,7 +266,7 @@ namespace Client
         {
             try
             {
-                if (ticket.TicketType == AllTicketsTypes.AnswerTicket)
+                if (IsSecondPart(ticket))
                 {
                     clientProfile.IData.GetDocContent(doc);
                     var structed = new DocumentFactory().ValidateAndCreate(doc, clientProfile, settings);

@@ -12,7 +12,7 @@ namespace Client
         /// <returns></returns>
         public static string GetTicketTypeString(TicketType ticketType)
         {
-            // Any value outside the six listed maps to "Unknown", including TicketType.Unknown
+            // Any value outside the seven listed maps to "Unknown", including TicketType.Unknown
             // itself.
             switch (ticketType)
             {
@@ -28,6 +28,8 @@ namespace Client
                     return "REFUSE_SIGN";
                 case TicketType.DP_ERROR:
                     return "DP_ERROR";
+                case TicketType.DP_PRANNUL:
+                    return "DP_PRANNUL";
                 default:
                     return "Unknown";
             }
@@ -56,6 +58,8 @@ namespace Client
                     return TicketType.REFUSE_SIGN;
                 case "DP_ERROR":
                     return TicketType.DP_ERROR;
+                case "DP_PRANNUL":
+                    return TicketType.DP_PRANNUL;
                 default:
                     return TicketType.Unknown;
             }
@@ -97,6 +101,8 @@ namespace Client
                     return "Отказ в подписи";
                 case TicketType.DP_ERROR:
                     return "Квитанция об ошибке";
+                case TicketType.DP_PRANNUL:
+                    return "Предложение об аннулировании";
                 default:
                     return "Неизвестный тип квитанции";
             }

@@ -56,7 +56,8 @@ namespace Client
         DP_PDOTPR,
         DP_UVUTOCH,
         REFUSE_SIGN,
-        DP_ERROR
+        DP_ERROR,
+        DP_PRANNUL
     }
 
     /// <summary>
