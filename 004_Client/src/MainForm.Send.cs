@@ -98,11 +98,10 @@ namespace Client
             {
                 throw new ClientException("Файл " + fileName + " не является документом в формате ФНС");
             }
-            if (!string.Equals(head.IdFile, Path.GetFileNameWithoutExtension(fileName), StringComparison.OrdinalIgnoreCase))
-                throw new ClientException("ИдФайл документа не совпадает с именем файла " + fileName);
 
             DocumentModel doc = new DocumentModel();
             doc.FileName = fileName;
+            new BaseStructedDoc().CheckXMLDoc(doc, head.IdFile, name.O, name.A, null, null, null);
             doc.FileContent = content;
             doc.FormatVersion = head.FormatVersion;
             doc.DocType = DocTypeOf(name.R_T);
@@ -124,14 +123,7 @@ namespace Client
 
             CryptoAction crypto = new CryptoAction();
             doc.Signature = crypto.Sign(content, crypto.GetClientCertificateHash(set), true);
-            // Подписавший сертификатом физического лица отправляет документ по МЧД
-            string mchd = null;
-            if (crypto.IsFizikCertificate(set))
-            {
-                mchd = set.Mchd;
-                if (string.IsNullOrEmpty(mchd))
-                    throw new ClientException("Не указана МЧД при подписи сертификатом физического лица");
-            }
+            string mchd = new Notification(clientProfile, set).Mchd();
 
             try
             {

@@ -51,6 +51,15 @@ namespace Client
 
         internal void SendDocReceipt(string parentDocId, string receiptId, string receiptName, byte[] receiptData, byte[] receiptSignature, string receiptType)
         {
+            string mchd = Mchd();
+            clientProfile.Operator._SendDocReceiptMchd(parentDocId, receiptId, receiptName, receiptData, receiptSignature, receiptType, mchd);
+        }
+
+        /// <summary>
+        /// МЧД, по которой отправляется подписанное пользователем: обязательна при сертификате физического лица, иначе null
+        /// </summary>
+        internal string Mchd()
+        {
             CryptoAction crypto = new CryptoAction();
             // A certificate issued to an individual cannot sign on its own behalf, so a power of
             // attorney is required; other certificates send a null one.
@@ -65,7 +74,7 @@ namespace Client
                 if(string.IsNullOrEmpty(mchd))
                     throw new ClientException("Не указана МЧД при подписи сертификатом физического лица");
             }
-            clientProfile.Operator._SendDocReceiptMchd(parentDocId, receiptId, receiptName, receiptData, receiptSignature, receiptType, mchd);
+            return mchd;
         }
 
         /// <summary>
