@@ -275,17 +275,6 @@ namespace Client
             return new NotificationFactory().CreatePRANNUL(clientProfile, set).SendPrannul(doc, text, null);
         }
 
-        /// <summary>
-        /// Вторая часть документа (титул покупателя, заказчика) среди его ответов: ответом на документ
-        /// (AnswerTicket) записываются и уведомления об уточнении, и предложения об аннулировании
-        /// </summary>
-        private static bool IsSecondPart(DocumentModel ticket)
-        {
-            string name = ticket.FileName ?? "";
-            return ticket.TicketType == AllTicketsTypes.AnswerTicket && !name.StartsWith("DP_UVUTOCH", StringComparison.OrdinalIgnoreCase)
-                && !name.StartsWith("DP_PRANNUL", StringComparison.OrdinalIgnoreCase);
-        }
-
         private void ClearLocalDatabase()
         {
             var chosen = ChooseItems("Очистить локальную базу", new[] { "Документы, квитанции и связи", "Контрагенты", "Сообщения", "Настройки документов" }, true);

@@ -24,6 +24,7 @@ namespace Client
             var mnuSavePdf = new ToolStripMenuItem("Сохранить в PDF...", null, (s, e) => SaveSelectedPdf());
             var mnuTickets = new ToolStripMenuItem("Квитанции...", null, (s, e) => ShowTickets());
             var mnuSecondPart = new ToolStripMenuItem("Подписать титул покупателя...", null, (s, e) => SignSecondPart());
+            mnuSecondPart.Enabled = putSign;
             mnuDocuments.DropDownItems.AddRange(new ToolStripItem[] { new ToolStripSeparator(), mnuOpen, mnuSavePdf, mnuTickets, mnuSecondPart });
             lstDocuments.DoubleClick += (s, e) => OpenSelected();
         }
@@ -57,6 +58,16 @@ namespace Client
         private DocumentModel GetAnswer(DocumentModel doc)
         {
             return clientProfile.IData.GetTickets(doc.FileId).FirstOrDefault(IsSecondPart);
+        }
+
+        /// <summary>
+        /// Ответ на документ - его вторая часть, а не уведомление об уточнении, предложение об аннулировании или
+        /// извещение об ошибке, которые хранятся тем же видом AnswerTicket: по формату файла (R_T имени)
+        /// </summary>
+        private static bool IsSecondPart(DocumentModel ticket)
+        {
+            return ticket.TicketType == AllTicketsTypes.AnswerTicket
+                && new[] { NSCHFDOPPR_5_01.SecondPartFormat, IAKTPRM_5_01.SecondPartFormat }.Contains(NalogAction.ParseFileName(ticket.FileName).R_T);
         }
 
         /// <summary>
@@ -214,7 +225,9 @@ namespace Client
                 {
                     var item = new ListViewItem(new[]
                     {
-                        IsSecondPart(ticket) ? "Титул покупателя (заказчика)" : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
+                        IsSecondPart(ticket) ? "Титул покупателя (заказчика)"
+                            : ticket.TicketType == AllTicketsTypes.AnswerTicket ? TicketDesc.GetTicketTypeDescription(NalogAction.ParseFileName(ticket.FileName).R_T)
+                            : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
                         ticket.FileName, ticket.CreateDate.ToString("dd.MM.yyyy HH:mm"), ticket.IsSignCorrect ? "Верна" : "Не верна"
                     });
                     item.Tag = ticket;

@@ -33,7 +33,9 @@ namespace Client
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            settings = new Set().Load();
+            settings = AuthInfo.Settings;
+            if (AuthInfo.ErrorCert)
+                ShowErrorWindow("Сертификат пользователя, указанный у оператора, не найден на компьютере. Подпись документов отключена", null);
             StartSync();
         }
 
