@@ -217,22 +217,19 @@ namespace Tests
         public void Refresh_StoresTheCounterpartysClarificationRequest()
         {
             var a = SignIn("a.clerk", "alpha-clerk");
-            var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
-            var b = SignIn("b.admin", "beta-admin");
-            var ticket = new NotificationFactory().CreateUVUTOCH(new DocumentModel { FormatVersion = "1.03" }, b.Profile, b.Set)
-                .SendUvutoch(Received(b, sent), "Неверно указан номер договора", b.Org);
+            DocumentModel ticket;
+            var sent = SentAndClarified(a, out ticket);
 
-            a.Act();
             new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new CancellationTokenSource());
             Assert.Equal(1L, Convert.ToInt64(a.Sql("select count(*) from Tickets where DocId = @id", ticket.FileId)));
         }
 
-        /// <summary>A's invoice to B, on which B has sent a clarification request.</summary>
-        static DocumentModel SentAndClarified(User a)
+        /// <summary>A's invoice to B, on which B has sent a clarification request (ticket).</summary>
+        static DocumentModel SentAndClarified(User a, out DocumentModel ticket)
         {
             var sent = MainForm.SendFile(a.Profile, a.Set, InvoiceFile());
             var b = SignIn("b.admin", "beta-admin");
-            new NotificationFactory().CreateUVUTOCH(new DocumentModel { FormatVersion = "1.03" }, b.Profile, b.Set)
+            ticket = new NotificationFactory().CreateUVUTOCH(new DocumentModel { FormatVersion = "1.03" }, b.Profile, b.Set)
                 .SendUvutoch(Received(b, sent), "Неверно указан номер договора", b.Org);
             a.Act();
             return sent;
@@ -256,7 +253,7 @@ namespace Tests
             var a = SignIn("a.clerk", "alpha-clerk");
             a.Set.IsLoadFromDate = true;
             a.Set.LoadPeriod = DateTime.Now.AddSeconds(-1);
-            var sent = SentAndClarified(a);
+            var sent = SentAndClarified(a, out _);
             var shown = new List<string>();
             var list = new ListReader { Reload = () => { lock (shown) shown.Add(a.Profile.IData.GetDocumentList().Single(d => d.FileId == sent.FileId).CorrectStatusString); } };
             ClientInfo.GetOrgData(a.Profile);
@@ -273,7 +270,7 @@ namespace Tests
         public void Tickets_ShowTheClarificationRequestUnderItsKind()
         {
             var a = SignIn("a.clerk", "alpha-clerk");
-            var sent = SentAndClarified(a);
+            var sent = SentAndClarified(a, out _);
             new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new CancellationTokenSource());
             var kinds = new List<string>();
 
