@@ -153,5 +153,20 @@ insert into Files (DocId, DocType, SFNumber, Status) values
                 Assert.Equal(new[] { "счет-фактура" }, filter.EqualsStrings);
             }
         }
+
+        [Fact]
+        public void Search_ByNumberAfterASearchByDate()
+        {
+            var search = new SearchForm(null).Search;
+            search.TypeControl = TypeControl.Date;
+
+            using (var form = new SearchForm(search))
+            {
+                form.Show();
+                form.Controls.OfType<System.Windows.Forms.RadioButton>().Single(r => r.Text == "По номеру").PerformClick();
+                form.Controls.OfType<System.Windows.Forms.Button>().Single(b => b.Text == "Найти").PerformClick();
+            }
+            Assert.Equal(TypeControl.Number, search.TypeControl);
+        }
     }
 }

@@ -45,6 +45,7 @@ namespace Client
             cmbTypeOfDate.SelectedIndex = (int)Search.SelectedTypeOfDate;
             txtNumber.Text = Search.DocNumber;
             rbDate.Checked = Search.TypeControl == TypeControl.Date;
+            rbNumber.Checked = !rbDate.Checked;
             dtpSince.Value = Search.dateTimeSince;
             dtpUntil.Value = Search.dateTimeUntil;
 
