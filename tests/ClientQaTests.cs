@@ -26,6 +26,7 @@ namespace Tests
             string name = "DP_IAKTPRM_2ZZ2222222222_2ZZ1111111111_20240301_" + Guid.NewGuid();
             string xml = cp1251.GetString(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "005act", "DP_IAKTPRM.xml")));
             xml = new Regex("ИдФайл=\"[^\"]*\"").Replace(xml, "ИдФайл=\"" + name + "\"", 1);
+            xml = xml.Replace("ИдОтпр=\"2AE1\" ИдПок=\"2AE2\"", "ИдОтпр=\"2ZZ1111111111\" ИдПок=\"2ZZ2222222222\"");
             var path = Path.Combine(dbPath, name + ".xml");
             File.WriteAllBytes(path, cp1251.GetBytes(xml));
             return path;

@@ -67,11 +67,12 @@ namespace Tests
         }
 
         /// <summary>A small invoice (УПД, function СЧФ) of A to B in a file named as the tax service names it.</summary>
-        static string InvoiceFile(string from = OrgA, string to = OrgB)
+        static string InvoiceFile(string from = OrgA, string to = OrgB, string senderInside = null)
         {
             var name = string.Format("ON_NSCHFDOPPR_{0}_{1}_{2:yyyyMMdd}_{3}", to, from, DateTime.Now, Guid.NewGuid());
             var path = Path.Combine(Path.GetTempPath(), name + ".xml");
             File.WriteAllText(path, "<?xml version=\"1.0\" encoding=\"windows-1251\"?>\n<Файл ИдФайл=\"" + name + "\" ВерсФорм=\"5.01\">" +
+                "<СвУчДокОбор ИдОтпр=\"" + (senderInside ?? from) + "\" ИдПол=\"" + to + "\" />" +
                 "<Документ КНД=\"1115131\" Функция=\"СЧФ\"><СвСчФакт НомерСчФ=\"17\" ДатаСчФ=\"15.01.2024\" /></Документ></Файл>",
                 Encoding.GetEncoding("windows-1251"));
             return path;
@@ -131,6 +132,15 @@ namespace Tests
 
             var ex = Assert.Throws<ClientException>(() => MainForm.SendFile(a.Profile, a.Set, path));
             Assert.Contains("не является именем файла обмена", ex.Message);
+        }
+
+        [Fact]
+        public void Send_RefusesAFileWhoseSenderInsideDiffersFromItsName()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+
+            var ex = Assert.Throws<ClientException>(() => MainForm.SendFile(a.Profile, a.Set, InvoiceFile(senderInside: "2ZZ9999999999")));
+            Assert.Equal("ID отправителя внутри XML отличается от заданного в имени файла", ex.Message);
         }
 
         [Fact]

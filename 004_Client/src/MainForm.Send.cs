@@ -101,7 +101,10 @@ namespace Client
 
             DocumentModel doc = new DocumentModel();
             doc.FileName = fileName;
-            new BaseStructedDoc().CheckXMLDoc(doc, head.IdFile, name.O, name.A, null, null, null);
+            // участники внутри XML (ИдПок - в счетах-фактурах и акте); в форматах без СвУчДокОбор сверять нечего
+            XElement members = xml.Root.Element("СвУчДокОбор");
+            new BaseStructedDoc().CheckXMLDoc(doc, head.IdFile, members == null ? name.O : (string)members.Attribute("ИдОтпр"),
+                members == null ? name.A : (string)(members.Attribute("ИдПол") ?? members.Attribute("ИдПок")), null, null, null);
             doc.FileContent = content;
             doc.FormatVersion = head.FormatVersion;
             doc.DocType = DocTypeOf(name.R_T);
