@@ -297,6 +297,25 @@ namespace Tests
         }
 
         [Fact]
+        public void Tickets_TheCounterpartysRequestAndProposalPrintWithTheirText()
+        {
+            var a = SignIn("a.clerk", "alpha-clerk");
+            var sent = SentAndClarified(a, out _);
+            var b = SignIn("b.admin", "beta-admin");
+            new NotificationFactory().CreatePRANNUL(b.Profile, b.Set).SendPrannul(Received(b, sent), "Документ выставлен ошибочно", b.Org);
+            a.Act();
+            new DataRenewer(a.Profile, new StandIn.Quiet(), a.Set).GetAndSendTickets(new List<DocumentModel> { sent }, true, new CancellationTokenSource());
+
+            var texts = a.Profile.IData.GetTickets(sent.FileId).Where(t => t.FileName.StartsWith("DP_UVUTOCH") || t.FileName.StartsWith("DP_PRANNUL"))
+                .OrderBy(t => t.FileName).Select(t => Pdf006TicketTests.Text(MainForm.TicketHandler(t, a.Profile, a.Set)
+                    .SavePDF(t.FileContent, t.Signature, new Ru.TorvaTro.Nalog.Pdf.ClientData(), sent.DocTypeDesc, sent.FileName))).ToList();
+
+            Assert.Equal(2, texts.Count);
+            Assert.Contains("Документ выставлен ошибочно", texts[0]);
+            Assert.Contains("Неверно указан номер договора", texts[1]);
+        }
+
+        [Fact]
         public void Refresh_AnswersTheOperatorsSendingConfirmationOnce()
         {
             var a = SignIn("a.clerk", "alpha-clerk");

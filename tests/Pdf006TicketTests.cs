@@ -98,7 +98,7 @@ namespace Tests
         }
 
         /// <summary>The PDF's text, whitespace runs made single spaces.</summary>
-        static string Text(byte[] pdf) => Regex.Replace(Poppler("pdftotext", pdf), @"\s+", " ");
+        internal static string Text(byte[] pdf) => Regex.Replace(Poppler("pdftotext", pdf), @"\s+", " ");
 
         /// <summary>Runs a poppler tool (pdftotext, pdffonts) on the PDF and returns its output.</summary>
         static string Poppler(string tool, byte[] pdf)

@@ -119,6 +119,24 @@ namespace Client
         }
 
         /// <summary>
+        /// Печатная форма квитанции; подпись передается, только если подписи показываются (AuthInfo.ShowSign)
+        /// </summary>
+        protected virtual AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return null;
+        }
+
+        public virtual void ShowDocPDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc, IWin32Window owner)
+        {
+            Render(xml, AuthInfo.ShowSign ? sign : null, clientData, docTypeName, baseDoc).Display(owner);
+        }
+
+        public virtual byte[] SavePDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return Render(xml, AuthInfo.ShowSign ? sign : null, clientData, docTypeName, baseDoc).Save();
+        }
+
+        /// <summary>
         /// Имя файла (ИдФайл) полученного документа или квитанции без расширения
         /// </summary>
         protected static string ReceivedFileName(DocumentModel received)
@@ -146,15 +164,6 @@ namespace Client
         {
             return null;
         }
-
-        public virtual void ShowDocPDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc, IWin32Window owner)
-        {
-        }
-
-        public virtual byte[] SavePDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
-        {
-            return null;
-        }
     }
 
     /// <summary>
@@ -171,15 +180,6 @@ namespace Client
         }
 
         public virtual TicketInfo Deserialize(byte[] ticketContent)
-        {
-            return null;
-        }
-
-        public virtual void ShowDocPDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc, IWin32Window owner)
-        {
-        }
-
-        public virtual byte[] SavePDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
         {
             return null;
         }

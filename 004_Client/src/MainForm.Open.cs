@@ -259,6 +259,29 @@ namespace Client
         }
 
         /// <summary>
+        /// Обработчик квитанции по ее виду (R_T имени файла) и версии формата; null - у квитанций этого вида
+        /// печатной формы нет
+        /// </summary>
+        public static BaseNotification TicketHandler(DocumentModel ticket, IClientProfile clientProfile, Set set)
+        {
+            var factory = new NotificationFactory();
+            var kind = (ticket.FileName ?? "").ToUpperInvariant();
+            if (kind.StartsWith("DP_PDPOL"))
+                return factory.CreatePDPOL(ticket, clientProfile, set);
+            if (kind.StartsWith("DP_PDOTPR"))
+                return factory.CreatePDOTPR(ticket, clientProfile, set);
+            if (kind.StartsWith("DP_IZVPOL"))
+                return factory.CreateIZVPOL(ticket, clientProfile, set);
+            if (kind.StartsWith("DP_UVUTOCH"))
+                return factory.CreateUVUTOCH(ticket, clientProfile, set);
+            if (kind.StartsWith("DP_PRANNUL"))
+                return factory.CreatePRANNUL(clientProfile, set);
+            if (kind.StartsWith("DP_ERROR"))
+                return factory.CreateERROR(ticket, clientProfile, set);
+            return null;
+        }
+
+        /// <summary>
         /// Показывает печатную форму квитанции (fileName == null) или сохраняет ее в файл. Титул
         /// покупателя показывается вместе с документом
         /// </summary>
@@ -277,36 +300,21 @@ namespace Client
                     return;
                 }
 
-                var factory = new NotificationFactory();
-                var kind = (ticket.FileName ?? "").ToUpperInvariant();
-                byte[] pdf = null;
-                if (kind.StartsWith("DP_PDPOL"))
-                {
-                    var handler = factory.CreatePDPOL(ticket, clientProfile, settings);
-                    if (fileName == null)
-                        handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName, owner);
-                    else
-                        pdf = handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName);
-                }
-                else if (kind.StartsWith("DP_PDOTPR"))
-                {
-                    var handler = factory.CreatePDOTPR(ticket, clientProfile, settings);
-                    if (fileName == null)
-                        handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName, owner);
-                    else
-                        pdf = handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName);
-                }
-                else
+                var handler = TicketHandler(ticket, clientProfile, settings);
+                if (handler == null)
                 {
                     ShowErrorWindow("Печатная форма для квитанции этого вида не предусмотрена", ticket.FileName, owner);
                     return;
                 }
-                if (fileName != null)
+                if (fileName == null)
                 {
-                    if (pdf == null)
-                        throw new ClientException("Печатная форма квитанции не сформирована");
-                    File.WriteAllBytes(fileName, pdf);
+                    handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName, owner);
+                    return;
                 }
+                byte[] pdf = handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName);
+                if (pdf == null)
+                    throw new ClientException("Печатная форма квитанции не сформирована");
+                File.WriteAllBytes(fileName, pdf);
             }
             catch (Exception ex) when (ex is ClientException || ex is ArgumentException || ex is InvalidOperationException || ex is IOException)
             {

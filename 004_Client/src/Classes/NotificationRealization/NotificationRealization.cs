@@ -3,6 +3,8 @@ using System.Threading;
 using Client.Models;
 using Ru.TorvaTro.Nalog;
 using Ru.TorvaTro.Nalog.Common;
+using Ru.TorvaTro.Nalog.Pdf;
+using Ru.TorvaTro.Nalog.Pdf.Tickets;
 using Ru.TorvaTro.Xml;
 using IZV102 = Ru.TorvaTro.Nalog.DP_IZVPOL.v1_02;
 using IZV103 = Ru.TorvaTro.Nalog.DP_IZVPOL.v1_03;
@@ -25,6 +27,11 @@ namespace Client.Classes.NotificationRealization
         }
 
         protected virtual string FormatVersion { get { return "1.02"; } }
+
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return new DP_IZVPOL_Render_1_02(xml, sign, clientData, baseDoc, docTypeName);
+        }
 
         public override void Write(IOperator oper, DocumentModel ticketModel, DocumentModel doc, FileNameStruct fileNameParse, bool isCheckSign)
         {
@@ -166,6 +173,11 @@ namespace Client.Classes.NotificationRealization
         public IZPOL_1_03(IClientProfile clientProfile, Set set) : base(clientProfile, set) { }
 
         protected override string FormatVersion { get { return "1.03"; } }
+
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return new DP_IZVPOL_Render_1_03(xml, sign, clientData, baseDoc, docTypeName);
+        }
 
         protected override byte[] MakeIzv(string fileName, Participants p, DocumentModel received, System.Security.Cryptography.X509Certificates.X509Certificate2 cert)
         {

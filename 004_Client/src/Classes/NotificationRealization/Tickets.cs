@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Client.Models;
 using Ru.TorvaTro.Nalog.Pdf;
 using Ru.TorvaTro.Nalog.Pdf.Tickets;
@@ -48,14 +47,9 @@ namespace Client.Classes.NotificationRealization
             return ticketInfo;
         }
 
-        public override void ShowDocPDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc, IWin32Window owner)
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
         {
-            new DP_PDOTPR_Render_1_03(xml, AuthInfo.ShowSign ? sign : null, clientData, baseDoc, docTypeName).Display(owner);
-        }
-
-        public override byte[] SavePDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
-        {
-            return new DP_PDOTPR_Render_1_03(xml, AuthInfo.ShowSign ? sign : null, clientData, baseDoc, docTypeName).Save();
+            return new DP_PDOTPR_Render_1_03(xml, sign, clientData, baseDoc, docTypeName);
         }
 
         Ru.TorvaTro.Nalog.DP_PDOTPR.DP_PDOTPR_v1_03 Load(byte[] xml)
@@ -102,14 +96,9 @@ namespace Client.Classes.NotificationRealization
             return ticketInfo;
         }
 
-        public override void ShowDocPDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc, IWin32Window owner)
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
         {
-            new DP_PDPOL_Render_1_03(xml, AuthInfo.ShowSign ? sign : null, clientData, baseDoc, docTypeName).Display(owner);
-        }
-
-        public override byte[] SavePDF(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
-        {
-            return new DP_PDPOL_Render_1_03(xml, AuthInfo.ShowSign ? sign : null, clientData, baseDoc, docTypeName).Save();
+            return new DP_PDPOL_Render_1_03(xml, sign, clientData, baseDoc, docTypeName);
         }
 
         Ru.TorvaTro.Nalog.DP_PDPOL.DP_PDPOL_v1_03 Load(byte[] xml)
@@ -133,6 +122,11 @@ namespace Client.Classes.NotificationRealization
         }
 
         protected virtual string FormatVersion { get { return "1.02"; } }
+
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return new DP_UVUTOCH_Render_1_02(xml, sign, clientData, baseDoc, docTypeName);
+        }
 
         public override void Write(IOperator oper, DocumentModel ticketModel, DocumentModel doc, bool isCheckSign)
         {
@@ -206,6 +200,11 @@ namespace Client.Classes.NotificationRealization
 
         protected override string FormatVersion { get { return "1.03"; } }
 
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return new DP_UVUTOCH_Render_1_03(xml, sign, clientData, baseDoc, docTypeName);
+        }
+
         protected override byte[] MakeUvutoch(string fileName, Participants p, DocumentModel doc, string text, System.Security.Cryptography.X509Certificates.X509Certificate2 cert)
         {
             DateTime now = DateTime.Now;
@@ -268,6 +267,11 @@ namespace Client.Classes.NotificationRealization
             ticketModel.TicketType = AllTicketsTypes.AnswerTicket;
             ticketModel.FormatVersion = "1.01";
             clientProfile.IData.AddTicketToLDB(ticketModel);
+        }
+
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return new DP_PRANNUL_Render_1_01(xml, sign, clientData, baseDoc, docTypeName, false);
         }
 
         /// <summary>
@@ -334,6 +338,11 @@ namespace Client.Classes.NotificationRealization
             ticketModel.TicketType = AllTicketsTypes.AnswerTicket;
             ticketModel.FormatVersion = "1.01";
             clientProfile.IData.AddTicketToLDB(ticketModel);
+        }
+
+        protected override AbstractRender Render(byte[] xml, byte[] sign, ClientData clientData, string docTypeName, string baseDoc)
+        {
+            return new DP_ERROR_Render_1_01(xml, sign, clientData, baseDoc, docTypeName);
         }
     }
 }
