@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -24,21 +23,7 @@ namespace Tests
         /// <summary>The PDF's text as pdftotext lays it out: a row of the form stays on one line.</summary>
         static string Text(AbstractRender render)
         {
-            string path = Path.GetTempFileName();
-            File.WriteAllBytes(path, render.Save());
-            try
-            {
-                var psi = new ProcessStartInfo("pdftotext", "-layout -enc UTF-8 \"" + path + "\" -")
-                    { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 };
-                using (var p = Process.Start(psi))
-                {
-                    string text = p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
-                    Assert.Equal(0, p.ExitCode);
-                    return text;
-                }
-            }
-            finally { File.Delete(path); }
+            return Pdf006TicketTests.Poppler("pdftotext", render.Save(), "-layout");
         }
 
         /// <summary>The words of a row, in order, whatever columns stand between them.</summary>

@@ -100,14 +100,14 @@ namespace Tests
         /// <summary>The PDF's text, whitespace runs made single spaces.</summary>
         internal static string Text(byte[] pdf) => Regex.Replace(Poppler("pdftotext", pdf), @"\s+", " ");
 
-        /// <summary>Runs a poppler tool (pdftotext, pdffonts) on the PDF and returns its output.</summary>
-        static string Poppler(string tool, byte[] pdf)
+        /// <summary>Runs a poppler tool (pdftotext, pdffonts) on the PDF and returns its output; pdftotext writes UTF-8 text to it.</summary>
+        internal static string Poppler(string tool, byte[] pdf, string options = "")
         {
             string path = Path.GetTempFileName();
             File.WriteAllBytes(path, pdf);
             try
             {
-                var psi = new ProcessStartInfo(tool, tool == "pdftotext" ? "-enc UTF-8 \"" + path + "\" -" : "\"" + path + "\"")
+                var psi = new ProcessStartInfo(tool, tool == "pdftotext" ? options + " -enc UTF-8 \"" + path + "\" -" : "\"" + path + "\"")
                 {
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
