@@ -311,10 +311,7 @@ namespace Client
                     handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName, owner);
                     return;
                 }
-                byte[] pdf = handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName);
-                if (pdf == null)
-                    throw new ClientException("Печатная форма квитанции не сформирована");
-                File.WriteAllBytes(fileName, pdf);
+                File.WriteAllBytes(fileName, handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName));
             }
             catch (Exception ex) when (ex is ClientException || ex is ArgumentException || ex is InvalidOperationException || ex is IOException)
             {

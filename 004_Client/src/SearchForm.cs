@@ -18,7 +18,7 @@ namespace Client
         };
 
         private readonly ComboBox cmbDocType = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 12), Width = 330 };
-        private readonly RadioButton rbNumber = new RadioButton { Text = "По номеру", Location = new Point(12, 45), AutoSize = true, Checked = true };
+        private readonly RadioButton rbNumber = new RadioButton { Text = "По номеру", Location = new Point(12, 45), AutoSize = true };
         private readonly TextBox txtNumber = new TextBox { Location = new Point(130, 44), Width = 330 };
         private readonly RadioButton rbDate = new RadioButton { Text = "По дате", Location = new Point(12, 77), AutoSize = true };
         private readonly ComboBox cmbTypeOfDate = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 76), Width = 130 };
