@@ -308,9 +308,10 @@ namespace Tests
 
             var texts = a.Profile.IData.GetTickets(sent.FileId).Where(t => t.FileName.StartsWith("DP_UVUTOCH") || t.FileName.StartsWith("DP_PRANNUL"))
                 .OrderBy(t => t.FileName).Select(t => Pdf006TicketTests.Text(MainForm.TicketHandler(t, a.Profile, a.Set)
-                    .SavePDF(t.FileContent, t.Signature, new Ru.TorvaTro.Nalog.Pdf.ClientData(), sent.DocTypeDesc, sent.FileName))).ToList();
+                    .SavePDF(t.FileContent, t.Signature, new Ru.TorvaTro.Nalog.Pdf.ClientData(), MainForm.TicketName(t, a.Profile), sent.FileName))).ToList();
 
             Assert.Equal(2, texts.Count);
+            Assert.Contains("ПРЕДЛОЖЕНИЕ ОБ АННУЛИРОВАНИИ", texts[0]);
             Assert.Contains("Документ выставлен ошибочно", texts[0]);
             Assert.Contains("Неверно указан номер договора", texts[1]);
         }

@@ -225,9 +225,7 @@ namespace Client
                 {
                     var item = new ListViewItem(new[]
                     {
-                        IsSecondPart(ticket) ? "Титул покупателя (заказчика)"
-                            : ticket.TicketType == AllTicketsTypes.AnswerTicket ? TicketDesc.GetTicketTypeDescription(NalogAction.ParseFileName(ticket.FileName).R_T)
-                            : clientProfile.IData.GetTicketNameByType(ticket.TicketType),
+                        IsSecondPart(ticket) ? "Титул покупателя (заказчика)" : TicketName(ticket, clientProfile),
                         ticket.FileName, ticket.CreateDate.ToString("dd.MM.yyyy HH:mm"), ticket.IsSignCorrect ? "Верна" : "Не верна"
                     });
                     item.Tag = ticket;
@@ -256,6 +254,15 @@ namespace Client
                 form.CancelButton = btnClose;
                 form.ShowDialog(this);
             }
+        }
+
+        /// <summary>
+        /// Вид квитанции, как его показывает окно квитанций; он же заголовок ее печатной формы
+        /// </summary>
+        public static string TicketName(DocumentModel ticket, IClientProfile clientProfile)
+        {
+            return ticket.TicketType == AllTicketsTypes.AnswerTicket ? TicketDesc.GetTicketTypeDescription(NalogAction.ParseFileName(ticket.FileName).R_T)
+                : clientProfile.IData.GetTicketNameByType(ticket.TicketType);
         }
 
         /// <summary>
@@ -308,10 +315,10 @@ namespace Client
                 }
                 if (fileName == null)
                 {
-                    handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName, owner);
+                    handler.ShowDocPDF(ticket.FileContent, ticket.Signature, new ClientData(), TicketName(ticket, clientProfile), doc.FileName, owner);
                     return;
                 }
-                File.WriteAllBytes(fileName, handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), doc.DocTypeDesc, doc.FileName));
+                File.WriteAllBytes(fileName, handler.SavePDF(ticket.FileContent, ticket.Signature, new ClientData(), TicketName(ticket, clientProfile), doc.FileName));
             }
             catch (Exception ex) when (ex is ClientException || ex is ArgumentException || ex is InvalidOperationException || ex is IOException)
             {
