@@ -330,7 +330,7 @@ namespace Ru.TorvaTro.WorkFlowEngine
 				Boolean retVal = Write(nextSequense);
 				// Transparent moves chain: the lowest-Id transition in the same direction is taken
 				// next. The return value reflects only this move, not the chained ones.
-				if (nextSequense.Transparent)
+				if (retVal && nextSequense.Transparent)
 				{
 					if (nextSequense.ForwardDirection)
 						GoNext();

@@ -67,6 +67,13 @@ namespace Tests.Libraries
             vetoed.Update += bag => false;
             Assert.False(vetoed.GoNext());
             Assert.Equal(1, vetoed.CurrentStep.Id);
+
+            // A refused transparent move does not chain on from the step it stayed on.
+            var chained = Build(transparent: true);
+            int writes = 0;
+            chained.Update += bag => ++writes > 1;
+            Assert.False(chained.Go(10));
+            Assert.Equal(1, chained.CurrentStep.Id);
         }
 
         [Fact]
