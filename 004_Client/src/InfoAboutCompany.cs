@@ -124,8 +124,10 @@ namespace Client
             // lblEmail_MouseClick, so the copy acts on the label that was right-clicked.
             Label lbl = (Label)((ContextMenuStrip)((ToolStripMenuItem)sender).Owner).SourceControl;
             // Clipboard.SetText rejects an empty string, so a label whose text trims to nothing
-            // throws here.
-            Clipboard.SetText(lbl.Text.Trim());
+            // is not copied.
+            string text = lbl.Text.Trim();
+            if (text.Length > 0)
+                Clipboard.SetText(text);
         }
 
         private ContextMenuStrip contextCopy;
