@@ -210,8 +210,8 @@ namespace Client
 				// A blank or whitespace-only name falls back to the CompanyId.
 				if(String.IsNullOrEmpty(name)||String.IsNullOrEmpty(name.Trim()))
 					name = orgModel.CompanyId;
-				this.cmbChkOrgs.Items.Add(name);
-				this.cmbChkOrgs.CheckBoxItems[name].Tag = orgModel.CompanyId;
+				int index = this.cmbChkOrgs.Items.Add(name);
+				this.cmbChkOrgs.CheckBoxItems[index].Tag = orgModel.CompanyId;
 			}
 		}
 
