@@ -178,6 +178,8 @@ namespace Client.Soap {
                     }
                 }
                 _logger.Debug("End write to file {0}", filename);
+            } catch (Exception ex) {
+                _logger.Error("WriteOutput could not save message: {0}", ex);
             } finally {
                 // Runs even when writing the file fails, so the serialized message still reaches
                 // the real stream and the call is never cut off by a logging error.
@@ -188,6 +190,10 @@ namespace Client.Soap {
 
         public void WriteInput(SoapMessage message, string title) {
             try {
+                // The incoming message must be pulled into the buffer before it is read for the
+                // file; the finally block only rewinds it, so the deserializer then reads from the
+                // start even when writing the file fails.
+                Copy(_oldStream, _newStream);
                 _logger.Debug("WriteInput start");
 
                 _logger.Debug("Message is {0}", message.GetType().FullName);
@@ -202,10 +208,6 @@ namespace Client.Soap {
 
                 var filename = Path.Combine(path, string.Format("{0}_{1}_{2}_{3}.xml",
                     now.ToString("yyyyMMdd-Hmmss-fffffff"), title, message.MethodInfo.Name, _guid));
-                // The incoming message must be pulled into the buffer before it is read for the
-                // file; the finally block only rewinds it, so the deserializer then reads from the
-                // start.
-                Copy(_oldStream, _newStream);
                 _logger.Debug("Try write to file {0}", filename);
                 using (var fileStream = new FileStream(filename, FileMode.CreateNew, FileAccess.Write)) {
                     using (var writer = new StreamWriter(fileStream)) {
@@ -222,6 +224,8 @@ namespace Client.Soap {
                     }
                 }
                 _logger.Debug("End write to file {0}", filename);
+            } catch (Exception ex) {
+                _logger.Error("WriteInput could not save message: {0}", ex);
             } finally {
                 _newStream.Position = 0;
             }
