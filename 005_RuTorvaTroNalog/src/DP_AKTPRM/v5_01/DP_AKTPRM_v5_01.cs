@@ -84,7 +84,7 @@ namespace Ru.TorvaTro.Nalog.DP_AKTPRM.v5_01 {
         public string Date { get; set; }
     }
 
-    /// <summary>СвАктИ of the customer's title: which executor's act is accepted, and by whom.</summary>
+    /// <summary>СвАктЗ of the customer's title: which executor's act is accepted, and by whom.</summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class AktInfo_Z {

@@ -147,7 +147,7 @@ namespace Ru.TorvaTro.Nalog.DP_AKTPRM.v5_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("СвАктИ")]
+        [System.Xml.Serialization.XmlElementAttribute("СвАктЗ")]
         public AktInfo_Z AktInfo {
             get {
                 return this.aktInfoField;
