@@ -107,6 +107,18 @@ namespace Tests
         }
 
         [Fact]
+        public void Optional_signer_attributes_left_out_are_not_written_back()
+        {
+            var enc = Encoding.GetEncoding("windows-1251");
+            string text = enc.GetString(Data("DP_IZVPOL_1_03.xml"));
+            Assert.Contains(" СтатПодп=\"2\" ТипПодпис=\"1\"", text);
+            byte[] xml = enc.GetBytes(text.Replace(" СтатПодп=\"2\" ТипПодпис=\"1\"", ""));
+            var root = typeof(Ru.TorvaTro.Nalog.DP_IZVPOL.DP_IZVPOL_v1_03);
+
+            Assert.Equal(Canon(xml), Canon(Write(root, Read(root, xml))));
+        }
+
+        [Fact]
         public void File_name_splits_into_its_six_parts()
         {
             var name = new FileNameStruct(SentFile);

@@ -864,6 +864,16 @@ namespace Ru.TorvaTro.Nalog.DP_IZVPOL.v1_03 {
             }
         }
 
+        [XmlIgnore()]
+        public bool SignerStatusSpecified {
+            get {
+                return статПодпFieldSpecified;
+            }
+            set {
+                статПодпFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ТипПодпис")]
         public SignerType SignerType {
             get {
@@ -876,6 +886,16 @@ namespace Ru.TorvaTro.Nalog.DP_IZVPOL.v1_03 {
         
         [XmlIgnore()]
         public bool ТипПодписSpecified {
+            get {
+                return типПодписFieldSpecified;
+            }
+            set {
+                типПодписFieldSpecified = value;
+            }
+        }
+
+        [XmlIgnore()]
+        public bool SignerTypeSpecified {
             get {
                 return типПодписFieldSpecified;
             }
