@@ -641,6 +641,28 @@ namespace Ru.TorvaTro.Nalog.DP_UVUTOCH.v1_03
                 this.типПодписFieldSpecified = value;
             }
         }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignerStatusSpecified {
+            get {
+                return this.статПодпFieldSpecified;
+            }
+            set {
+                this.статПодпFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignerTypeSpecified {
+            get {
+                return this.типПодписFieldSpecified;
+            }
+            set {
+                this.типПодписFieldSpecified = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -718,7 +740,7 @@ namespace Ru.TorvaTro.Nalog.DP_UVUTOCH.v1_03
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("СвСистХран")]
+        [System.Xml.Serialization.XmlAttributeAttribute("ИдСистХран")]
         public string Id {
             get {
                 return this.идСистХранField;
