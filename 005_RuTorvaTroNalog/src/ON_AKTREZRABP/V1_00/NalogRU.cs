@@ -454,6 +454,20 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignerStatusSpecified
+        {
+            get
+            {
+                return this.статПодпFieldSpecified;
+            }
+            set
+            {
+                this.статПодпFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("ТипПодпис")]
         public SignerType SignerType
         {
@@ -470,6 +484,20 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ТипПодписSpecified
+        {
+            get
+            {
+                return this.типПодписFieldSpecified;
+            }
+            set
+            {
+                this.типПодписFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignerTypeSpecified
         {
             get
             {
@@ -656,6 +684,20 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CurrenciesSpecified
+        {
+            get
+            {
+                return this.курсВалFieldSpecified;
+            }
+            set
+            {
+                this.курсВалFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("НомВал")]
         public ForeignCurrencyDenomination ForeignCurrencyDenomination
         {
@@ -672,6 +714,20 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool НомВалSpecified
+        {
+            get
+            {
+                return this.номВалFieldSpecified;
+            }
+            set
+            {
+                this.номВалFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ForeignCurrencyDenominationSpecified
         {
             get
             {
@@ -935,6 +991,20 @@ namespace Ru.TorvaTro.Nalog.ON_SCHFDOPPR
 				this.курсВалFieldSpecified = value;
 			}
 		}
+
+		/// <remarks/>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool CourseSpecified
+		{
+			get
+			{
+				return this.курсВалFieldSpecified;
+			}
+			set
+			{
+				this.курсВалFieldSpecified = value;
+			}
+		}
 	}
 
 	public class AdditionalInfoAboutGood
@@ -977,6 +1047,20 @@ namespace Ru.TorvaTro.Nalog.ON_SCHFDOPPR
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ПрТовРабSpecified
+        {
+            get
+            {
+                return this.прТовРабFieldSpecified;
+            }
+            set
+            {
+                this.прТовРабFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GoodTypeSpecified
         {
             get
             {
@@ -1061,6 +1145,20 @@ namespace Ru.TorvaTro.Nalog.ON_SCHFDOPPR
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool НадлОтпSpecified
+        {
+            get
+            {
+                return this.надлОтпFieldSpecified;
+            }
+            set
+            {
+                this.надлОтпFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountSpecified
         {
             get
             {
