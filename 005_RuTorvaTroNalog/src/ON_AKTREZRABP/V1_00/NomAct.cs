@@ -173,6 +173,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithoutVatEstimateSpecified {
+            get {
+                return this.стБезНДСРаздСметFieldSpecified;
+            }
+            set {
+                this.стБезНДСРаздСметFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтСНДСРаздСмет")]
         public decimal SumWithVatForEstimate {
             get {
@@ -185,6 +195,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтСНДСРаздСметSpecified {
+            get {
+                return this.стСНДСРаздСметFieldSpecified;
+            }
+            set {
+                this.стСНДСРаздСметFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithVatForEstimateSpecified {
             get {
                 return this.стСНДСРаздСметFieldSpecified;
             }
@@ -223,6 +243,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithVatForPeriodSpecified {
+            get {
+                return this.стСНДСРаздОтчFieldSpecified;
+            }
+            set {
+                this.стСНДСРаздОтчFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтБезНДСРаздСНач")]
         public decimal SumWithoutVatFromStart {
             get {
@@ -243,6 +273,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithoutVatFromStartSpecified {
+            get {
+                return this.стБезНДСРаздСНачFieldSpecified;
+            }
+            set {
+                this.стБезНДСРаздСНачFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтСНДСРаздСНач")]
         public decimal SumWithVatPerSectionFromStart {
             get {
@@ -255,6 +295,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтСНДСРаздСНачSpecified {
+            get {
+                return this.стСНДСРаздСНачFieldSpecified;
+            }
+            set {
+                this.стСНДСРаздСНачFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithVatPerSectionFromStartSpecified {
             get {
                 return this.стСНДСРаздСНачFieldSpecified;
             }
@@ -402,6 +452,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтепАгрегSpecified {
+            get {
+                return this.степАгрегFieldSpecified;
+            }
+            set {
+                this.степАгрегFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DegreeAggregationSpecified {
             get {
                 return this.степАгрегFieldSpecified;
             }
