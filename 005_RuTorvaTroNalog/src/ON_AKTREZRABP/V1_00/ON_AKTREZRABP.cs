@@ -205,6 +205,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
                 this.прИспКППКрFieldSpecified = value;
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BiggestKppTaxPayerFlagSpecified {
+            get {
+                return this.прИспКППКрFieldSpecified;
+            }
+            set {
+                this.прИспКППКрFieldSpecified = value;
+            }
+        }
     }
 
     /// <remarks/>
@@ -783,6 +794,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostTypeSpecified {
+            get {
+                return this.типЗатрFieldSpecified;
+            }
+            set {
+                this.типЗатрFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("ЦенаТов")]
         public decimal Price {
             get {
@@ -816,6 +838,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EstimatePriceWithoutVatSpecified {
+            get {
+                return this.стПоСметеБезНДСFieldSpecified;
+            }
+            set {
+                this.стПоСметеБезНДСFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("КоэфПересч")]
         public decimal ConversionFactor {
             get {
@@ -829,6 +862,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool КоэфПересчSpecified {
+            get {
+                return this.коэфПересчFieldSpecified;
+            }
+            set {
+                this.коэфПересчFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ConversionFactorSpecified {
             get {
                 return this.коэфПересчFieldSpecified;
             }
@@ -862,6 +906,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтСНачСтрБезНДСSpecified {
+            get {
+                return this.стСНачСтрБезНДСFieldSpecified;
+            }
+            set {
+                this.стСНачСтрБезНДСFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithoutVatFromStartSpecified {
             get {
                 return this.стСНачСтрБезНДСFieldSpecified;
             }
@@ -937,6 +992,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SummWithVALSpecified {
+            get {
+                return this.стТовУчНалFieldSpecified;
+            }
+            set {
+                this.стТовУчНалFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("СтТовУчНалСНачСтр")]
         public decimal SumWithVatFromStart {
             get {
@@ -959,6 +1025,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithVatFromStartSpecified {
+            get {
+                return this.стТовУчНалСНачСтрFieldSpecified;
+            }
+            set {
+                this.стТовУчНалСНачСтрFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("СтПоСметеУчНал")]
         public decimal SumWithVatByEstimate {
             get {
@@ -972,6 +1049,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтПоСметеУчНалSpecified {
+            get {
+                return this.стПоСметеУчНалFieldSpecified;
+            }
+            set {
+                this.стПоСметеУчНалFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumWithVatByEstimateSpecified {
             get {
                 return this.стПоСметеУчНалFieldSpecified;
             }
@@ -1338,6 +1426,17 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовПрослежБезНДСSpecified {
+            get {
+                return this.стТовПрослежБезНДСFieldSpecified;
+            }
+            set {
+                this.стТовПрослежБезНДСFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GoodsWithTraceabilityPriceWithoutVatSpecified {
             get {
                 return this.стТовПрослежБезНДСFieldSpecified;
             }
