@@ -113,6 +113,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActionCodeSpecified {
+            get {
+                return this.кодСодОперFieldSpecified;
+            }
+            set {
+                this.кодСодОперFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("ИнфОтказПрием")]
         public string ReasonForRejection {
             get {
@@ -145,6 +155,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СумНДФЛSpecified {
+            get {
+                return this.сумНДФЛFieldSpecified;
+            }
+            set {
+                this.сумНДФЛFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumVatSpecified {
             get {
                 return this.сумНДФЛFieldSpecified;
             }
