@@ -66,6 +66,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GoodsPriceWithVatSpecified {
+            get {
+                return this.стТовУчНалИтогFieldSpecified;
+            }
+            set {
+                this.стТовУчНалИтогFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("ИтогКПеречислОтч")]
         public decimal SumToPayForPeriod {
             get {
@@ -86,6 +96,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumToPayForPeriodSpecified {
+            get {
+                return this.итогКПеречислОтчFieldSpecified;
+            }
+            set {
+                this.итогКПеречислОтчFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("ИтогКПеречислСНач")]
         public decimal SumToPayFromStart {
             get {
@@ -98,6 +118,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ИтогКПеречислСНачSpecified {
+            get {
+                return this.итогКПеречислСНачFieldSpecified;
+            }
+            set {
+                this.итогКПеречислСНачFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SumToPayFromStartSpecified {
             get {
                 return this.итогКПеречислСНачFieldSpecified;
             }
@@ -402,6 +432,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalSummSpecified {
+            get {
+                return this.стТовУчНалВсегоFieldSpecified;
+            }
+            set {
+                this.стТовУчНалВсегоFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтУчНалВсВалДог")]
         public decimal PriceWithVat {
             get {
@@ -422,6 +462,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PriceWithVatSpecified {
+            get {
+                return this.стУчНалВсВалДогFieldSpecified;
+            }
+            set {
+                this.стУчНалВсВалДогFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СумНалВсВалДог")]
         public decimal Vat {
             get {
@@ -434,6 +484,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СумНалВсВалДогSpecified {
+            get {
+                return this.сумНалВсВалДогFieldSpecified;
+            }
+            set {
+                this.сумНалВсВалДогFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VatSpecified {
             get {
                 return this.сумНалВсВалДогFieldSpecified;
             }
@@ -633,6 +693,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
                 this.прНескОбъектFieldSpecified = value;
             }
         }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ManySubjectsFlagSpecified {
+            get {
+                return this.прНескОбъектFieldSpecified;
+            }
+            set {
+                this.прНескОбъектFieldSpecified = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
@@ -730,6 +800,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountToPaySpecified {
+            get {
+                return this.всегоКОплатОтчFieldSpecified;
+            }
+            set {
+                this.всегоКОплатОтчFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("ВсегоКОплатеСНач")]
         public decimal AmountToPayWithVat {
             get {
@@ -742,6 +822,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ВсегоКОплатеСНачSpecified {
+            get {
+                return this.всегоКОплатеСНачFieldSpecified;
+            }
+            set {
+                this.всегоКОплатеСНачFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountToPayWithVatSpecified {
             get {
                 return this.всегоКОплатеСНачFieldSpecified;
             }
@@ -780,6 +870,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VatAmountFromStartSpecified {
+            get {
+                return this.сумУдержВсегоСНачFieldSpecified;
+            }
+            set {
+                this.сумУдержВсегоСНачFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СумТребВсегоОтч")]
         public decimal AdditionalRequirementsSumForPeriod {
             get {
@@ -802,6 +902,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СумТребВсегоСНачSpecified {
+            get {
+                return this.сумТребВсегоСНачFieldSpecified;
+            }
+            set {
+                this.сумТребВсегоСНачFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AdditionalRequirementsSumFromStartSpecified {
             get {
                 return this.сумТребВсегоСНачFieldSpecified;
             }
