@@ -260,6 +260,54 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoPeriodBeginSpecified {
+            get { return this.сальдоНачДебFieldSpecified; }
+            set { this.сальдоНачДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoPeriodEndSpecified {
+            get { return this.сальдоНачКрFieldSpecified; }
+            set { this.сальдоНачКрFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DebitTurnoverSpecified {
+            get { return this.оборотДебFieldSpecified; }
+            set { this.оборотДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreditTurnoverSpecified {
+            get { return this.оборотКрFieldSpecified; }
+            set { this.оборотКрFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoDebitEndSpecified {
+            get { return this.сальдоКонДебFieldSpecified; }
+            set { this.сальдоКонДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoCreditEndSpecified {
+            get { return this.сальдоКонКрFieldSpecified; }
+            set { this.сальдоКонКрFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalDivergenceDebitSpecified {
+            get { return this.итогоРасхДебFieldSpecified; }
+            set { this.итогоРасхДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalDivergenceCreditSpecified {
+            get { return this.итогоРасхКрFieldSpecified; }
+            set { this.итогоРасхКрFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ИтогоРасхДебSpecified {
             get {
                 return this.итогоРасхДебFieldSpecified;
@@ -529,6 +577,54 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
             set {
                 this._totalDivergenceDebit = value;
             }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoPeriodBeginSpecified {
+            get { return this.сальдоНачДебFieldSpecified; }
+            set { this.сальдоНачДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoPeriodEndSpecified {
+            get { return this.сальдоНачКрFieldSpecified; }
+            set { this.сальдоНачКрFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DebitTurnoverSpecified {
+            get { return this.оборотДебFieldSpecified; }
+            set { this.оборотДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreditTurnoverSpecified {
+            get { return this.оборотКрFieldSpecified; }
+            set { this.оборотКрFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoDebitEndSpecified {
+            get { return this.сальдоКонДебFieldSpecified; }
+            set { this.сальдоКонДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SaldoCreditEndSpecified {
+            get { return this.сальдоКонКрFieldSpecified; }
+            set { this.сальдоКонКрFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalDivergenceDebitSpecified {
+            get { return this.итогоРасхДебFieldSpecified; }
+            set { this.итогоРасхДебFieldSpecified = value; }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalDivergenceCreditSpecified {
+            get { return this.итогоРасхКрFieldSpecified; }
+            set { this.итогоРасхКрFieldSpecified = value; }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
