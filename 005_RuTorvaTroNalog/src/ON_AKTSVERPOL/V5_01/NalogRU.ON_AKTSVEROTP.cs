@@ -200,6 +200,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
       }
     }
 
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OperationDebitSumSpecified {
+      get {
+        return this.сумДебетFieldSpecified;
+      }
+      set {
+        this.сумДебетFieldSpecified = value;
+      }
+    }
+
     [System.Xml.Serialization.XmlAttributeAttribute("СумКредит")]
     public decimal OperationCreditSum {
       get {
@@ -212,6 +222,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool СумКредитSpecified {
+      get {
+        return this.сумКредитFieldSpecified;
+      }
+      set {
+        this.сумКредитFieldSpecified = value;
+      }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OperationCreditSumSpecified {
       get {
         return this.сумКредитFieldSpecified;
       }
@@ -490,6 +510,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
       }
     }
 
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool SignerStatusSpecified {
+      get {
+        return this.статПодпFieldSpecified;
+      }
+      set {
+        this.статПодпFieldSpecified = value;
+      }
+    }
+
     [System.Xml.Serialization.XmlAttributeAttribute("ТипПодпис")]
     public SignerType SignerType {
       get {
@@ -502,6 +532,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool ТипПодписSpecified {
+      get {
+        return this.типПодписFieldSpecified;
+      }
+      set {
+        this.типПодписFieldSpecified = value;
+      }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool SignerTypeSpecified {
       get {
         return this.типПодписFieldSpecified;
       }
@@ -1383,6 +1423,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVEROTP.V5_01 {
       }
     }
 
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OperationDebitSumSpecified {
+      get {
+        return this.сумДебетFieldSpecified;
+      }
+      set {
+        this.сумДебетFieldSpecified = value;
+      }
+    }
+
     [System.Xml.Serialization.XmlAttributeAttribute("СумКредит")]
     public decimal OperationCreditSum {
       get {
@@ -1395,6 +1445,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVEROTP.V5_01 {
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool СумКредитSpecified {
+      get {
+        return this.сумКредитFieldSpecified;
+      }
+      set {
+        this.сумКредитFieldSpecified = value;
+      }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool OperationCreditSumSpecified {
       get {
         return this.сумКредитFieldSpecified;
       }
