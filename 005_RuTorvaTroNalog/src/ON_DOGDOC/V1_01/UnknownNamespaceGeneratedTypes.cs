@@ -418,6 +418,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DealTypeSpecified {
+            get {
+                return this.видСделFieldSpecified;
+            }
+            set {
+                this.видСделFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("НаимТов")]
         public string GoodsName {
             get {
@@ -440,6 +450,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool КолТовSpecified {
+            get {
+                return this.колТовFieldSpecified;
+            }
+            set {
+                this.колТовFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountSpecified {
             get {
                 return this.колТовFieldSpecified;
             }
@@ -478,6 +498,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PriceSpecified {
+            get {
+                return this.ценаТовFieldSpecified;
+            }
+            set {
+                this.ценаТовFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтТовБезНДС")]
         public decimal SummWithoutVAL {
             get {
@@ -490,6 +520,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовБезНДСSpecified {
+            get {
+                return this.стТовБезНДСFieldSpecified;
+            }
+            set {
+                this.стТовБезНДСFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SummWithoutVALSpecified {
             get {
                 return this.стТовБезНДСFieldSpecified;
             }
@@ -518,6 +558,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TaxRateSpecified {
+            get {
+                return this.налСтFieldSpecified;
+            }
+            set {
+                this.налСтFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтТовУчНал")]
         public decimal SummWithVAL {
             get {
@@ -530,6 +580,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовУчНалSpecified {
+            get {
+                return this.стТовУчНалFieldSpecified;
+            }
+            set {
+                this.стТовУчНалFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SummWithVALSpecified {
             get {
                 return this.стТовУчНалFieldSpecified;
             }
@@ -652,6 +712,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
                 this.общСтУчНДСFieldSpecified = value;
             }
         }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountSumWithVatSpecified {
+            get {
+                return this.общСтУчНДСFieldSpecified;
+            }
+            set {
+                this.общСтУчНДСFieldSpecified = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlAttributeAttribute("ОбщСтБезНДС")]
         public decimal AmountSumWithoutVat {
@@ -673,6 +743,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AmountSumWithoutVatSpecified {
+            get {
+                return this.общСтБезНДСFieldSpecified;
+            }
+            set {
+                this.общСтБезНДСFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СумНалДок")]
         public decimal Vat {
             get {
@@ -685,6 +765,16 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СумНалДокSpecified {
+            get {
+                return this.сумНалДокFieldSpecified;
+            }
+            set {
+                this.сумНалДокFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VatSpecified {
             get {
                 return this.сумНалДокFieldSpecified;
             }
