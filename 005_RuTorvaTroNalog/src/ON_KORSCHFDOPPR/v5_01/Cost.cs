@@ -62,6 +62,19 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
         }
 
         [System.Xml.Serialization.XmlIgnore()]
+        public bool CostIncreaseSpecified
+        {
+            get
+            {
+                return this.стоимУвелFieldSpecified;
+            }
+            set
+            {
+                this.стоимУвелFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
         public bool СтоимУвелSpecified
         {
             get
@@ -88,6 +101,19 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
             set
             {
                 this.стоимУмField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool CostDecreaseSpecified
+        {
+            get
+            {
+                return this.стоимУмFieldSpecified;
+            }
+            set
+            {
+                this.стоимУмFieldSpecified = value;
             }
         }
 
