@@ -282,6 +282,19 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
             }
         }
 
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool CountBeforeSpecified
+        {
+            get
+            {
+                return this.колТовДоFieldSpecified;
+            }
+            set
+            {
+                this.колТовДоFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlAttribute("КолТовПосле")]
         public decimal CountAfter
         {
@@ -297,6 +310,19 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
 
         [System.Xml.Serialization.XmlIgnore()]
         public bool КолТовПослеSpecified
+        {
+            get
+            {
+                return this.колТовПослеFieldSpecified;
+            }
+            set
+            {
+                this.колТовПослеFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool CountAfterSpecified
         {
             get
             {
@@ -338,6 +364,19 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
             }
         }
 
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool CostBeforeSpecified
+        {
+            get
+            {
+                return this.ценаТовДоFieldSpecified;
+            }
+            set
+            {
+                this.ценаТовДоFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlAttribute("ЦенаТовПосле")]
         public decimal CostAfter
         {
@@ -353,6 +392,19 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
 
         [System.Xml.Serialization.XmlIgnore()]
         public bool ЦенаТовПослеSpecified
+        {
+            get
+            {
+                return this.ценаТовПослеFieldSpecified;
+            }
+            set
+            {
+                this.ценаТовПослеFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool CostAfterSpecified
         {
             get
             {
