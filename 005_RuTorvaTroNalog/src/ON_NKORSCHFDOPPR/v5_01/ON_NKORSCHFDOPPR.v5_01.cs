@@ -135,6 +135,19 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
                 this.курсВалFieldSpecified = value;
             }
         }
+        
+        /// <summary>
+        /// The flag XmlSerializer looks up for Course; it shares its value with КурсВалSpecified.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CourseSpecified {
+            get {
+                return this.курсВалFieldSpecified;
+            }
+            set {
+                this.курсВалFieldSpecified = value;
+            }
+        }
     }
     
     /// <summary>
