@@ -456,11 +456,21 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         
         /// <summary>
         /// The name differs from the CountBefore property. The serializer ties a Specified flag to
-        /// a member by name, so this flag, the КолТовДо attribute and CountBefore have to stay
-        /// matched if anything is renamed.
+        /// a member by name, so CountBeforeSpecified and CountBefore have to stay matched if
+        /// anything is renamed; this flag shares their field.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool КолТовДоSpecified {
+            get {
+                return this.колТовДоFieldSpecified;
+            }
+            set {
+                this.колТовДоFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountBeforeSpecified {
             get {
                 return this.колТовДоFieldSpecified;
             }
@@ -481,6 +491,16 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool КолТовПослеSpecified {
+            get {
+                return this.колТовПослеFieldSpecified;
+            }
+            set {
+                this.колТовПослеFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountAfterSpecified {
             get {
                 return this.колТовПослеFieldSpecified;
             }
@@ -513,6 +533,16 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostBeforeSpecified {
+            get {
+                return this.ценаТовДоFieldSpecified;
+            }
+            set {
+                this.ценаТовДоFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("ЦенаТовПосле")]
         public decimal CostAfter {
             get {
@@ -525,6 +555,16 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ЦенаТовПослеSpecified {
+            get {
+                return this.ценаТовПослеFieldSpecified;
+            }
+            set {
+                this.ценаТовПослеFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostAfterSpecified {
             get {
                 return this.ценаТовПослеFieldSpecified;
             }
