@@ -354,6 +354,16 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostBeforeChangeSpecified {
+            get {
+                return this.стоимДоИзмFieldSpecified;
+            }
+            set {
+                this.стоимДоИзмFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтоимПослеИзм")]
         public decimal CostAfterChange {
             get {
@@ -366,6 +376,16 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтоимПослеИзмSpecified {
+            get {
+                return this.стоимПослеИзмFieldSpecified;
+            }
+            set {
+                this.стоимПослеИзмFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostAfterChangeSpecified {
             get {
                 return this.стоимПослеИзмFieldSpecified;
             }
@@ -398,6 +418,16 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostIncreaseSpecified {
+            get {
+                return this.стоимУвелFieldSpecified;
+            }
+            set {
+                this.стоимУвелFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СтоимУм")]
         public decimal CostDecrease {
             get {
@@ -410,6 +440,16 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтоимУмSpecified {
+            get {
+                return this.стоимУмFieldSpecified;
+            }
+            set {
+                this.стоимУмFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostDecreaseSpecified {
             get {
                 return this.стоимУмFieldSpecified;
             }
