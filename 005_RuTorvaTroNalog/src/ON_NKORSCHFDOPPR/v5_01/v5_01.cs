@@ -42,6 +42,9 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовУчНалВсегоSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalCostSpecified { get { return СтТовУчНалВсегоSpecified; } set { СтТовУчНалВсегоSpecified = value; } }
     }
 
     public class TotalIncrease {
@@ -56,6 +59,9 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовУчНалВсегоSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalCostSpecified { get { return СтТовУчНалВсегоSpecified; } set { СтТовУчНалВсегоSpecified = value; } }
     }
 
     public class VatSumm {
