@@ -96,8 +96,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK {
     
     /// <summary>
     /// The result of acceptance. ResultCode is always written. DocTypeDiscrepancy is only written
-    /// when ВидДокРасхSpecified is true, because that flag's name matches the XML name and not the
-    /// property name. If the flag does not link, the attribute is always written.
+    /// when ВидДокРасхSpecified (or DocTypeDiscrepancySpecified, which pairs with it by name) is true.
     /// </summary>
     public class ActionCode {
         
@@ -151,6 +150,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK {
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ВидДокРасхSpecified {
+            get {
+                return this.видДокРасхFieldSpecified;
+            }
+            set {
+                this.видДокРасхFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DocTypeDiscrepancySpecified {
             get {
                 return this.видДокРасхFieldSpecified;
             }
