@@ -250,6 +250,20 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PayTypeSpecified
+        {
+            get
+            {
+                return this.видПлатFieldSpecified;
+            }
+            set
+            {
+                this.видПлатFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ВидПлатSpecified
         {
             get
