@@ -286,6 +286,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK.v5_02 {
                 this.видПлатFieldSpecified = value;
             }
         }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PaymentTypeSpecified {
+            get {
+                return this.видПлатFieldSpecified;
+            }
+            set {
+                this.видПлатFieldSpecified = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -739,6 +749,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK.v5_02 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ТипПодписSpecified {
+            get {
+                return this.типПодписFieldSpecified;
+            }
+            set {
+                this.типПодписFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignerTypeSpecified {
             get {
                 return this.типПодписFieldSpecified;
             }
