@@ -22,7 +22,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public string OKV { get; set; }
 
         /// <summary>
-        /// A decimal attribute is always written, so an unset rate appears as "0".
+        /// The rate is written only when КурсВалSpecified is set.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("КурсВал")]
         public decimal Currencies { get; set; }
@@ -33,13 +33,27 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         [System.Xml.Serialization.XmlIgnore]
         public bool КурсВалSpecified { get; set; }
 
+        [System.Xml.Serialization.XmlIgnore]
+        public bool CurrenciesSpecified
+        {
+            get { return КурсВалSpecified; }
+            set { КурсВалSpecified = value; }
+        }
+
         /// <summary>
-        /// An enum attribute is always written, so an unset value emits the enum's default member.
+        /// The reason is written only when ОбстФормСЧФSpecified is set.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("ОбстФормСЧФ")]
         public ReasonCreateDocument ReasonCreateDocument { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
         public bool ОбстФормСЧФSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public bool ReasonCreateDocumentSpecified
+        {
+            get { return ОбстФормСЧФSpecified; }
+            set { ОбстФормСЧФSpecified = value; }
+        }
     }
 }
