@@ -16,13 +16,20 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public NumberToolsIdentityGoods[] NumbersToolsIdentityGoods { get; set; }
 
         /// <summary>
-        /// An enum attribute is always written, so an unset value emits the enum's default member.
+        /// An enum attribute is written only when ПрТовРабSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("ПрТовРаб")]
         public GoodType GoodType { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
         public bool ПрТовРабSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public bool GoodTypeSpecified
+        {
+            get { return ПрТовРабSpecified; }
+            set { ПрТовРабSpecified = value; }
+        }
 
         [System.Xml.Serialization.XmlAttribute("ДопПризн")]
         public string GoodTypeInfo { get; set; }
@@ -34,7 +41,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public string Unit { get; set; }
 
         /// <summary>
-        /// A decimal attribute is always written; 0 is emitted when no value is set.
+        /// A decimal attribute is written only when НадлОтпSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("НадлОтп")]
         public decimal Count { get; set; }
@@ -44,6 +51,13 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         public bool НадлОтпSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public bool CountSpecified
+        {
+            get { return НадлОтпSpecified; }
+            set { НадлОтпSpecified = value; }
+        }
 
         [System.Xml.Serialization.XmlAttribute("ХарактерТов")]
         public string Describe { get; set; }
