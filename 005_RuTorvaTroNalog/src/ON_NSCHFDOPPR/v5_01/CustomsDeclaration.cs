@@ -9,10 +9,15 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public string CountryCode { get; set; }
 
         /// <summary>
-        /// An enum attribute is always written, even when КодПроисх is filled.
+        /// An enum attribute written only when КодПроисх is empty.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("ДефКодПроисх")]
         public DefType DefCountryCode { get; set; }
+
+        public bool ShouldSerializeDefCountryCode()
+        {
+            return string.IsNullOrEmpty(CountryCode);
+        }
 
         [System.Xml.Serialization.XmlAttribute("НомерТД")]
         public string Number { get; set; }
