@@ -41,7 +41,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public DefType DefOKEI { get; set; }
 
         /// <summary>
-        /// Without a value, 0 appears in the output.
+        /// Written only when КолТовSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("КолТов")]
         public decimal Count { get; set; }
@@ -51,6 +51,9 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         public bool КолТовSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public bool CountSpecified { get { return КолТовSpecified; } set { КолТовSpecified = value; } }
 
         /// <summary>
         /// For example, a Count of 2 with a Price of 10.5 gives an amount of 21 before tax. That
@@ -62,11 +65,17 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         [System.Xml.Serialization.XmlIgnore]
         public bool ЦенаТовSpecified { get; set; }
 
+        [System.Xml.Serialization.XmlIgnore]
+        public bool PriceSpecified { get { return ЦенаТовSpecified; } set { ЦенаТовSpecified = value; } }
+
         [System.Xml.Serialization.XmlAttribute("СтТовБезНДС")]
         public decimal SummWithoutVAL { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
         public bool СтТовБезНДСSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public bool SummWithoutVALSpecified { get { return СтТовБезНДСSpecified; } set { СтТовБезНДСSpecified = value; } }
 
         [System.Xml.Serialization.XmlAttribute("НалСт")]
         public TaxRate TaxRate { get; set; }
