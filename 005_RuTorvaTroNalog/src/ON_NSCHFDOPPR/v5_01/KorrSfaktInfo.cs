@@ -29,10 +29,24 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         [System.Xml.Serialization.XmlIgnore]
         public bool ДефНомИспрСчФSpecified { get; set; }
 
+        [System.Xml.Serialization.XmlIgnore]
+        public bool DefNumberSpecified
+        {
+            get { return ДефНомИспрСчФSpecified; }
+            set { ДефНомИспрСчФSpecified = value; }
+        }
+
         [System.Xml.Serialization.XmlAttribute("ДефДатаИспрСчФ")]
         public DefType DefDate { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
         public bool ДефДатаИспрСчФSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public bool DefDateSpecified
+        {
+            get { return ДефДатаИспрСчФSpecified; }
+            set { ДефДатаИспрСчФSpecified = value; }
+        }
     }
 }
