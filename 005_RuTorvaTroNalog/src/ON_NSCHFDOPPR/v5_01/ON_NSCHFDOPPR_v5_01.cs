@@ -1175,8 +1175,8 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01 {
         
         /// <summary>
         /// The flag below is named НеттоВсSpecified, which does not match the property name Netto.
-        /// The serializer therefore does not link them, and КолНеттоВс is always written, 0 when
-        /// unset.
+        /// NettoSpecified shares its value and links it, so КолНеттоВс is written only when the
+        /// flag is set.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("КолНеттоВс")]
         public decimal Netto {
@@ -1198,9 +1198,19 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NettoSpecified {
+            get {
+                return this.неттоВсFieldSpecified;
+            }
+            set {
+                this.неттоВсFieldSpecified = value;
+            }
+        }
+        
         /// <summary>
-        /// Likewise, СтТовБезНДСВсегоSpecified does not match CostWithoutVAL, so this attribute is
-        /// always written.
+        /// Likewise, СтТовБезНДСВсегоSpecified does not match CostWithoutVAL, so CostWithoutVALSpecified
+        /// shares its value and this attribute is written only when the flag is set.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute("СтТовБезНДСВсего")]
         public decimal CostWithoutVAL {
@@ -1214,6 +1224,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовБезНДСВсегоSpecified {
+            get {
+                return this.стТовБезНДСВсегоFieldSpecified;
+            }
+            set {
+                this.стТовБезНДСВсегоFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CostWithoutVALSpecified {
             get {
                 return this.стТовБезНДСВсегоFieldSpecified;
             }
