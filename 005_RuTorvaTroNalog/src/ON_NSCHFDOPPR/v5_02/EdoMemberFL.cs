@@ -59,6 +59,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StatusFLSpecified {
+            get {
+                return this.идСтатЛFieldSpecified;
+            }
+            set {
+                this.идСтатЛFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("ИныеСвед")]
         public string OtherInfo {
             get {
