@@ -155,6 +155,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountSpecified {
+            get {
+                return this.колТовFieldSpecified;
+            }
+            set {
+                this.колТовFieldSpecified = value;
+            }
+        }
+
         [System.Xml.Serialization.XmlAttributeAttribute("ЦенаТов")]
         public decimal Price {
             get {
@@ -167,6 +177,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ЦенаТовSpecified {
+            get {
+                return this.ценаТовFieldSpecified;
+            }
+            set {
+                this.ценаТовFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PriceSpecified {
             get {
                 return this.ценаТовFieldSpecified;
             }
@@ -187,6 +207,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовБезНДСSpecified {
+            get {
+                return this.стТовБезНДСFieldSpecified;
+            }
+            set {
+                this.стТовБезНДСFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SummWithoutVALSpecified {
             get {
                 return this.стТовБезНДСFieldSpecified;
             }
@@ -217,6 +247,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool СтТовУчНалSpecified {
+            get {
+                return this.стТовУчНалFieldSpecified;
+            }
+            set {
+                this.стТовУчНалFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SummWithVALSpecified {
             get {
                 return this.стТовУчНалFieldSpecified;
             }
