@@ -196,6 +196,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SpecialCircumstancesSCHSpecified {
+            get {
+                return this.спОбстФСЧФFieldSpecified;
+            }
+            set {
+                this.спОбстФСЧФFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СпОбстФСЧФДОП")]
         public string SpecialCircumstancesUPDWithSCH {
             get {
@@ -350,6 +360,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignOfUnitSpecified {
+            get {
+                return this.прТовРабFieldSpecified;
+            }
+            set {
+                this.прТовРабFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("ДопПризн")]
         public string GoodTypeInfo {
             get {
@@ -382,6 +402,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool НадлОтпSpecified {
+            get {
+                return this.надлОтпFieldSpecified;
+            }
+            set {
+                this.надлОтпFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CountSpecified {
             get {
                 return this.надлОтпFieldSpecified;
             }
@@ -1130,6 +1160,16 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool КурсВалSpecified {
+            get {
+                return this.курсВалFieldSpecified;
+            }
+            set {
+                this.курсВалFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CurrenciesSpecified {
             get {
                 return this.курсВалFieldSpecified;
             }
