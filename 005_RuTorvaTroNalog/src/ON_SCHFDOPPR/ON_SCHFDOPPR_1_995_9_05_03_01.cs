@@ -135,8 +135,7 @@ public class GoodInfo {
     }
     
     /// <summary>
-    /// Non-nullable decimal, so a quantity of 0 is indistinguishable from an unset one. The
-    /// attribute is always present in the output.
+    /// Written only when CountSpecified (the same flag as КолТовSpecified) is true.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute("КолТов")]
     public decimal Count {
@@ -149,11 +148,20 @@ public class GoodInfo {
     }
 
     /// <summary>
-    /// Marked XmlIgnore, so this flag itself never appears in the XML. It is not referenced by any
-    /// serialized member shown here.
+    /// Marked XmlIgnore, so this flag itself never appears in the XML.
     /// </summary>
     [System.Xml.Serialization.XmlIgnore]
     public bool КолТовSpecified {
+        get {
+            return this.колТовFieldSpecified;
+        }
+        set {
+            this.колТовFieldSpecified = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnore]
+    public bool CountSpecified {
         get {
             return this.колТовFieldSpecified;
         }
@@ -177,6 +185,16 @@ public class GoodInfo {
     }
 
     [System.Xml.Serialization.XmlIgnore]
+    public bool PriceSpecified {
+        get {
+            return this.ценаТовFieldSpecified;
+        }
+        set {
+            this.ценаТовFieldSpecified = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnore]
     public bool ЦенаТовSpecified {
         get {
             return this.ценаТовFieldSpecified;
@@ -187,7 +205,7 @@ public class GoodInfo {
     }
 
     /// <summary>
-    /// Always emitted, including when zero, because the decimal has no null state.
+    /// Emitted only when СтТовБезНДСSpecified is true, because the decimal has no null state.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute("СтТовБезНДС")]
     public decimal SummWithoutVAL {
@@ -196,6 +214,16 @@ public class GoodInfo {
         }
         set {
             this.стТовБезНДСField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnore]
+    public bool SummWithoutVALSpecified {
+        get {
+            return this.стТовБезНДСFieldSpecified;
+        }
+        set {
+            this.стТовБезНДСFieldSpecified = value;
         }
     }
 
@@ -1476,6 +1504,16 @@ public class Total {
     }
 
     [System.Xml.Serialization.XmlIgnore]
+    public bool NettoSpecified {
+        get {
+            return this.неттоВсFieldSpecified;
+        }
+        set {
+            this.неттоВсFieldSpecified = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnore]
     public bool НеттоВсSpecified {
         get {
             return this.неттоВсFieldSpecified;
@@ -1486,7 +1524,7 @@ public class Total {
     }
 
     /// <summary>
-    /// Decimal attribute, always written. A zero total appears as "0".
+    /// Decimal attribute, written only when СтТовБезНДСВсегоSpecified is true. A zero total appears as "0".
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute("СтТовБезНДСВсего")]
     public decimal CostWithoutVAL {
@@ -1495,6 +1533,16 @@ public class Total {
         }
         set {
             this.стТовБезНДСВсегоField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnore]
+    public bool CostWithoutVALSpecified {
+        get {
+            return this.стТовБезНДСВсегоFieldSpecified;
+        }
+        set {
+            this.стТовБезНДСВсегоFieldSpecified = value;
         }
     }
 
