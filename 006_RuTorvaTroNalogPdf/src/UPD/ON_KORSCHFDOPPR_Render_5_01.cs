@@ -1125,10 +1125,10 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				row13.Cells[5].AddParagraph("X");
 				row.Cells[6].AddParagraph(NullToEmptyDecimal(row_data.CountBefore));	
 				row12.Cells[6].AddParagraph(NullToEmptyDecimal(row_data.CountAfter));
-				// diff = CountBefore - CountAfter. Zero puts "X" in both В and Г. A positive value
+				// diff = CountAfter - CountBefore. Zero puts "X" in both В and Г. A positive value
 				// goes to В, a negative value is negated and goes to Г. For example, before 10 and
-				// after 7 gives 3 in В.
-				decimal diff = Difference(row_data.CountBefore, row_data.CountAfter);
+				// after 7 gives 3 in Г.
+				decimal diff = Difference(row_data.CountAfter, row_data.CountBefore);
 				if (diff == 0.0m)
 				{
 					row13.Cells[6].AddParagraph("X");
@@ -1223,10 +1223,10 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 					row12.Cells[11].AddParagraph(DecimalTwoDigitals((decimal)row_data.TaxSummAfter.Item));
 				}
 
-				// These read CostWithVAT before the null check below, so a missing CostWithVAT
-				// fails here.
-				var CostWithVATIncrease = NullToEmptyDecimalTwoDigitals(row_data.CostWithVAT.CostIncrease);
-				var CostWithVATDecrease = NullToEmptyDecimalTwoDigitals(row_data.CostWithVAT.CostDecrease);
+				// These read CostWithVAT before the null check below; a missing CostWithVAT
+				// gives "-" for both.
+				var CostWithVATIncrease = row_data.CostWithVAT == null ? "-" : NullToEmptyDecimalTwoDigitals(row_data.CostWithVAT.CostIncrease);
+				var CostWithVATDecrease = row_data.CostWithVAT == null ? "-" : NullToEmptyDecimalTwoDigitals(row_data.CostWithVAT.CostDecrease);
                 if (row_data.CostWithVAT != null)
                 {
                     row.Cells[12].AddParagraph(ZeroIfNull(row_data.CostWithVAT.CostBeforeChange));     // Стоимость с НДС перед изменением
