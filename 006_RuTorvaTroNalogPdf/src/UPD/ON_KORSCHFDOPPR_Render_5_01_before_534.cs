@@ -604,7 +604,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
             // Only the first buyer signer is shown. The position text is set only for the
             // organisation-signer type; other types leave it empty.
-            if (part2 != null && part2.Buyer != null && part2.Buyer.Signer.Count() > 0)
+            if (part2 != null && part2.Buyer != null && part2.Buyer.Signer != null && part2.Buyer.Signer.Count() > 0)
             {
                 var signer = part2.Buyer.Signer[0];
 
@@ -887,7 +887,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             row[columnNum].MergeRight = 1;
             row[columnNum].Borders.Visible = true;
             SignData signRectangle = GetSignerNameAndTitle(pkcs7SignPart);
-            string stampStr = null;
+            string stampStr = string.Empty;
             if (signRectangle != null)
             {
                 if (isPart1)
@@ -1164,10 +1164,10 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 currentRow[6].AddParagraph(NullToEmptyDecimal(good.CountBefore));
                 currentRow1[6].AddParagraph(NullToEmptyDecimal(good.CountAfter));
 
-                // The value is before minus after. Its sign decides whether the В or the Г row
+                // The value is after minus before. Its sign decides whether the В or the Г row
                 // gets the number, and the other row gets "X". Equal counts put "X" in both. For
-                // example, before 10 and after 7 gives 3 in row В.
-                decimal differenceCount = this.Difference(good.CountBefore, good.CountAfter);
+                // example, before 7 and after 10 gives 3 in row В.
+                decimal differenceCount = this.Difference(good.CountAfter, good.CountBefore);
 
                 if (differenceCount == 0)
                 {
@@ -1183,7 +1183,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 {
                     currentRow2[6].AddParagraph("X");
                     // The negative difference is shown as a positive magnitude. For example,
-                    // before 5 and after 8 puts 3 in row Г.
+                    // before 8 and after 5 puts 3 in row Г.
                     currentRow3[6].AddParagraph(NullToEmptyDecimal(differenceCount * (-1)));
                 }
 
@@ -1270,8 +1270,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                     currentRow1[11].AddParagraph(DecimalTwoDigitals((decimal)good.TaxSummAfter.Item));
                 }
 
-                string cr = NullToEmptyDecimalTwoDigitals(good.CostWithVAT.CostIncrease);
-                string decr = NullToEmptyDecimalTwoDigitals(good.CostWithVAT.CostDecrease);
+                string cr = good.CostWithVAT == null ? "-" : NullToEmptyDecimalTwoDigitals(good.CostWithVAT.CostIncrease);
+                string decr = good.CostWithVAT == null ? "-" : NullToEmptyDecimalTwoDigitals(good.CostWithVAT.CostDecrease);
 
                 if (good.CostWithVAT != null)
                 {
