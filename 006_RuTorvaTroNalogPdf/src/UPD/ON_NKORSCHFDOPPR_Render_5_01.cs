@@ -1083,10 +1083,10 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
 				row[6].AddParagraph(NullToEmptyDecimal(goodInfo.CountBefore));
 				row2[6].AddParagraph(NullToEmptyDecimal(goodInfo.CountAfter));
-				// The difference is before minus after. A positive result goes into row В, a
+				// The difference is after minus before. A positive result goes into row В, a
 				// negative one is negated into row Г, and zero puts "X" in both. For example,
-				// before 10 and after 7 writes 3 in В.
-				decimal difCountGoodBeforeAfter = Difference(goodInfo.CountBefore, goodInfo.CountAfter);
+				// before 7 and after 10 writes 3 in В.
+				decimal difCountGoodBeforeAfter = Difference(goodInfo.CountAfter, goodInfo.CountBefore);
 				if (difCountGoodBeforeAfter == 0)
 				{
 					row3[6].AddParagraph("X");
@@ -1186,10 +1186,9 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 					}
 				}
 
-				// These read CostWithVAT before the null check below, so a good without
-				// CostWithVAT throws here.
-				string nCostTotalIncrease = NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT.CostIncrease);
-				string nCostTotalDecrease = NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT.CostDecrease);
+				// A good without CostWithVAT gets "-" for both values.
+				string nCostTotalIncrease = goodInfo.CostWithVAT == null ? "-" : NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT.CostIncrease);
+				string nCostTotalDecrease = goodInfo.CostWithVAT == null ? "-" : NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT.CostDecrease);
 
 				if (goodInfo.CostWithVAT != null)
 				{
@@ -1239,11 +1238,11 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 					}
 				    row[18].AddParagraph(StringArrayToString(s17list.ToArray()));
 					row2[18].AddParagraph(StringArrayToString(s18list.ToArray()));
-					row3[13].AddParagraph(StringArrayToString(s14list.ToArray()));
-					row4[13].AddParagraph(StringArrayToString(s16list.ToArray()));
+					row3[18].AddParagraph(StringArrayToString(s14list.ToArray()));
+					row4[18].AddParagraph(StringArrayToString(s16list.ToArray()));
 				}
-				// These "X" marks are always added. When traceability data exists, column 13 of
-				// rows В and Г therefore gets a second paragraph after the joined values.
+				// These "X" marks are always added. Column 18 of rows В and Г holds the joined
+				// traced quantity changes instead.
 				row3[13].AddParagraph("X");
 				row3[14].AddParagraph("X");
 				row3[15].AddParagraph("X");
