@@ -111,6 +111,24 @@ namespace Tests
         static readonly string[] CorrectionAgreement = { "Изменение стоимости согласовано", "Директор Сидоров Сидор", "Дата 21.03.2019" };
 
         [Fact]
+        public void Corrections_PrintAQuantityDropInTheDecreaseRow()
+        {
+            var win1251 = System.Text.Encoding.GetEncoding(1251);
+            var renders = new (Render, string)[]
+            {
+                ((a, b, c, d, e) => new ON_KORSCHFDOPPR_Render_5_01(a, b, c, d, e), "korschfdoppr_501.xml"),
+                ((a, b, c, d, e) => new ON_KORSCHFDOPPR_Render_5_01_before_534(a, b, c, d, e), "korschfdoppr_501.xml"),
+                ((a, b, c, d, e) => new ON_NKORSCHFDOPPR_Render_5_01(a, b, c, d, e), "nkorschfdoppr_501.xml"),
+                ((a, b, c, d, e) => new ON_NKORSCHFDOPPR_Render_5_01_before_534(a, b, c, d, e), "nkorschfdoppr_501.xml"),
+            };
+            foreach (var (render, file) in renders)
+            {
+                byte[] xml = win1251.GetBytes(win1251.GetString(Data("005inv", file)).Replace("КолТовПосле=\"2\"", "КолТовПосле=\"1\""));
+                Assert.Matches(Row("Г (уменьшение) X X 1 X 20.00"), Text(render(xml, null, null, null, null)));
+            }
+        }
+
+        [Fact]
         public void KORSCHFDOPPR_RendersTheCorrectionAndTheBuyersAgreement()
         {
             AssertRenders((a, b, c, d, e) => new ON_KORSCHFDOPPR_Render_5_01(a, b, c, d, e), "005inv", "korschfdoppr_501.xml", "korschfdoppok_501.xml",

@@ -548,7 +548,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
             // Only the buyer's first signer fills the position and name lines. Title stays empty
             // for every signer type except a legal entity.
-            if ((part2 != null) && (part2.Buyer != null) && (part2.Buyer.Signer.Count() > 0))
+            if ((part2 != null) && (part2.Buyer != null) && (part2.Buyer.Signer != null) && (part2.Buyer.Signer.Count() > 0))
             {
                 Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.Signer signer = part2.Buyer.Signer[0];
                 Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.FIO fio = null;
@@ -658,7 +658,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
             row[9].MergeRight = 1;
             row[9].Borders.Bottom.Visible = true;
-            if ((part2 != null) && (part2.Buyer.Action != null) && (part2.Buyer.Action.GoodsAcceptance != null) && (part2.Buyer.Action.GoodsAcceptance.Date != null))
+            if ((part2 != null) && (part2.Buyer != null) && (part2.Buyer.Action != null) && (part2.Buyer.Action.GoodsAcceptance != null) && (part2.Buyer.Action.GoodsAcceptance.Date != null))
             {
                 row[9].AddParagraph(part2.Buyer.Action.GoodsAcceptance.Date);
             }
@@ -1068,10 +1068,10 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 row[6].AddParagraph(NullToEmptyDecimal(goodInfo.CountBefore));
                 row2[6].AddParagraph(NullToEmptyDecimal(goodInfo.CountAfter));
 
-                // Difference returns CountBefore minus CountAfter. A positive value is written in
+                // Difference here gives CountAfter minus CountBefore. A positive value is written in
                 // row В, a negative value is written in row Г with its sign flipped, and zero puts
-                // "X" in both rows. For example, before 10 and after 7 gives 3 in row В.
-                decimal delta = Difference(goodInfo.CountBefore, goodInfo.CountAfter);
+                // "X" in both rows. For example, before 10 and after 7 gives 3 in row Г.
+                decimal delta = Difference(goodInfo.CountAfter, goodInfo.CountBefore);
                 if (delta == decimal.Zero) {
                     row3[6].AddParagraph("X");
                     row4[6].AddParagraph("X");
@@ -1166,8 +1166,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
 
                 // with vat
-                string SummIncreaseVatStr = NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT.CostIncrease);
-                string SummDecreaseVatStr = NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT.CostDecrease);
+                string SummIncreaseVatStr = NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT == null ? decimal.Zero : goodInfo.CostWithVAT.CostIncrease);
+                string SummDecreaseVatStr = NullToEmptyDecimalTwoDigitals(goodInfo.CostWithVAT == null ? decimal.Zero : goodInfo.CostWithVAT.CostDecrease);
 
                 if (goodInfo.CostWithVAT != null)
                 {
