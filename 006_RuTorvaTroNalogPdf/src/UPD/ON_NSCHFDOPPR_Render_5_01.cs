@@ -558,7 +558,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             {
                 ship = schf.Document.Action.Shipment;
                 if (ship.Transferor.Item != null)
-                    repSeller = (RepresentativeSeller)ship.Transferor.Item;
+                    repSeller = ship.Transferor.Item as RepresentativeSeller;
             }
             Step2.RepresentativeBuyer repBuyerRec = null;
             Step2.OtherPerson repPersonRec = null;
@@ -835,15 +835,15 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             row[0].Borders.Bottom.Visible = true;
             paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             string str = schf.Document.OrgNameSfaktCreator;
-            // String.Format with a single argument treats the name as a format string, so braces
-            // in an organisation name would throw.
-            paragraph = row[0].AddParagraph(String.Format(str));
+            // The name is passed to String.Format as an argument, so braces print as they are and
+            // a missing name prints as empty text.
+            paragraph = row[0].AddParagraph(String.Format("{0}", str));
             paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             
             if (part2 != null)
             {
                 str = part2.Buyer.OrgNameDocExchCreator;
-                paragraph = row[7].AddParagraph(String.Format(str));
+                paragraph = row[7].AddParagraph(String.Format("{0}", str));
                 paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
             }
             row[7].AddParagraph();
