@@ -519,10 +519,10 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 this.schf.Document.Action.Shipment.Transferor != null)
             {
                 shipment = this.schf.Document.Action.Shipment;
-                // The Transferor item is cast to RepresentativeSeller without a type check, so
-                // another transferor kind would throw.
+                // The Transferor item is taken only when it is a RepresentativeSeller; another
+                // transferor kind leaves repSeller null.
                 if (shipment.Transferor.Item != null)
-                    repSeller = (ON_NSCHFDOPPR.v5_01.RepresentativeSeller)shipment.Transferor.Item;
+                    repSeller = shipment.Transferor.Item as ON_NSCHFDOPPR.v5_01.RepresentativeSeller;
             }
             // OKC 534 Представитель покупателя ("Физическое лицо" / Иностранная организация”/”Иной экономический субъект”)
             ON_NSCHFDOPPOK.RepresentativeBuyer repBuyer = null;
