@@ -483,7 +483,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             p = row.Cells[1].AddParagraph();
             p.Style = "Sign";
             p.Format.Alignment = ParagraphAlignment.Center;
-            p.AddText("(реквизиты свидетельства о государственной регистрации индивидуального предпринимателя)");
+            p.AddText("(договор; доверенность и др.)");
             #endregion
 
             table.SetEdge(0, 0, 6, 2, Edge.Box, BorderStyle.Single, 0.75);
@@ -557,12 +557,12 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
             Ru.TorvaTro.Nalog.ON_SCHFDOPPR.RepresentativeSeller seller_rp = null;
             Ru.TorvaTro.Nalog.ON_SCHFDOPPR.Shipment shipment = null;
-            // The seller's representative is taken only when the Transferor has an item. That item
-            // is cast to RepresentativeSeller.
+            // The seller's representative is taken only when the Transferor has an item that is a
+            // RepresentativeSeller.
             if(schf.Document.Action != null && schf.Document.Action.Shipment != null && schf.Document.Action.Shipment.Transferor != null)
             {
                 shipment = schf.Document.Action.Shipment;
-                if (shipment.Transferor.Item != null) seller_rp = (Ru.TorvaTro.Nalog.ON_SCHFDOPPR.RepresentativeSeller)shipment.Transferor.Item;
+                if (shipment.Transferor.Item != null) seller_rp = shipment.Transferor.Item as Ru.TorvaTro.Nalog.ON_SCHFDOPPR.RepresentativeSeller;
             }
             Ru.TorvaTro.Nalog.ON_SCHFDOPPOK.RepresentativeBuyer sign_receiver = null;
             Ru.TorvaTro.Nalog.ON_SCHFDOPPOK.GoodsReceiptance goodsReceiptance = null;
@@ -572,7 +572,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 part2.Buyer.Action.GoodsReceiptance != null && part2.Buyer.Action.GoodsReceiptance.Receiptor != null)
             {
                 goodsReceiptance = part2.Buyer.Action.GoodsReceiptance;
-                if (goodsReceiptance.Receiptor.Item != null) sign_receiver = (Ru.TorvaTro.Nalog.ON_SCHFDOPPOK.RepresentativeBuyer)goodsReceiptance.Receiptor.Item;
+                if (goodsReceiptance.Receiptor.Item != null) sign_receiver = goodsReceiptance.Receiptor.Item as Ru.TorvaTro.Nalog.ON_SCHFDOPPOK.RepresentativeBuyer;
             }
             row[0].Borders.Bottom.Visible = true;
             row[2].Borders.Bottom.Visible = true;
@@ -1467,7 +1467,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 companyOrPerson = ((EdoMemberULNotInFNS)sr.MemberIndentityInfo.Item).FullName;
             }
 
-            addr = GetAddressString(sr.Address);
+            if (sr.Address != null) addr = GetAddressString(sr.Address);
 
             // Name and address are joined as "name, address". If either one is empty, only the
             // other is returned.
