@@ -74,6 +74,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
                 this.статПодпFieldSpecified = value;
             }
         }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignerStatusSpecified {
+            get {
+                return this.статПодпFieldSpecified;
+            }
+            set {
+                this.статПодпFieldSpecified = value;
+            }
+        }
         
         [System.Xml.Serialization.XmlAttributeAttribute("ТипПодпис")]
         public Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00.Enums.SignerType SignerType {
@@ -87,6 +97,16 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ТипПодписSpecified {
+            get {
+                return this.типПодписFieldSpecified;
+            }
+            set {
+                this.типПодписFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignerTypeSpecified {
             get {
                 return this.типПодписFieldSpecified;
             }
