@@ -195,7 +195,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
             string Ogrn = signData.Ogrn;
             string INN = signData.INN + "\r\n";
 
-            string UL_Content = string.IsNullOrEmpty(Title) ? Ogrn : Title + "\r\n";
+            string UL_Content = string.IsNullOrEmpty(Title) ? Ogrn + "\r\n" : Title + "\r\n";
 
             return signData.Name + "\r\n" + UL_Content + INN + "Электронная подпись верна";
         }

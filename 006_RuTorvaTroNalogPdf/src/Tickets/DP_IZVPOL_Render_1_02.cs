@@ -353,9 +353,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
                 string sInn = signRectangle.INN + "\r\n";
 
                 // With a title, each item is on its own line: "Name\r\nTitle\r\nINN\r\nЭлектронная
-                // подпись верна". Without a title, the ОГРН has no line break, so the INN follows
-                // it on the same line.
-                string sDescription = string.IsNullOrEmpty(sDolznost) ? sOGRN : sDolznost + "\r\n";
+                // подпись верна". Without a title, the ОГРН takes its place on its own line.
+                string sDescription = string.IsNullOrEmpty(sDolznost) ? sOGRN + "\r\n" : sDolznost + "\r\n";
 
                 return signerData.PersonName + "\r\n" + sDescription + sInn + "Электронная подпись верна";
             }

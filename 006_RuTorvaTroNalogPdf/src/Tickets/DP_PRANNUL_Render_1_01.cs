@@ -398,10 +398,9 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
                 string representativeAttributes = signer.Title;
                 string ogrn = signRectangle.Ogrn;
                 string inn = signRectangle.INN + "\r\n";
-                // With a title, the title gets its own line. Without one, the OGRN is used without
-                // a line break and runs straight into the INN line. For example, OGRN "X" and INN
-                // "Y" give "XY" followed by a line break.
-                string titleOrOgrn = string.IsNullOrEmpty(representativeAttributes) ? ogrn : representativeAttributes + "\r\n";
+                // With a title, the title gets its own line. Without one, the OGRN takes its place
+                // on its own line.
+                string titleOrOgrn = string.IsNullOrEmpty(representativeAttributes) ? ogrn + "\r\n" : representativeAttributes + "\r\n";
 
                 // The final line is fixed text, added whenever a signer is present.
                 return signer.PersonName.ToString() + "\r\n" + titleOrOgrn + inn + "Электронная подпись верна";

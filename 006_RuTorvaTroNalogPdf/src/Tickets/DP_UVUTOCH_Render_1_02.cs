@@ -368,9 +368,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
       var ogrn = signRectangle.Ogrn;
       var inn = signRectangle.INN + "\r\n";
 
-      // With a title, the OGRN is dropped. The OGRN branch gets no line break, so the INN follows
-      // it on the same line.
-      var line2 = string.IsNullOrEmpty(title) ? ogrn : title + "\r\n";
+      // With a title, the OGRN is dropped; without one, the OGRN takes its own line.
+      var line2 = string.IsNullOrEmpty(title) ? ogrn + "\r\n" : title + "\r\n";
       return signNode.PersonName.ToString() + "\r\n" + line2 + inn + "Электронная подпись верна";
     }
 

@@ -361,7 +361,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.Tickets
             // When the title is empty, the OGRN from the signature is used in its place. A title
             // of "Директор" with INN "7700000000" gives the lines name, "Директор", "7700000000"
             // and the verification text.
-            string position = String.IsNullOrEmpty(title) ? Ogrn : title + "\r\n";
+            string position = String.IsNullOrEmpty(title) ? Ogrn + "\r\n" : title + "\r\n";
             return signerDp.PersonName + "\r\n" + position + inn + "Электронная подпись верна";
         }
 
