@@ -585,7 +585,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             row[6].Borders.Left.Visible = true;
             // Only the first buyer signer is printed. A position title is available only for
             // SignerUL; the other signer kinds leave it empty.
-            if (part2 != null && part2.Buyer != null && part2.Buyer.Signer.Count() > 0)
+            if (part2 != null && part2.Buyer != null && part2.Buyer.Signer != null && part2.Buyer.Signer.Count() > 0)
             {
                 var signer = part2.Buyer.Signer[0];
                 ON_KORSCHFDOPPOK.FIO FIO = null;

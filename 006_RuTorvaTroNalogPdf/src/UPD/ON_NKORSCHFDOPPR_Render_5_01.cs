@@ -589,9 +589,8 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 			row[5].Borders.Right.Visible = true;
 			row[6].Borders.Left.Visible = true;
 
-            // Only the first buyer signer is shown. A null Signer array here throws, because
-            // Count() is called on it.
-            if (part2 != null && part2.Buyer != null && part2.Buyer.Signer.Count() > 0)
+            // Only the first buyer signer is shown.
+            if (part2 != null && part2.Buyer != null && part2.Buyer.Signer != null && part2.Buyer.Signer.Count() > 0)
 			{
                 ON_NKORSCHFDOPPOK.v5_01.Signer signer = part2.Buyer.Signer[0];
                 ON_NKORSCHFDOPPOK.v5_01.FIO fio = null;
