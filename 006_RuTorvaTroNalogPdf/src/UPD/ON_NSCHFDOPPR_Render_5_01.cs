@@ -487,7 +487,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             paragraph = cell.AddParagraph();
             paragraph.Style = "Sign";
             paragraph.Format.Alignment = MigraDocCore.DocumentObjectModel.ParagraphAlignment.Center;
-            paragraph.AddText("(реквизиты свидетельства о государственной регистрации индивидуального предпринимателя)");
+            paragraph.AddText("(договор; доверенность и др.)");
 
             table.SetEdge(0, 0, 6, 2, Edge.Box, BorderStyle.Single, 0.75f);
 

@@ -449,7 +449,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             paragraphcell = cell.AddParagraph();
             paragraphcell.Style = "Sign";
             paragraphcell.Format.Alignment = ParagraphAlignment.Center;
-            paragraphcell.AddText("(реквизиты свидетельства о государственной регистрации индивидуального предпринимателя)");
+            paragraphcell.AddText("(договор; доверенность и др.)");
 
 
             table.SetEdge(0, 0, 6, 2, Edge.Box, BorderStyle.Single, 0.75);
