@@ -793,12 +793,12 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             par.Format.Alignment = ParagraphAlignment.Center;
             // The seller's organisation name always comes from part 1; the buyer's name is added
             // only when part 2 exists.
-            par = row[0].AddParagraph(string.Format(korschf.Document.OrgNameSfaktCreator));
+            par = row[0].AddParagraph(string.Format("{0}", korschf.Document.OrgNameSfaktCreator));
             par.Format.Alignment = ParagraphAlignment.Center;
 
             if (part2 != null)
             {
-                par = row[7].AddParagraph(string.Format(part2.Buyer.OrgNameDocExchCreator));
+                par = row[7].AddParagraph(string.Format("{0}", part2.Buyer.OrgNameDocExchCreator));
                 par.Format.Alignment = ParagraphAlignment.Center;
             }
             row[7].AddParagraph();

@@ -816,13 +816,13 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             currentPageHead.Format.Alignment = ParagraphAlignment.Center;
             // The seller name is placed in a second paragraph of the merged cell, under the empty
             // one added just above.
-            currentPageHead = currentRow[0].AddParagraph(String.Format(korschf.Document.OrgNameSfaktCreator));
+            currentPageHead = currentRow[0].AddParagraph(String.Format("{0}", korschf.Document.OrgNameSfaktCreator));
             currentPageHead.Format.Alignment = ParagraphAlignment.Center;
 
             // The buyer's exchange-creator name is printed only when a response part exists.
             if (part2 != null)
             {
-                currentPageHead = currentRow[7].AddParagraph(string.Format(part2.Buyer.OrgNameDocExchCreator));
+                currentPageHead = currentRow[7].AddParagraph(string.Format("{0}", part2.Buyer.OrgNameDocExchCreator));
                 currentPageHead.Format.Alignment = ParagraphAlignment.Center;
             }
 

@@ -781,15 +781,14 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 			row[0].MergeRight = 4;
 			row[0].Borders.Bottom.Visible = true;
             paragraph.Format.Alignment = ParagraphAlignment.Center;
-			// string.Format with a single argument treats the name as a format string, so braces
-			// in the name make it throw FormatException.
-			paragraph = row[0].AddParagraph(string.Format(korschf.Document.OrgNameSfaktCreator));
+			// The name is passed to string.Format as an argument, so braces print as they are.
+			paragraph = row[0].AddParagraph(string.Format("{0}", korschf.Document.OrgNameSfaktCreator));
 			paragraph.Format.Alignment = ParagraphAlignment.Center;
 			if (part2 != null)
 			{
 				// The buyer's name is added only when a reply exists. An empty paragraph is still
 				// added after it, so the cell height matches the seller side.
-				paragraph = row[7].AddParagraph(string.Format(part2.Buyer.OrgNameDocExchCreator));
+				paragraph = row[7].AddParagraph(string.Format("{0}", part2.Buyer.OrgNameDocExchCreator));
 				paragraph.Format.Alignment = ParagraphAlignment.Center;
 			}
 			row[7].AddParagraph();

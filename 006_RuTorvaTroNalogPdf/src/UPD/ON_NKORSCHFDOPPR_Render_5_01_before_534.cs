@@ -745,12 +745,12 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             row[0].Borders.Bottom.Visible = true;
             paragraph.Format.Alignment = ParagraphAlignment.Center;
 
-            paragraph = row[0].AddParagraph(String.Format(korschf.Document.OrgNameSfaktCreator));
+            paragraph = row[0].AddParagraph(String.Format("{0}", korschf.Document.OrgNameSfaktCreator));
             paragraph.Format.Alignment = ParagraphAlignment.Center;
 
             if (part2 != null)
             {
-                paragraph = row[7].AddParagraph(String.Format(part2.Buyer.OrgNameDocExchCreator));
+                paragraph = row[7].AddParagraph(String.Format("{0}", part2.Buyer.OrgNameDocExchCreator));
                 paragraph.Format.Alignment = ParagraphAlignment.Center;
             }
             row[7].AddParagraph();

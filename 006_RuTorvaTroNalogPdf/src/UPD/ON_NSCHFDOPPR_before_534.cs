@@ -776,15 +776,15 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             // This sets alignment on the paragraph left over from the previous row, not on the one
             // created below.
             paragraphcell.Format.Alignment = ParagraphAlignment.Center;
-            // String.Format with the raw name as the format string throws FormatException if the
-            // name contains braces, and throws on null.
+            // The name is passed to String.Format as an argument, so braces print as they are and
+            // a missing name prints as empty text.
             string mystring = schf.Document.OrgNameSfaktCreator;
-            paragraphcell = row[0].AddParagraph(String.Format(mystring));
+            paragraphcell = row[0].AddParagraph(String.Format("{0}", mystring));
             paragraphcell.Format.Alignment = ParagraphAlignment.Center;
             if (this.part2 != null)
             {
                 mystring = part2.Buyer.OrgNameDocExchCreator;
-                paragraphcell = row[7].AddParagraph(String.Format(mystring));
+                paragraphcell = row[7].AddParagraph(String.Format("{0}", mystring));
                 paragraphcell.Format.Alignment = ParagraphAlignment.Center;
             }
             row[7].AddParagraph();

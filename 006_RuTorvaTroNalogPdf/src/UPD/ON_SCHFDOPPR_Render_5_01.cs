@@ -759,14 +759,14 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
             p.Format.Alignment = ParagraphAlignment.Center;
             String str = schf.Document.OrgNameSfaktCreator;
-            p = row[0].AddParagraph(string.Format(str));
+            p = row[0].AddParagraph(string.Format("{0}", str));
             p.Format.Alignment = ParagraphAlignment.Center;
 
             // The recipient-side organisation name appears only when part 2 is present.
             if (part2 != null)
             {
                 str = part2.Buyer.OrgNameDocExchCreator;
-                p = row[7].AddParagraph(string.Format(str));
+                p = row[7].AddParagraph(string.Format("{0}", str));
                 p.Format.Alignment = ParagraphAlignment.Center;
             }
     
