@@ -1572,7 +1572,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 			{
 				firm = ((ON_KORSCHFDOPPR.v5_01.EdoMemberForeign)sr.MemberIndentityInfo.Item).FullName;
 			}
-			addr = GetAddressString(sr.Address);
+			if (sr.Address != null) addr = GetAddressString(sr.Address);
 			if (string.IsNullOrEmpty(firm))
 				return addr;
 			else if (string.IsNullOrEmpty(addr))

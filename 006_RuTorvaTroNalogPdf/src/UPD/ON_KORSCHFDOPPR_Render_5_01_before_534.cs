@@ -1651,7 +1651,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 name = ((ON_KORSCHFDOPPR.v5_01.EdoMemberForeign)sr.MemberIndentityInfo.Item).FullName;
             }
 
-            addr = GetAddressString(sr.Address);
+            if (sr.Address != null) addr = GetAddressString(sr.Address);
 
             if (String.IsNullOrEmpty(name))
                 return addr;

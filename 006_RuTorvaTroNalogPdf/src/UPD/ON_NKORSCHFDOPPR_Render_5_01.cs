@@ -1577,7 +1577,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				strCompany = ((EdoMemberForeign)sr.MemberIndentityInfo.Item).FullName;
 			}
 
-			strAddr = GetAddressString(sr.Address);
+			if (sr.Address != null) strAddr = GetAddressString(sr.Address);
 
 			if (string.IsNullOrEmpty(strCompany)) return strAddr;
 			else if (string.IsNullOrEmpty(strAddr)) return strCompany;

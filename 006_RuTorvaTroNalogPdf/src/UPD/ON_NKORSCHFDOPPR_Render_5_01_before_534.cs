@@ -1481,7 +1481,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             else if (sr.MemberIndentityInfo.Item is EdoMemberForeign)
                 name = ((EdoMemberForeign)sr.MemberIndentityInfo.Item).FullName;
 
-            addr = GetAddressString(sr.Address);
+            if (sr.Address != null) addr = GetAddressString(sr.Address);
             if (string.IsNullOrEmpty(name))
                 return addr;
             else if (string.IsNullOrEmpty(addr))

@@ -1531,8 +1531,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
         {
 
             // Only AddressInfo and RussianAddress give text; any other item type gives an empty
-            // string. The address must not be null, because the caller in
-            // GetShipperRecipientCompanyString does not check it.
+            // string.
             if (address.Item is AddressInfo)
             {
                 AddressInfo addressInfo = (AddressInfo)address.Item;
@@ -1630,7 +1629,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             }
 
 
-            addr = GetAddressString(sr.Address);
+            if (sr.Address != null) addr = GetAddressString(sr.Address);
             // The result is the name, the address, or both joined with ", ". If both are empty, it
             // is an empty string, which NullToEmptyString later turns into "-".
             if (String.IsNullOrEmpty(name))

@@ -1514,7 +1514,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
             {
                 name = ((ON_NSCHFDOPPR.v5_01.EdoMemberForeign)sr.MemberIndentityInfo.Item).FullName;
             }
-            addr = this.GetAddressString(sr.Address);
+            if (sr.Address != null) addr = this.GetAddressString(sr.Address);
             // Name and address are joined with ", " only when both are present, so there is no
             // dangling separator.
             if (String.IsNullOrEmpty(name))
