@@ -1,423 +1,484 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using System.Text;
 
+using Ru.TorvaTro.SkuNet.Classes;
+using System.ComponentModel.DataAnnotations;
+using System.Xml.Serialization;
 
 namespace Ru.TorvaTro.SkuNet.Classes
 {
-    #region OrderActsRegistry (СПРАВОЧНИК ВИДОВ РЕЕСТРОВ НАКЛАДНЫХ
-
     /// <summary>
-    /// Typed wrapper over CollectionBase; items are stored untyped in List, so every read casts
-    /// back to OrderActsRegistry.
+    /// Holds one order and its linked contragent, contract, items, documents and payments.
+    /// ChangesToString compares it field by field with a newer copy to build an audit text.
     /// </summary>
-    [Serializable()]
-    public class OrderActsRegistryCollection : System.Collections.CollectionBase
+    public class Order
     {
-        public OrderActsRegistryCollection()
+        public Int32 Id
         {
+            get;
+            set;
+        }
+
+        public Int32 ProductionId
+        {
+            get;
+            set;
         }
 
         /// <summary>
-        /// Copies item references from the given collection; throws ArgumentNullException when
-        /// value is null.
+        /// Дата создания заявки.
         /// </summary>
-        public OrderActsRegistryCollection(OrderActsRegistryCollection value)
+        public DateTime CreatedDate
         {
-            this.AddRange(value);
+            get;
+            set;
         }
 
         /// <summary>
-        /// Adds the array items in order; a null array throws ArgumentNullException.
+        /// Если у заявки нет контрагента (он не был создан), то в заявке присутствует его имя для предварительного отображения.
         /// </summary>
-        public OrderActsRegistryCollection(OrderActsRegistry[] value)
+        public String PreContragentName
         {
-            this.AddRange(value);
+            get;
+            set;
         }
 
-        public OrderActsRegistry this[int index]
+        /// <summary>
+        /// Контрагент, к которому привязана заявка. Если ноль, то контрагент еще не найден или не создан.
+        /// </summary>
+        public Contragent Contragent
         {
-            get
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Договор к которому привязана заявка. Может отсутствовать, если контрагент не выбран и/или не выбран вид деятельности.
+        /// </summary>
+        public ContragentContract Contract
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Высокий приоритет.
+        /// </summary>
+        public Boolean HighPriority
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Тип внешней системы, из-под которой была создана заявка.
+        /// </summary>
+        public ExternalSystemType ExternalSystem
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// ЖД, к которой привязана заявка. Ноль, если не привязана к ЖД.
+        /// </summary>
+        public Railway Railway
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Контакты, привязанные к заявки.
+        /// </summary>
+        public OrderContactsCollection Contacts
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Комментарий оператора к заявке.
+        /// </summary>
+        public String Comment
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Заявка удалена.
+        /// </summary>
+        public Boolean Deleted
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Коллекция пар продукт-количество.
+        /// </summary>
+        public OrderProductCollection ProductsOrServices
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Связанный с заявкой бизнес-процесс.
+        /// </summary>
+        public WorkFlow WorkFlow
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Текущий шаг бизнес-процесса для этой заявки.
+        /// </summary>
+        public WorkFlowStep CurrentStep
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Файлы, прикрепленные к заявке.
+        /// </summary>
+        public SkuFileCollection Files
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Акт, связанный с заявкой.
+        /// </summary>
+        public OrderAct Act
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Торг12, связанный с заявкой.
+        /// </summary>
+        public OrderT12 Torg12
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Сфактура, связанный с заявкой.
+        /// </summary>
+        public OrderSfakt Sfakt
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Коллекция связанных с заявкой счетов.
+        /// </summary>
+        public OrderBillCollection Bills
+        {
+            get;
+            set;
+        }
+
+        public PaymentCollection Payments
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Признак бесплатной заявки.
+        /// </summary>
+        public Boolean Free
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Курьерская служба, к которой привязанна заявка.
+        /// </summary>
+        public CourierService CourierService
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Номер курьерской накладной (сдачи в ЦС).
+        /// </summary>
+        public String CourierInvoiceNumber
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Адрес курьерской доставки.
+        /// </summary>
+        public String CourierDeliveryAddress
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// владелeц группы операторов создавших заявку
+        /// </summary>
+        public OperatorGroup OwnerGroup
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Краткое имя заявки
+        /// </summary>
+        public String ShortName
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Secure pack номера, привязанные к заявке.
+        /// </summary>
+        public List<SecurePack> SecurePacks
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Заявка заблокирована. Регистрация сертификатов невозможна.
+        /// </summary>
+        public Boolean Blocked
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Заблокирована из-за операции по заявке
+        /// </summary>
+        public String BlockMessage
+        {
+            get;
+            set;
+        }
+
+        public Int32 MarketId
+        {
+            get;
+            set;
+        }
+
+        public Decimal NeedMoney
+        {
+            get;
+            set;
+        }
+
+        public Boolean NotActivated
+        {
+            get;
+            set;
+        }
+
+        public DateTime LastStatusDate
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// коллекция гарантийных писем, привязанных к заявуке
+        /// </summary>
+        public LetterOfGuaranteeCollection LettersOfGuarantee
+        {
+            get;
+            set;
+        }
+
+        public BillAndPaymentOwner BillAndPaymentOwner
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Byte array kept with the order; ChangesToString never compares it, so a change here
+        /// alone gives an empty report.
+        /// </summary>
+        public Byte[] Timestamp
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// сравнение этой заявки с получнной в качестве параметра (ВОЗВРАЩАЕТ ОТЧЁТ О ИЗМЕНЕНИЯХ!!!).
+        /// </summary>
+        public String ChangesToString(Order newOrder)
+        {
+            StringBuilder builder = new StringBuilder();
+
+            //змена наименования
+            String formatStr = " Было \"{0}\" стало \"{1}\"" + Environment.NewLine;
+
+            // Null and a value count as a change; the missing side is printed as "НЕ УКАЗАНО" so
+            // the report never shows an empty pair of quotes.
+            if (!Comparison.AreEqual(this.PreContragentName, newOrder.PreContragentName))
             {
-                return ((OrderActsRegistry)(List[index]));
+                builder.Append("Изменено ПРЕДВАРИТЕЛЬНОЕ ИМЯ КОНТРАГЕНТА.");
+                if (this.PreContragentName != null)
+                    if (newOrder.PreContragentName != null)
+                        builder.AppendFormat(formatStr, this.PreContragentName, newOrder.PreContragentName);
+                    else
+                        builder.AppendFormat(formatStr, this.PreContragentName, "НЕ УКАЗАНО");
+                else
+                    builder.AppendFormat(formatStr, "НЕ УКАЗАНО", newOrder.PreContragentName);
             }
+            // Links are compared by Id only, so a renamed contragent with the same Id produces no
+            // line. Unlinking prints the old contragent, linking and relinking print the new one.
+            if (this.Contragent != null && newOrder.Contragent == null)
+            {
+                builder.AppendFormat("Заявка отвязана от КОНТРАГЕНТА \"{0}\" (ID={1}, INN={2})", this.Contragent.ShortName, this.Contragent.Id, this.Contragent.Inn).AppendLine();
+            }
+            else if (this.Contragent == null && newOrder.Contragent != null)
+            {
+                builder.AppendFormat("Заявка привязана к КОНТРАГЕНТУ \"{0}\" (ID={1}, INN={2})", newOrder.Contragent.ShortName, newOrder.Contragent.Id, newOrder.Contragent.Inn).AppendLine();
+            }
+            else
+                if (this.Contragent != null && newOrder.Contragent != null)
+                    if (this.Contragent.Id != newOrder.Contragent.Id)
+                    {
+                        builder.AppendFormat("Заявка перепривязана к КОНТРАГЕНТУ \"{0}\" (ID={1}, INN={2})", newOrder.Contragent.ShortName, newOrder.Contragent.Id, newOrder.Contragent.Inn).AppendLine();
+                    }
+            // Same rule as for the contragent: only a different contract Id counts as relinking,
+            // and the date is always printed as dd.MM.yyyy.
+            if (this.Contract != null && newOrder.Contract == null)
+            {
+                builder.AppendFormat("Заявка отвязана от ДОГОВОРА №{0} от {1}", this.Contract.Number, this.Contract.Date.ToString("dd.MM.yyyy")).AppendLine();
+            }
+            else if (this.Contract == null && newOrder.Contract != null)
+            {
+                builder.AppendFormat("Заявка привязана к ДОГОВОРУ №{0} от {1}", newOrder.Contract.Number, newOrder.Contract.Date.ToString("dd.MM.yyyy")).AppendLine();
+            }
+            else
+                if (this.Contract != null && newOrder.Contract != null)
+                    if (this.Contract.Id != newOrder.Contract.Id)
+                    {
+                        builder.AppendFormat("Заявка перепривязана к ДОГОВОРУ №{0} от {1}", newOrder.Contract.Number, newOrder.Contract.Date.ToString("dd.MM.yyyy")).AppendLine();
+                    }
+            // Booleans and enums go through AppendFormat, so the report shows their ToString text,
+            // e.g. "True" and "False".
+            if (this.HighPriority != newOrder.HighPriority)
+                builder.Append("Изменено поле \"ВЫСОКИЙ ПРИОРИТЕТ\".").AppendFormat(formatStr, this.HighPriority, newOrder.HighPriority);
+            if (this.ExternalSystem != newOrder.ExternalSystem)
+                builder.Append("Изменено поле \"ТИП СИСТЕМЫ ДЛЯ ЗАЯВКИ\".").AppendFormat(formatStr, this.ExternalSystem, newOrder.ExternalSystem);
+
+            //ЖД
+            if (this.Railway != null && newOrder.Railway == null)
+            {
+                builder.AppendFormat("Заявка отвязана от Ж/Д \"{0}\" (ID={1}))", this.Railway.FullName, this.Railway.Id).AppendLine();
+            }
+            else if (this.Railway == null && newOrder.Railway != null)
+            {
+                builder.AppendFormat("Заявка привязана к Ж/Д \"{0}\" (ID={1})", newOrder.Railway.FullName, newOrder.Railway.Id).AppendLine();
+            }
+            else
+                if (this.Railway != null && newOrder.Railway != null)
+                    if (this.Railway.Id != newOrder.Railway.Id)
+                    {
+                        builder.AppendFormat("Заявка перепривязана к Ж/Д \"{0}\" (ID={1})", newOrder.Railway.FullName, newOrder.Railway.Id).AppendLine();
+                    }
+
+
+            if (this.Deleted != newOrder.Deleted)
+                builder.Append("Изменено поле \"ЗАЯВКА УДАЛЕНА\".").AppendFormat(formatStr, this.Deleted, newOrder.Deleted);
+
+            if (this.Free != newOrder.Free)
+                builder.Append("Изменено поле \"БЕСПЛАТНАЯ ЗАЯВКА\".").AppendFormat(formatStr, this.Free, newOrder.Free);
             
-            set
-            {
-                List[index] = value;
-            }
-        }
-
-        /// <summary>
-        /// Returns the index the item landed at, which is the old Count.
-        /// </summary>
-        public int Add(OrderActsRegistry value)
-        {
-            return List.Add(value);
-        }
-
-        public void AddRange(OrderActsRegistry[] value)
-        {
-            if ((value == null))
-            {
-                throw new System.ArgumentNullException("value");
-            }
-
-            for (int i = 0; (i < value.Length); i = (i + 1))
-            {
-                this.Add(value[i]);
-            }
-        }
-
-        public void AddRange(OrderActsRegistryCollection value)
-        {
-            if ((value == null))
-            {
-                throw new System.ArgumentNullException("value");
-            }
-
-            for (int i = 0; (i < value.Count); i = (i + 1))
-            {
-                this.Add(value[i]);
-            }
-        }
-
-        /// <summary>
-        /// Matches with Equals, so unless the item type overrides it, only the same instance counts
-        /// as contained.
-        /// </summary>
-        public bool Contains(OrderActsRegistry value)
-        {
-            foreach (OrderActsRegistry i_Temp in this.List)
-            {
-                // The stored item is the receiver here, so a null entry in the list would throw
-                // NullReferenceException.
-                if (i_Temp.Equals(value))
+            //курьерка
+            if (this.CourierService != null)
+                if (newOrder.CourierService != null)
                 {
-                    return true;
+                    if (this.CourierService.Id != newOrder.CourierService.Id)
+                        builder.Append("Изменена КУРЬЕРСКАЯ СЛУЖБА.").AppendFormat(formatStr, this.CourierService.Description, newOrder.CourierService.Description);
                 }
+                else
+                    builder.AppendFormat("Заявка отвязана от КУРЬЕРСКОЙ СЛУЖБЫ \"{0}\" (ID={1}))", this.CourierService.Description, this.CourierService.Id).AppendLine();
+            else
+                if (newOrder.CourierService != null)
+                    builder.AppendFormat("Заявка привязана к КУРЬЕРСКОЙ СЛУЖБЕ \"{0}\" (ID={1}))", newOrder.CourierService.Description, newOrder.CourierService.Id).AppendLine();
+
+            // Invoice number, delivery address and block message use the same null handling as the
+            // contragent name.
+            if (!Comparison.AreEqual(this.CourierInvoiceNumber, newOrder.CourierInvoiceNumber))
+            {
+                builder.Append("Изменён НОМЕР КУРЬЕРСКОЙ НАКЛАДНОЙ.");
+                if (this.CourierInvoiceNumber != null)
+                    if (newOrder.CourierInvoiceNumber != null)
+                        builder.AppendFormat(formatStr, this.CourierInvoiceNumber, newOrder.CourierInvoiceNumber);
+                    else
+                        builder.AppendFormat(formatStr, this.CourierInvoiceNumber, "НЕ УКАЗАНО");
+                else
+                    builder.AppendFormat(formatStr, "НЕ УКАЗАНО", newOrder.CourierInvoiceNumber);
             }
 
-            return false;
-        }
-
-        public void CopyTo(OrderActsRegistry[] array, int index)
-        {
-            this.List.CopyTo(array, index);
-        }
-
-        public int IndexOf(OrderActsRegistry value)
-        {
-            return List.IndexOf(value);
-        }
-
-        public void Insert(int index, OrderActsRegistry value)
-        {
-            List.Insert(index, value);
-        }
-
-        /// <summary>
-        /// Hides the base enumerator so foreach over this type yields typed items without a cast at
-        /// the call site.
-        /// </summary>
-        public new OrderActsRegistryEnumerator GetEnumerator()
-        {
-            return new OrderActsRegistryEnumerator(this);
-        }
-
-        public void Remove(OrderActsRegistry value)
-        {
-            List.Remove(value);
-        }
-
-        /// <summary>
-        /// Sums the item hashes, so the result does not depend on order: two collections with the
-        /// same items in any order hash alike. An empty collection gives 0, and the int sum wraps
-        /// silently on overflow.
-        /// </summary>
-        public override int GetHashCode()
-        {
-            int i_Hash = 0;
-            foreach (OrderActsRegistry i_Temp in this)
+            if (!Comparison.AreEqual(this.CourierDeliveryAddress, newOrder.CourierDeliveryAddress))
             {
-                i_Hash = (i_Hash + i_Temp.GetHashCode());
+                builder.Append("Изменён АДРЕС ДОСТАВКИ КУРЬЕРСКОЙ СЛУЖБЫ.");
+                if (this.CourierDeliveryAddress != null)
+                    if (newOrder.CourierDeliveryAddress != null)
+                        builder.AppendFormat(formatStr, this.CourierDeliveryAddress, newOrder.CourierDeliveryAddress);
+                    else
+                        builder.AppendFormat(formatStr, this.CourierDeliveryAddress, "НЕ УКАЗАНО");
+                else
+                    builder.AppendFormat(formatStr, "НЕ УКАЗАНО", newOrder.CourierDeliveryAddress);
             }
 
-            return i_Hash;
-        }
+            //блокировка
+            if (this.Blocked != newOrder.Blocked)
+                builder.Append("Изменено поле \"ЗАЯВКА ЗАБЛОКИРОВАНА\".").AppendFormat(formatStr, this.Blocked, newOrder.Blocked);
 
-        /// <summary>
-        /// Thin typed adapter over the list enumerator; changing the collection while enumerating
-        /// makes the base enumerator throw on the next MoveNext.
-        /// </summary>
-        public new class OrderActsRegistryEnumerator : System.Collections.IEnumerator
-        {
-            private System.Collections.IEnumerator baseEnumerator;
-
-            private System.Collections.IEnumerable temp;
-
-            public OrderActsRegistryEnumerator(OrderActsRegistryCollection mappings)
+            if (!Comparison.AreEqual(this.BlockMessage, newOrder.BlockMessage))
             {
-                this.temp = ((System.Collections.IEnumerable)(mappings));
-                this.baseEnumerator = this.temp.GetEnumerator();
+                builder.Append("Изменён КОММЕНТАРИЙ БЛОКИРОВКИ.");
+                if (this.BlockMessage != null)
+                    if (newOrder.BlockMessage != null)
+                        builder.AppendFormat(formatStr, this.BlockMessage, newOrder.BlockMessage);
+                    else
+                        builder.AppendFormat(formatStr, this.BlockMessage, "НЕ УКАЗАНО");
+                else
+                    builder.AppendFormat(formatStr, "НЕ УКАЗАНО", newOrder.BlockMessage);
             }
 
-            public OrderActsRegistry Current
-            {
-                get
+            //владелец счета и платежей
+            if (this.BillAndPaymentOwner != null)
+                if (newOrder.BillAndPaymentOwner != null)
                 {
-                    return ((OrderActsRegistry)(this.baseEnumerator.Current));
+                    if (this.BillAndPaymentOwner.Id != newOrder.BillAndPaymentOwner.Id)
+                        builder.Append("Изменен владелец счетов (платежей).").AppendFormat(formatStr, this.BillAndPaymentOwner.Description, newOrder.BillAndPaymentOwner.Description);
                 }
-            }
+                else
+                    builder.AppendFormat("Заявка отвязана от владелеца счетов (платежей) \"{0}\" (ID={1}))", this.BillAndPaymentOwner.Description, this.BillAndPaymentOwner.Id).AppendLine();
+            else
+                if (newOrder.BillAndPaymentOwner != null)
+                    builder.AppendFormat("Заявка привязана к владелцу счетов (платежей) \"{0}\" (ID={1}))", newOrder.BillAndPaymentOwner.Description, newOrder.BillAndPaymentOwner.Id).AppendLine();
 
-            object System.Collections.IEnumerator.Current
-            {
-                get
-                {
-                    return this.baseEnumerator.Current;
-                }
-            }
-
-            public bool MoveNext()
-            {
-                return this.baseEnumerator.MoveNext();
-            }
-
-            bool System.Collections.IEnumerator.MoveNext()
-            {
-                return this.baseEnumerator.MoveNext();
-            }
-
-            public void Reset()
-            {
-                this.baseEnumerator.Reset();
-            }
-
-            void System.Collections.IEnumerator.Reset()
-            {
-                this.baseEnumerator.Reset();
-            }
+            return builder.ToString();
         }
     }
-
-    #endregion
-
-
-    #region OrderActsRegistryComplectation (Комплектация актов-реестров)
-
-    /// <summary>
-    /// One registry act line in a completion batch: order, act number and barcode, who made it, and
-    /// print and pack flags.
-    /// </summary>
-    public class OrderActsRegistryComplectation
-    {
-        public int OrderId {get; set;}
-        public int OrderActN {get; set;}
-        public int OrderActBarcode {get; set;}
-        public string CreatorName {get; set;}
-        public string CreatorGroup {get; set;}
-        public string LetterBarcode {get; set;}
-        public bool Printed {get; set;}
-        public bool Packed {get; set;}
-
-        public Contragent Contragent {get; set;}
-    }
-
-
-
-    /// <summary>
-    /// Typed wrapper over CollectionBase for completion lines, with the same null, Equals and hash
-    /// rules as the registry collection.
-    /// </summary>
-    [Serializable()]
-    public class OrderActsRegistryComplectationCollection: System.Collections.CollectionBase
-    {
-        public OrderActsRegistryComplectationCollection()
-        {
-        }
-
-        public OrderActsRegistryComplectationCollection(OrderActsRegistryComplectationCollection value)
-        {
-            this.AddRange(value);
-        }
-
-        public OrderActsRegistryComplectationCollection(OrderActsRegistryComplectation[] value)
-        {
-            this.AddRange(value);
-        }
-
-        public OrderActsRegistryComplectation this[int index]
-        {
-            get
-            {
-                return ((OrderActsRegistryComplectation)(this.List[index]));
-            }
-            set
-            {
-                this.List[index] = value;
-            }
-        }
-
-        public int Add(OrderActsRegistryComplectation value)
-        {
-            return this.List.Add(value);
-        }
-
-        public void AddRange(OrderActsRegistryComplectation[] value)
-        {
-            if ((value == null))
-            {
-                throw new System.ArgumentNullException("value");
-            }
-
-            for (int i = 0; (i < value.Length); i = (i + 1))
-            {
-                this.Add(value[i]);
-            }
-        }
-
-        public void AddRange(OrderActsRegistryComplectationCollection value)
-        {
-            if ((value == null))
-            {
-                throw new System.ArgumentNullException("value");
-            }
-
-            for (int i = 0; (i < value.Count); i = (i + 1))
-            {
-                this.Add(value[i]);
-            }
-        }
-
-        /// <summary>
-        /// Matches with Equals, which compares references since this item type does not override
-        /// it.
-        /// </summary>
-        public bool Contains(OrderActsRegistryComplectation value)
-        {
-            foreach (OrderActsRegistryComplectation i_Temp in this.List)
-            {
-                if (i_Temp.Equals(value))
-                {
-                    return true;
-                }
-            }
-
-            return false;
-        }
-
-        public void CopyTo(OrderActsRegistryComplectation[] array, int index)
-        {
-            this.List.CopyTo(array, index);
-        }
-
-        public int IndexOf(OrderActsRegistryComplectation value)
-        {
-            return this.List.IndexOf(value);
-        }
-
-        public void Insert(int index, OrderActsRegistryComplectation value)
-        {
-            this.List.Insert(index, value);
-        }
-
-        public new OrderActsRegistryComplectationEnumerator GetEnumerator()
-        {
-            return new OrderActsRegistryComplectationEnumerator(this);
-        }
-
-        public void Remove(OrderActsRegistryComplectation value)
-        {
-            this.List.Remove(value);
-        }
-
-        /// <summary>
-        /// Order-independent sum of item hashes; 0 when empty, wrapping on int overflow.
-        /// </summary>
-        public override int GetHashCode()
-        {
-            int i_Hash = 0;
-            foreach (OrderActsRegistryComplectation i_Temp in this)
-            {
-                i_Hash = (i_Hash + i_Temp.GetHashCode());
-            }
-
-            return i_Hash;
-        }
-
-        /// <summary>
-        /// Linear scan that returns the first line with the given act barcode, so a duplicate
-        /// barcode hides the later lines; returns null when nothing matches.
-        /// </summary>
-        public OrderActsRegistryComplectation GetActByBarcode(int barcode)
-        {
-            foreach (OrderActsRegistryComplectation i_Temp in this.List)
-            {
-                if (i_Temp.OrderActBarcode == barcode)
-                {
-                    return i_Temp;
-                }
-            }
-
-            return null;
-        }
-
-        /// <summary>
-        /// Typed enumerator over the base list; it fails on the next MoveNext if the collection
-        /// changes meanwhile.
-        /// </summary>
-        public new class OrderActsRegistryComplectationEnumerator : System.Collections.IEnumerator
-        {
-            private System.Collections.IEnumerator baseEnumerator;
-
-            private System.Collections.IEnumerable temp;
-
-            public OrderActsRegistryComplectationEnumerator(OrderActsRegistryComplectationCollection mappings)
-            {
-                this.temp = ((System.Collections.IEnumerable)(mappings));
-                this.baseEnumerator = temp.GetEnumerator();
-            }
-
-            public OrderActsRegistryComplectation Current
-            {
-                get
-                {
-                    return ((OrderActsRegistryComplectation)(this.baseEnumerator.Current));
-                }
-            }
-
-            object System.Collections.IEnumerator.Current
-            {
-                get
-                {
-                    return this.baseEnumerator.Current;
-                }
-            }
-
-            public bool MoveNext()
-            {
-                return this.baseEnumerator.MoveNext();
-            }
-
-            bool System.Collections.IEnumerator.MoveNext()
-            {
-                return this.baseEnumerator.MoveNext();
-            }
-
-            public void Reset()
-            {
-                this.baseEnumerator.Reset();
-            }
-
-            void System.Collections.IEnumerator.Reset()
-            {
-                this.baseEnumerator.Reset();
-            }
-        }
-    }
-    #endregion
-
-
-
 }
