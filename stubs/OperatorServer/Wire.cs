@@ -1,5 +1,5 @@
 // Stand-in for the operator: the wire types of its two SOAP services, with the XML names and
-// namespaces of the client's proxies (004_Client/src/UserService, 004_Client/src/AdditionalInfo).
+// namespaces of the client's proxies (Client/src/UserService, Client/src/AdditionalInfo).
 using System.Xml.Serialization;
 
 namespace OperatorServer.UserApi
