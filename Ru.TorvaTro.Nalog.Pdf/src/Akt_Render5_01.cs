@@ -449,8 +449,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
                     // never equals a non-null certificate name, so the box is highlighted.
                     if (part1.Document.Signer.Item is SignerUL)
                     {
-                        SignerUL signer = new SignerUL();
-                        signer = (SignerUL)part1.Document.Signer.Item;
+                        SignerUL signer = (SignerUL)part1.Document.Signer.Item;
 
                         string fio = signer.PersonName == null ? null : signer.PersonName.FamilyName + " " + signer.PersonName.Name + " " + signer.PersonName.MiddleName;
                         if (!String.Equals(signer1.Name, fio, StringComparison.OrdinalIgnoreCase))
@@ -462,8 +461,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
                     }
                     else if (part1.Document.Signer.Item is SignerIP)
                     {
-                        SignerIP signer = new SignerIP();
-                        signer = (SignerIP)part1.Document.Signer.Item;
+                        SignerIP signer = (SignerIP)part1.Document.Signer.Item;
 
                         string fio = signer.PersonName == null ? null : signer.PersonName.FamilyName + " " + signer.PersonName.Name + " " + signer.PersonName.MiddleName;
                         // An individual entrepreneur must also match on INN and OGRN. The INN
@@ -504,8 +502,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
                     // second XML part throws a NullReferenceException here.
                     if (part2.Document.Signer.Item is SignerUL)
                     {
-                        SignerUL signer = new SignerUL();
-                        signer = (SignerUL)part2.Document.Signer.Item;
+                        SignerUL signer = (SignerUL)part2.Document.Signer.Item;
 
                         string fio = signer.PersonName == null ? null : signer.PersonName.FamilyName + " " + signer.PersonName.Name + " " + signer.PersonName.MiddleName;
                         if (!String.Equals(signer2.Name, fio, StringComparison.OrdinalIgnoreCase))
@@ -517,8 +514,7 @@ namespace Ru.TorvaTro.Nalog.Pdf
                     }
                     else if (part2.Document.Signer.Item is SignerIP)
                     {
-                        SignerIP signer = new SignerIP();
-                        signer = (SignerIP)part2.Document.Signer.Item;
+                        SignerIP signer = (SignerIP)part2.Document.Signer.Item;
 
                         string fio = signer.PersonName == null ? null : signer.PersonName.FamilyName + " " + signer.PersonName.Name + " " + signer.PersonName.MiddleName;
                         if (!String.Equals(signer2.Name, fio, StringComparison.OrdinalIgnoreCase)

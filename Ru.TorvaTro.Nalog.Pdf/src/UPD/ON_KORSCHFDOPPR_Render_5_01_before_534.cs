@@ -955,8 +955,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 var signerInfo = korschf.Document.Signers[0];
                 if (signerInfo.Item is ON_KORSCHFDOPPR.v5_01.SignerUL)
                 {
-                    ON_KORSCHFDOPPR.v5_01.SignerUL signUL = new ON_KORSCHFDOPPR.v5_01.SignerUL();
-                    signUL = (ON_KORSCHFDOPPR.v5_01.SignerUL)signerInfo.Item;
+                    ON_KORSCHFDOPPR.v5_01.SignerUL signUL = (ON_KORSCHFDOPPR.v5_01.SignerUL)signerInfo.Item;
                     string fullName = signUL.Fio == null ? null : signUL.Fio.LastName + " " + signUL.Fio.FirstName + " " + signUL.Fio.SecondName;
                     // Names are compared case-insensitively as "Last First Second" with single
                     // spaces. Any extra or missing space counts as a mismatch.
@@ -969,8 +968,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signerInfo.Item is ON_KORSCHFDOPPR.v5_01.IndividualBusinessmanInfo)
                 {
-                    ON_KORSCHFDOPPR.v5_01.IndividualBusinessmanInfo signIP = new ON_KORSCHFDOPPR.v5_01.IndividualBusinessmanInfo();
-                    signIP = (ON_KORSCHFDOPPR.v5_01.IndividualBusinessmanInfo)signerInfo.Item;
+                    ON_KORSCHFDOPPR.v5_01.IndividualBusinessmanInfo signIP = (ON_KORSCHFDOPPR.v5_01.IndividualBusinessmanInfo)signerInfo.Item;
                     string fullName = signIP.FIO == null ? null : signIP.FIO.LastName + " " + signIP.FIO.FirstName + " " + signIP.FIO.SecondName;
                     if (!String.Equals(signRectangle.Name, fullName, StringComparison.OrdinalIgnoreCase))
                         fioAndInnIsCorrect = false;
@@ -1033,8 +1031,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 var signerInfo = part2.Buyer.Signer[0];
                 if (signerInfo.Item is ON_KORSCHFDOPPOK.SignerUL)
                 {
-                    ON_KORSCHFDOPPOK.SignerUL signUL = new ON_KORSCHFDOPPOK.SignerUL();
-                    signUL = (ON_KORSCHFDOPPOK.SignerUL)signerInfo.Item;
+                    ON_KORSCHFDOPPOK.SignerUL signUL = (ON_KORSCHFDOPPOK.SignerUL)signerInfo.Item;
                     string fullName = signUL.Fio == null ? null : signUL.Fio.LastName + " " + signUL.Fio.FirstName + " " + signUL.Fio.SecondName;
                     if (!String.Equals(signRectangle.Name, fullName, StringComparison.OrdinalIgnoreCase))
                         fioAndInnIsCorrect = false;
@@ -1043,8 +1040,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signerInfo.Item is ON_KORSCHFDOPPOK.IndividualBusinessmanInfo)
                 {
-                    ON_KORSCHFDOPPOK.IndividualBusinessmanInfo signIP = new ON_KORSCHFDOPPOK.IndividualBusinessmanInfo();
-                    signIP = (ON_KORSCHFDOPPOK.IndividualBusinessmanInfo)signerInfo.Item;
+                    ON_KORSCHFDOPPOK.IndividualBusinessmanInfo signIP = (ON_KORSCHFDOPPOK.IndividualBusinessmanInfo)signerInfo.Item;
                     string fullName = signIP.FIO == null ? null : signIP.FIO.LastName + " " + signIP.FIO.FirstName + " " + signIP.FIO.SecondName;
                     if (!String.Equals(signRectangle.Name, fullName, StringComparison.OrdinalIgnoreCase))
                         fioAndInnIsCorrect = false;

@@ -912,8 +912,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				var signerPart1 = korschf.Document.Signers[0];
 				if (signerPart1.Item is SignerUL)
 				{
-					SignerUL sulPart1 = new SignerUL();
-					sulPart1 = (SignerUL)signerPart1.Item;
+					SignerUL sulPart1 = (SignerUL)signerPart1.Item;
 					// A null FIO gives a null name, which never equals a non-null certificate
 					// name, so the stamp is marked as mismatched.
 					string sulPart1Name = sulPart1.FIO == null ? null : sulPart1.FIO.LastName + " " + sulPart1.FIO.FirstName + " " + sulPart1.FIO.SecondName;
@@ -927,8 +926,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				}
 				else if (signerPart1.Item is IndividualBusinessmanInfo)
 				{
-					IndividualBusinessmanInfo signerPart1ItemIB = new IndividualBusinessmanInfo();
-					signerPart1ItemIB = (IndividualBusinessmanInfo)signerPart1.Item;
+					IndividualBusinessmanInfo signerPart1ItemIB = (IndividualBusinessmanInfo)signerPart1.Item;
 					string signerPart1ItemIBName = signerPart1ItemIB.FIO == null ? null : signerPart1ItemIB.FIO.LastName + " " + signerPart1ItemIB.FIO.FirstName + " " + signerPart1ItemIB.FIO.SecondName;
 					if (!string.Equals(signRectangle.Name, signerPart1ItemIBName, StringComparison.OrdinalIgnoreCase)) isSignerInfoMatched = false;
 					// The INNs match if they are equal or differ only by a leading "00". For
@@ -981,8 +979,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				var signerPart1 = part2.Buyer.Signer[0];
 				if (signerPart1.Item is ON_NKORSCHFDOPPOK.v5_01.SignerUL)
 				{
-                    ON_NKORSCHFDOPPOK.v5_01.SignerUL sulPart1 = new ON_NKORSCHFDOPPOK.v5_01.SignerUL();
-                    sulPart1 = (ON_NKORSCHFDOPPOK.v5_01.SignerUL)signerPart1.Item;
+                    ON_NKORSCHFDOPPOK.v5_01.SignerUL sulPart1 = (ON_NKORSCHFDOPPOK.v5_01.SignerUL)signerPart1.Item;
 					string sulPart1Name = sulPart1.FIO == null ? null : sulPart1.FIO.LastName + " " + sulPart1.FIO.FirstName + " " + sulPart1.FIO.SecondName;
 					if (!string.Equals(signRectangle.Name, sulPart1Name, StringComparison.OrdinalIgnoreCase)) isSignerInfoMatched = false;
 					inn = sulPart1.INN;
@@ -990,8 +987,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				}
 				else if (signerPart1.Item is ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman)
 				{
-                    ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman signerPart1ItemIB = new ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman();
-                    signerPart1ItemIB = (ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman)signerPart1.Item;
+                    ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman signerPart1ItemIB = (ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman)signerPart1.Item;
 					string signerPart1ItemIBName = signerPart1ItemIB.FIO == null ? null : signerPart1ItemIB.FIO.LastName + " " + signerPart1ItemIB.FIO.FirstName + " " + signerPart1ItemIB.FIO.SecondName;
 					if (!string.Equals(signRectangle.Name, signerPart1ItemIBName, StringComparison.OrdinalIgnoreCase)) isSignerInfoMatched = false;
 					if (!string.Equals(signRectangle.INN, signerPart1ItemIB.INN, StringComparison.OrdinalIgnoreCase)

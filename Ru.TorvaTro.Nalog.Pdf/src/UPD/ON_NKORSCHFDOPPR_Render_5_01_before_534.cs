@@ -873,8 +873,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
                 if (signer.Item is SignerUL)
                 {
-                    SignerUL ul = new SignerUL();
-                    ul = (SignerUL)signer.Item;
+                    SignerUL ul = (SignerUL)signer.Item;
 
                     string signName = ul.FIO == null ? null : (ul.FIO.LastName + " " + ul.FIO.FirstName + " " + ul.FIO.SecondName);
                     // The certificate name is compared, ignoring case, with "LastName FirstName
@@ -890,8 +889,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signer.Item is IndividualBusinessmanInfo)
                 {
-                    IndividualBusinessmanInfo ind = new IndividualBusinessmanInfo();
-                    ind = (IndividualBusinessmanInfo)signer.Item;
+                    IndividualBusinessmanInfo ind = (IndividualBusinessmanInfo)signer.Item;
 
                     string signName = ind.FIO == null ? null : (ind.FIO.LastName + " " + ind.FIO.FirstName + " " + ind.FIO.SecondName);
                     if (!string.Equals(signRectangle.Name, signName, StringComparison.OrdinalIgnoreCase))
@@ -952,8 +950,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 
                 if (signer.Item is Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerUL)
                 {
-                    Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerUL ul = new Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerUL();
-                    ul = (Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerUL)signer.Item;
+                    Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerUL ul = (Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerUL)signer.Item;
 
                     string signName = ul.FIO == null ? null : (ul.FIO.LastName + " " + ul.FIO.FirstName + " " + ul.FIO.SecondName);
                     if (!string.Equals(signRectangle.Name, signName, StringComparison.OrdinalIgnoreCase))
@@ -964,8 +961,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signer.Item is Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman)
                 {
-                    Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman ind = new Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman();
-                    ind = (Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman)signer.Item;
+                    Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman ind = (Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPOK.v5_01.SignerIndividualBusinessman)signer.Item;
 
                     string signName = ind.FIO == null ? null : (ind.FIO.LastName + " " + ind.FIO.FirstName + " " + ind.FIO.SecondName);
                     if (!string.Equals(signRectangle.Name, signName, StringComparison.OrdinalIgnoreCase))

@@ -956,8 +956,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 Signer signerFirst = schf.Document.Signers[0];
                 if (signerFirst.Item is SignerUL)
                 {
-                    SignerUL signerUL = new SignerUL();
-                    signerUL = ((SignerUL)signerFirst.Item);
+                    SignerUL signerUL = (SignerUL)signerFirst.Item;
                     // The expected name is "Last First Second", joined with single spaces. A
                     // missing middle name still leaves a trailing space, so it will not equal a
                     // certificate name without one.
@@ -969,8 +968,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signerFirst.Item is IndividualBusinessmanInfo)
                 {
-                    IndividualBusinessmanInfo indBussManInfo = new IndividualBusinessmanInfo();
-                    indBussManInfo = ((IndividualBusinessmanInfo)signerFirst.Item);
+                    IndividualBusinessmanInfo indBussManInfo = (IndividualBusinessmanInfo)signerFirst.Item;
                     string correctName = ((indBussManInfo.FIO == null) ? null : (indBussManInfo.FIO.LastName + ' ' + indBussManInfo.FIO.FirstName + ' ' + indBussManInfo.FIO.SecondName));
 
                     if (!String.Equals(signRectangle.Name, correctName, StringComparison.OrdinalIgnoreCase))
@@ -1029,8 +1027,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 Step2.Signer signerFirst = part2.Buyer.Signer[0];
                 if (signerFirst.Item is Step2.SignerUL)
                 {
-                    Step2.SignerUL signerUL = new Step2.SignerUL();
-                    signerUL = ((Step2.SignerUL)signerFirst.Item);
+                    Step2.SignerUL signerUL = (Step2.SignerUL)signerFirst.Item;
                     string correctName = ((signerUL.Fio == null) ? null : (signerUL.Fio.LastName + ' ' + signerUL.Fio.FirstName + ' ' + signerUL.Fio.SecondName));
                     if (!String.Equals(signRectangle.Name, correctName, StringComparison.OrdinalIgnoreCase))
                         rightSignName = false;
@@ -1039,8 +1036,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signerFirst.Item is Step2.SignerIndividualBusinessman)
                 {
-                    Step2.SignerIndividualBusinessman indBussManInfo = new Step2.SignerIndividualBusinessman();
-                    indBussManInfo = ((Step2.SignerIndividualBusinessman)signerFirst.Item);
+                    Step2.SignerIndividualBusinessman indBussManInfo = (Step2.SignerIndividualBusinessman)signerFirst.Item;
                     string correctName = ((indBussManInfo.Fio == null) ? null : (indBussManInfo.Fio.LastName + ' ' + indBussManInfo.Fio.FirstName + ' ' + indBussManInfo.Fio.SecondName));
 
                     if (!String.Equals(signRectangle.Name, correctName, StringComparison.OrdinalIgnoreCase))

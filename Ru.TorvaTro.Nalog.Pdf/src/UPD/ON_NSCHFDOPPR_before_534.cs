@@ -907,8 +907,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 ON_NSCHFDOPPR.v5_01.Signer signer = this.schf.Document.Signers[0];
                 if (signer.Item is ON_NSCHFDOPPR.v5_01.SignerUL)
                 {
-                    ON_NSCHFDOPPR.v5_01.SignerUL UL = new ON_NSCHFDOPPR.v5_01.SignerUL();
-                    UL = (ON_NSCHFDOPPR.v5_01.SignerUL)signer.Item;
+                    ON_NSCHFDOPPR.v5_01.SignerUL UL = (ON_NSCHFDOPPR.v5_01.SignerUL)signer.Item;
                     string peredalFIO = UL.Fio == null ? null : UL.Fio.LastName + " " + UL.Fio.FirstName + " " + UL.Fio.SecondName;
                     // A name mismatch does not stop the stamp from being drawn; it only flips
                     // isSigner, which tints the cell pink below.
@@ -919,8 +918,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signer.Item is ON_NSCHFDOPPR.v5_01.IndividualBusinessmanInfo)
                 {
-                    ON_NSCHFDOPPR.v5_01.IndividualBusinessmanInfo IP = new ON_NSCHFDOPPR.v5_01.IndividualBusinessmanInfo();
-                    IP = (ON_NSCHFDOPPR.v5_01.IndividualBusinessmanInfo)signer.Item;
+                    ON_NSCHFDOPPR.v5_01.IndividualBusinessmanInfo IP = (ON_NSCHFDOPPR.v5_01.IndividualBusinessmanInfo)signer.Item;
                     string peredalFIO = IP.FIO == null ? null : IP.FIO.LastName + " " + IP.FIO.FirstName + " " + IP.FIO.SecondName;
 
                     if (!string.Equals(signRectangle.Name, peredalFIO, StringComparison.OrdinalIgnoreCase))
@@ -986,8 +984,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 ON_NSCHFDOPPOK.Signer signer = this.part2.Buyer.Signer[0];
                 if (signer.Item is ON_NSCHFDOPPOK.SignerUL)
                 {
-                    ON_NSCHFDOPPOK.SignerUL UL = new ON_NSCHFDOPPOK.SignerUL();
-                    UL = (ON_NSCHFDOPPOK.SignerUL)signer.Item;
+                    ON_NSCHFDOPPOK.SignerUL UL = (ON_NSCHFDOPPOK.SignerUL)signer.Item;
                     string peredalFIO = UL.Fio == null ? null : UL.Fio.LastName + " " + UL.Fio.FirstName + " " + UL.Fio.SecondName;
                     if (!string.Equals(signRectangle.Name, peredalFIO, StringComparison.OrdinalIgnoreCase))
                         isSigner = false;
@@ -996,8 +993,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signer.Item is ON_NSCHFDOPPOK.SignerIndividualBusinessman)
                 {
-                    ON_NSCHFDOPPOK.SignerIndividualBusinessman IP = new ON_NSCHFDOPPOK.SignerIndividualBusinessman();
-                    IP = (ON_NSCHFDOPPOK.SignerIndividualBusinessman)signer.Item;
+                    ON_NSCHFDOPPOK.SignerIndividualBusinessman IP = (ON_NSCHFDOPPOK.SignerIndividualBusinessman)signer.Item;
                     string peredalFIO = IP.Fio == null ? null : IP.Fio.LastName + " " + IP.Fio.FirstName + " " + IP.Fio.SecondName;
 
                     if (!string.Equals(signRectangle.Name, peredalFIO, StringComparison.OrdinalIgnoreCase))

@@ -877,8 +877,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 Signer signer = schf.Document.Signers[0];
                 if (signer.Item is SignerUL)
                 {
-                    SignerUL signerUL = new SignerUL();
-                    signerUL = (SignerUL) signer.Item;
+                    SignerUL signerUL = (SignerUL)signer.Item;
                     // The name from the XML is "Last First Second" separated by single spaces. A
                     // missing Fio gives null, which never equals a certificate name and so marks a
                     // mismatch.
@@ -891,8 +890,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signer.Item is IndividualBusinessmanInfo)
                 {
-                    IndividualBusinessmanInfo individualBusinessmanInfo = new IndividualBusinessmanInfo();
-                    individualBusinessmanInfo = (IndividualBusinessmanInfo) signer.Item;
+                    IndividualBusinessmanInfo individualBusinessmanInfo = (IndividualBusinessmanInfo)signer.Item;
                     String xmlName = individualBusinessmanInfo.FIO == null ? null : individualBusinessmanInfo.FIO.LastName + ' ' + individualBusinessmanInfo.FIO.FirstName + ' ' + individualBusinessmanInfo.FIO.SecondName;
                     if (!String.Equals(signRectangle.Name, xmlName, StringComparison.OrdinalIgnoreCase)) allCorrect = false;
                     // The certificate INN and the XML INN count as equal when they match exactly,
@@ -948,8 +946,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 ON_SCHFDOPPOK.Signer signer = part2.Buyer.Signer[0];
                 if (signer.Item is ON_SCHFDOPPOK.SignerUL)
                 {
-                    ON_SCHFDOPPOK.SignerUL signerUL = new ON_SCHFDOPPOK.SignerUL();
-                    signerUL = (ON_SCHFDOPPOK.SignerUL)signer.Item;
+                    ON_SCHFDOPPOK.SignerUL signerUL = (ON_SCHFDOPPOK.SignerUL)signer.Item;
                     String xmlName = signerUL.Fio == null ? null : signerUL.Fio.LastName + ' ' + signerUL.Fio.FirstName + ' ' + signerUL.Fio.SecondName;
                     if (!String.Equals(signRectangle.Name, xmlName, StringComparison.OrdinalIgnoreCase)) allCorrect = false;
                     xmlInn = signerUL.INN;
@@ -957,8 +954,7 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 }
                 else if (signer.Item is ON_SCHFDOPPOK.SignerIndividualBusinessman)
                 {
-                    ON_SCHFDOPPOK.SignerIndividualBusinessman individualBusinessmanInfo = new ON_SCHFDOPPOK.SignerIndividualBusinessman();
-                    individualBusinessmanInfo = (ON_SCHFDOPPOK.SignerIndividualBusinessman)signer.Item;
+                    ON_SCHFDOPPOK.SignerIndividualBusinessman individualBusinessmanInfo = (ON_SCHFDOPPOK.SignerIndividualBusinessman)signer.Item;
                     String xmlName = individualBusinessmanInfo.Fio == null ? null : individualBusinessmanInfo.Fio.LastName + ' ' + individualBusinessmanInfo.Fio.FirstName + ' ' + individualBusinessmanInfo.Fio.SecondName;
                     if (!String.Equals(signRectangle.Name, xmlName, StringComparison.OrdinalIgnoreCase)) allCorrect = false;
                     // Same three-way "00"-prefix INN comparison as for the seller signer.
