@@ -18,7 +18,7 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
     }
 
     /// <summary>ВидСдел of ПредметДок.</summary>
-    public enum DeadType {
+    public enum DealType {
 
         [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,

@@ -278,7 +278,7 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
 
         private string _okved2;
 
-        private DeadType _dealType;
+        private DealType _dealType;
 
         private bool видСделFieldSpecified;
 
@@ -399,7 +399,7 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("ВидСдел")]
-        public DeadType DealType {
+        public DealType DealType {
             get {
                 return this._dealType;
             }
