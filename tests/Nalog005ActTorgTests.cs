@@ -156,7 +156,7 @@ namespace Tests
             Assert.Equal(SverPol.V5_01.DisagreementFlag.Item2, act.DisagreementFlag);
             Assert.Equal(SverPol.V5_01.Knd.Item1110333, act.Document.KND);
             Assert.Equal(SverPol.V5_01.SignerType.Item2, act.Document.Signers.SignerType);
-            Assert.False(act.Document.Signers.СтатПодпSpecified);
+            Assert.False(act.Document.Signers.SignerStatusSpecified);
             Assert.Equal("5", act.Document.Signers.WarrantPaper.InternalNumber);
         }
     }

@@ -855,16 +855,6 @@ namespace Ru.TorvaTro.Nalog.DP_IZVPOL.v1_03 {
         }
         
         [XmlIgnore()]
-        public bool СтатПодпSpecified {
-            get {
-                return статПодпFieldSpecified;
-            }
-            set {
-                статПодпFieldSpecified = value;
-            }
-        }
-
-        [XmlIgnore()]
         public bool SignerStatusSpecified {
             get {
                 return статПодпFieldSpecified;
@@ -884,16 +874,6 @@ namespace Ru.TorvaTro.Nalog.DP_IZVPOL.v1_03 {
             }
         }
         
-        [XmlIgnore()]
-        public bool ТипПодписSpecified {
-            get {
-                return типПодписFieldSpecified;
-            }
-            set {
-                типПодписFieldSpecified = value;
-            }
-        }
-
         [XmlIgnore()]
         public bool SignerTypeSpecified {
             get {

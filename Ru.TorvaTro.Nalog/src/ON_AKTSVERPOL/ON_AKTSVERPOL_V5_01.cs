@@ -140,7 +140,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоНачДебSpecified {
+        public bool SaldoPeriodBeginSpecified {
             get {
                 return this.сальдоНачДебFieldSpecified;
             }
@@ -160,7 +160,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоНачКрSpecified {
+        public bool SaldoPeriodEndSpecified {
             get {
                 return this.сальдоНачКрFieldSpecified;
             }
@@ -180,7 +180,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ОборотДебSpecified {
+        public bool DebitTurnoverSpecified {
             get {
                 return this.оборотДебFieldSpecified;
             }
@@ -200,7 +200,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ОборотКрSpecified {
+        public bool CreditTurnoverSpecified {
             get {
                 return this.оборотКрFieldSpecified;
             }
@@ -220,7 +220,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоКонДебSpecified {
+        public bool SaldoDebitEndSpecified {
             get {
                 return this.сальдоКонДебFieldSpecified;
             }
@@ -240,7 +240,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоКонКрSpecified {
+        public bool SaldoCreditEndSpecified {
             get {
                 return this.сальдоКонКрFieldSpecified;
             }
@@ -260,55 +260,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoPeriodBeginSpecified {
-            get { return this.сальдоНачДебFieldSpecified; }
-            set { this.сальдоНачДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoPeriodEndSpecified {
-            get { return this.сальдоНачКрFieldSpecified; }
-            set { this.сальдоНачКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DebitTurnoverSpecified {
-            get { return this.оборотДебFieldSpecified; }
-            set { this.оборотДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreditTurnoverSpecified {
-            get { return this.оборотКрFieldSpecified; }
-            set { this.оборотКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoDebitEndSpecified {
-            get { return this.сальдоКонДебFieldSpecified; }
-            set { this.сальдоКонДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoCreditEndSpecified {
-            get { return this.сальдоКонКрFieldSpecified; }
-            set { this.сальдоКонКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TotalDivergenceDebitSpecified {
-            get { return this.итогоРасхДебFieldSpecified; }
-            set { this.итогоРасхДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalDivergenceCreditSpecified {
-            get { return this.итогоРасхКрFieldSpecified; }
-            set { this.итогоРасхКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ИтогоРасхДебSpecified {
             get {
                 return this.итогоРасхДебFieldSpecified;
             }
@@ -328,7 +280,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ИтогоРасхКрSpecified {
+        public bool TotalDivergenceCreditSpecified {
             get {
                 return this.итогоРасхКрFieldSpecified;
             }
@@ -460,7 +412,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоНачДебSpecified {
+        public bool SaldoPeriodBeginSpecified {
             get {
                 return this.сальдоНачДебFieldSpecified;
             }
@@ -480,7 +432,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоНачКрSpecified {
+        public bool SaldoPeriodEndSpecified {
             get {
                 return this.сальдоНачКрFieldSpecified;
             }
@@ -500,7 +452,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ОборотДебSpecified {
+        public bool DebitTurnoverSpecified {
             get {
                 return this.оборотДебFieldSpecified;
             }
@@ -520,7 +472,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ОборотКрSpecified {
+        public bool CreditTurnoverSpecified {
             get {
                 return this.оборотКрFieldSpecified;
             }
@@ -540,7 +492,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоКонДебSpecified {
+        public bool SaldoDebitEndSpecified {
             get {
                 return this.сальдоКонДебFieldSpecified;
             }
@@ -560,7 +512,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СальдоКонКрSpecified {
+        public bool SaldoCreditEndSpecified {
             get {
                 return this.сальдоКонКрFieldSpecified;
             }
@@ -580,55 +532,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoPeriodBeginSpecified {
-            get { return this.сальдоНачДебFieldSpecified; }
-            set { this.сальдоНачДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoPeriodEndSpecified {
-            get { return this.сальдоНачКрFieldSpecified; }
-            set { this.сальдоНачКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DebitTurnoverSpecified {
-            get { return this.оборотДебFieldSpecified; }
-            set { this.оборотДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CreditTurnoverSpecified {
-            get { return this.оборотКрFieldSpecified; }
-            set { this.оборотКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoDebitEndSpecified {
-            get { return this.сальдоКонДебFieldSpecified; }
-            set { this.сальдоКонДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SaldoCreditEndSpecified {
-            get { return this.сальдоКонКрFieldSpecified; }
-            set { this.сальдоКонКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TotalDivergenceDebitSpecified {
-            get { return this.итогоРасхДебFieldSpecified; }
-            set { this.итогоРасхДебFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalDivergenceCreditSpecified {
-            get { return this.итогоРасхКрFieldSpecified; }
-            set { this.итогоРасхКрFieldSpecified = value; }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ИтогоРасхДебSpecified {
             get {
                 return this.итогоРасхДебFieldSpecified;
             }
@@ -648,7 +552,7 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ИтогоРасхКрSpecified {
+        public bool TotalDivergenceCreditSpecified {
             get {
                 return this.итогоРасхКрFieldSpecified;
             }

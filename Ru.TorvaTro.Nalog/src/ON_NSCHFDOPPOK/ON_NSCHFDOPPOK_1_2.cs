@@ -96,7 +96,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK {
     
     /// <summary>
     /// The result of acceptance. ResultCode is always written. DocTypeDiscrepancy is only written
-    /// when ВидДокРасхSpecified (or DocTypeDiscrepancySpecified, which pairs with it by name) is true.
+    /// when DocTypeDiscrepancySpecified is true.
     /// </summary>
     public class ActionCode {
         
@@ -148,16 +148,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK {
         /// Set this to true when the discrepancy type applies. On reading, the serializer only sets
         /// it if the names pair up.
         /// </summary>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ВидДокРасхSpecified {
-            get {
-                return this.видДокРасхFieldSpecified;
-            }
-            set {
-                this.видДокРасхFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool DocTypeDiscrepancySpecified {
             get {

@@ -262,18 +262,5 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK
                 this.видПлатFieldSpecified = value;
             }
         }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ВидПлатSpecified
-        {
-            get
-            {
-                return this.видПлатFieldSpecified;
-            }
-            set
-            {
-                this.видПлатFieldSpecified = value;
-            }
-        }
     }
 }

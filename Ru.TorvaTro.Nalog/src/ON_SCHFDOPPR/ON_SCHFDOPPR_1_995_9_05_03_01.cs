@@ -135,7 +135,7 @@ public class GoodInfo {
     }
     
     /// <summary>
-    /// Written only when CountSpecified (the same flag as КолТовSpecified) is true.
+    /// Written only when CountSpecified is true.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute("КолТов")]
     public decimal Count {
@@ -150,16 +150,6 @@ public class GoodInfo {
     /// <summary>
     /// Marked XmlIgnore, so this flag itself never appears in the XML.
     /// </summary>
-    [System.Xml.Serialization.XmlIgnore]
-    public bool КолТовSpecified {
-        get {
-            return this.колТовFieldSpecified;
-        }
-        set {
-            this.колТовFieldSpecified = value;
-        }
-    }
-
     [System.Xml.Serialization.XmlIgnore]
     public bool CountSpecified {
         get {
@@ -194,18 +184,8 @@ public class GoodInfo {
         }
     }
 
-    [System.Xml.Serialization.XmlIgnore]
-    public bool ЦенаТовSpecified {
-        get {
-            return this.ценаТовFieldSpecified;
-        }
-        set {
-            this.ценаТовFieldSpecified = value;
-        }
-    }
-
     /// <summary>
-    /// Emitted only when СтТовБезНДСSpecified is true, because the decimal has no null state.
+    /// Emitted only when SummWithoutVALSpecified is true, because the decimal has no null state.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute("СтТовБезНДС")]
     public decimal SummWithoutVAL {
@@ -219,16 +199,6 @@ public class GoodInfo {
 
     [System.Xml.Serialization.XmlIgnore]
     public bool SummWithoutVALSpecified {
-        get {
-            return this.стТовБезНДСFieldSpecified;
-        }
-        set {
-            this.стТовБезНДСFieldSpecified = value;
-        }
-    }
-
-    [System.Xml.Serialization.XmlIgnore]
-    public bool СтТовБезНДСSpecified {
         get {
             return this.стТовБезНДСFieldSpecified;
         }
@@ -1513,18 +1483,8 @@ public class Total {
         }
     }
 
-    [System.Xml.Serialization.XmlIgnore]
-    public bool НеттоВсSpecified {
-        get {
-            return this.неттоВсFieldSpecified;
-        }
-        set {
-            this.неттоВсFieldSpecified = value;
-        }
-    }
-
     /// <summary>
-    /// Decimal attribute, written only when СтТовБезНДСВсегоSpecified is true. A zero total appears as "0".
+    /// Decimal attribute, written only when CostWithoutVALSpecified is true. A zero total appears as "0".
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute("СтТовБезНДСВсего")]
     public decimal CostWithoutVAL {
@@ -1538,16 +1498,6 @@ public class Total {
 
     [System.Xml.Serialization.XmlIgnore]
     public bool CostWithoutVALSpecified {
-        get {
-            return this.стТовБезНДСВсегоFieldSpecified;
-        }
-        set {
-            this.стТовБезНДСВсегоFieldSpecified = value;
-        }
-    }
-
-    [System.Xml.Serialization.XmlIgnore]
-    public bool СтТовБезНДСВсегоSpecified {
         get {
             return this.стТовБезНДСВсегоFieldSpecified;
         }

@@ -53,7 +53,7 @@ namespace Client.Classes.DocumentRealization
             doc.Function = schf.Document.Fuction.ToString();
             doc.CompanySenderName = OrgName(info.SellerInfo);
             doc.CompanyReceiverName = OrgName(info.BuyerInfo);
-            doc.SummCost = total.СтТовБезНДСВсегоSpecified ? StructedDocAction.Summ(total.CostWithoutVAL) : null;
+            doc.SummCost = total.CostWithoutVALSpecified ? StructedDocAction.Summ(total.CostWithoutVAL) : null;
             doc.SummNalog = total.SummVAL.Item is decimal ? StructedDocAction.Summ((decimal)total.SummVAL.Item) : null;
             doc.SummCostAll = StructedDocAction.Summ(total.TotalSumm);
         }

@@ -48,7 +48,7 @@ namespace Client.Classes.DocumentRealization
             doc.CompanySenderName = OrgName(info.SellerInfo);
             doc.CompanyReceiverName = OrgName(info.BuyerInfo);
             var total = schf.Document.SFaktTableInfo.Total;
-            doc.SummCost = total.СтТовБезНДСВсегоSpecified ? StructedDocAction.Summ(total.CostWithoutVAL) : null;
+            doc.SummCost = total.CostWithoutVALSpecified ? StructedDocAction.Summ(total.CostWithoutVAL) : null;
             doc.SummNalog = total.SummVAL.Item is decimal ? StructedDocAction.Summ((decimal)total.SummVAL.Item) : null;
             doc.SummCostAll = StructedDocAction.Summ(total.TotalSumm);
         }

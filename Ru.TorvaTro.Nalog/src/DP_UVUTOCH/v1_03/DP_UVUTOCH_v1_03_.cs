@@ -611,7 +611,7 @@ namespace Ru.TorvaTro.Nalog.DP_UVUTOCH.v1_03
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтатПодпSpecified {
+        public bool SignerStatusSpecified {
             get {
                 return this.статПодпFieldSpecified;
             }
@@ -628,28 +628,6 @@ namespace Ru.TorvaTro.Nalog.DP_UVUTOCH.v1_03
             }
             set {
                 this.типПодписField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ТипПодписSpecified {
-            get {
-                return this.типПодписFieldSpecified;
-            }
-            set {
-                this.типПодписFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool SignerStatusSpecified {
-            get {
-                return this.статПодпFieldSpecified;
-            }
-            set {
-                this.статПодпFieldSpecified = value;
             }
         }
         

@@ -441,20 +441,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтатПодпSpecified
-        {
-            get
-            {
-                return this.статПодпFieldSpecified;
-            }
-            set
-            {
-                this.статПодпFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SignerStatusSpecified
         {
             get
@@ -478,20 +464,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
             set
             {
                 this._signerType = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ТипПодписSpecified
-        {
-            get
-            {
-                return this.типПодписFieldSpecified;
-            }
-            set
-            {
-                this.типПодписFieldSpecified = value;
             }
         }
 
@@ -671,20 +643,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КурсВалSpecified
-        {
-            get
-            {
-                return this.курсВалFieldSpecified;
-            }
-            set
-            {
-                this.курсВалFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool CurrenciesSpecified
         {
             get
@@ -708,20 +666,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00
             set
             {
                 this._foreignCurrencyDenomination = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool НомВалSpecified
-        {
-            get
-            {
-                return this.номВалFieldSpecified;
-            }
-            set
-            {
-                this.номВалFieldSpecified = value;
             }
         }
 
@@ -980,20 +924,6 @@ namespace Ru.TorvaTro.Nalog.ON_SCHFDOPPR
 
 		/// <remarks/>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public bool КурсВалSpecified
-		{
-			get
-			{
-				return this.курсВалFieldSpecified;
-			}
-			set
-			{
-				this.курсВалFieldSpecified = value;
-			}
-		}
-
-		/// <remarks/>
-		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool CourseSpecified
 		{
 			get
@@ -1041,20 +971,6 @@ namespace Ru.TorvaTro.Nalog.ON_SCHFDOPPR
             set
             {
                 this.прТовРабField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ПрТовРабSpecified
-        {
-            get
-            {
-                return this.прТовРабFieldSpecified;
-            }
-            set
-            {
-                this.прТовРабFieldSpecified = value;
             }
         }
 
@@ -1139,20 +1055,6 @@ namespace Ru.TorvaTro.Nalog.ON_SCHFDOPPR
             set
             {
                 this.надлОтпField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool НадлОтпSpecified
-        {
-            get
-            {
-                return this.надлОтпFieldSpecified;
-            }
-            set
-            {
-                this.надлОтпFieldSpecified = value;
             }
         }
 

@@ -164,16 +164,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтБезНДСРаздСметSpecified {
-            get {
-                return this.стБезНДСРаздСметFieldSpecified;
-            }
-            set {
-                this.стБезНДСРаздСметFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SumWithoutVatEstimateSpecified {
             get {
                 return this.стБезНДСРаздСметFieldSpecified;
@@ -190,16 +180,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._sumWithVatForEstimate = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтСНДСРаздСметSpecified {
-            get {
-                return this.стСНДСРаздСметFieldSpecified;
-            }
-            set {
-                this.стСНДСРаздСметFieldSpecified = value;
             }
         }
         
@@ -234,16 +214,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтСНДСРаздОтчSpecified {
-            get {
-                return this.стСНДСРаздОтчFieldSpecified;
-            }
-            set {
-                this.стСНДСРаздОтчFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SumWithVatForPeriodSpecified {
             get {
                 return this.стСНДСРаздОтчFieldSpecified;
@@ -260,16 +230,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._sumWihtoutVatFromStart = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтБезНДСРаздСНачSpecified {
-            get {
-                return this.стБезНДСРаздСНачFieldSpecified;
-            }
-            set {
-                this.стБезНДСРаздСНачFieldSpecified = value;
             }
         }
         
@@ -293,16 +253,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
         }
 
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтСНДСРаздСНачSpecified {
-            get {
-                return this.стСНДСРаздСНачFieldSpecified;
-            }
-            set {
-                this.стСНДСРаздСНачFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SumWithVatPerSectionFromStartSpecified {
             get {
@@ -447,16 +397,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._degreeAggregation = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтепАгрегSpecified {
-            get {
-                return this.степАгрегFieldSpecified;
-            }
-            set {
-                this.степАгрегFieldSpecified = value;
             }
         }
         

@@ -197,17 +197,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ПрИспКППКрSpecified {
-            get {
-                return this.прИспКППКрFieldSpecified;
-            }
-            set {
-                this.прИспКППКрFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool BiggestKppTaxPayerFlagSpecified {
             get {
                 return this.прИспКППКрFieldSpecified;
@@ -784,17 +773,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ТипЗатрSpecified {
-            get {
-                return this.типЗатрFieldSpecified;
-            }
-            set {
-                this.типЗатрFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool CostTypeSpecified {
             get {
                 return this.типЗатрFieldSpecified;
@@ -828,17 +806,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтПоСметеБезНДСSpecified {
-            get {
-                return this.стПоСметеБезНДСFieldSpecified;
-            }
-            set {
-                this.стПоСметеБезНДСFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool EstimatePriceWithoutVatSpecified {
             get {
                 return this.стПоСметеБезНДСFieldSpecified;
@@ -856,17 +823,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._conversionFactor = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КоэфПересчSpecified {
-            get {
-                return this.коэфПересчFieldSpecified;
-            }
-            set {
-                this.коэфПересчFieldSpecified = value;
             }
         }
 
@@ -900,17 +856,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._sumWithoutVatFromStart = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтСНачСтрБезНДСSpecified {
-            get {
-                return this.стСНачСтрБезНДСFieldSpecified;
-            }
-            set {
-                this.стСНачСтрБезНДСFieldSpecified = value;
             }
         }
 
@@ -982,17 +927,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалSpecified {
-            get {
-                return this.стТовУчНалFieldSpecified;
-            }
-            set {
-                this.стТовУчНалFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SummWithVALSpecified {
             get {
                 return this.стТовУчНалFieldSpecified;
@@ -1015,17 +949,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалСНачСтрSpecified {
-            get {
-                return this.стТовУчНалСНачСтрFieldSpecified;
-            }
-            set {
-                this.стТовУчНалСНачСтрFieldSpecified = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SumWithVatFromStartSpecified {
             get {
                 return this.стТовУчНалСНачСтрFieldSpecified;
@@ -1043,17 +966,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._sumWithVatByEstimate = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтПоСметеУчНалSpecified {
-            get {
-                return this.стПоСметеУчНалFieldSpecified;
-            }
-            set {
-                this.стПоСметеУчНалFieldSpecified = value;
             }
         }
 
@@ -1420,17 +1332,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._goodsWithTraceabilityPriceWithoutVat = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовПрослежБезНДСSpecified {
-            get {
-                return this.стТовПрослежБезНДСFieldSpecified;
-            }
-            set {
-                this.стТовПрослежБезНДСFieldSpecified = value;
             }
         }
 

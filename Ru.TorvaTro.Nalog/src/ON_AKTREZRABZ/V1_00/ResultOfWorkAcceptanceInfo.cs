@@ -104,16 +104,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КодСодОперSpecified {
-            get {
-                return this.кодСодОперFieldSpecified;
-            }
-            set {
-                this.кодСодОперFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ActionCodeSpecified {
             get {
                 return this.кодСодОперFieldSpecified;
@@ -150,16 +140,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
             }
             set {
                 this.сумНДФЛField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СумНДФЛSpecified {
-            get {
-                return this.сумНДФЛFieldSpecified;
-            }
-            set {
-                this.сумНДФЛFieldSpecified = value;
             }
         }
         

@@ -66,16 +66,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтатПодпSpecified {
-            get {
-                return this.статПодпFieldSpecified;
-            }
-            set {
-                this.статПодпFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SignerStatusSpecified {
             get {
                 return this.статПодпFieldSpecified;
@@ -95,16 +85,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ТипПодписSpecified {
-            get {
-                return this.типПодписFieldSpecified;
-            }
-            set {
-                this.типПодписFieldSpecified = value;
-            }
-        }
-
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SignerTypeSpecified {
             get {

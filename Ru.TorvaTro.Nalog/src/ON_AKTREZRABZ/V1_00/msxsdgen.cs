@@ -57,16 +57,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалИтогSpecified {
-            get {
-                return this.стТовУчНалИтогFieldSpecified;
-            }
-            set {
-                this.стТовУчНалИтогFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool GoodsPriceWithVatSpecified {
             get {
                 return this.стТовУчНалИтогFieldSpecified;
@@ -87,16 +77,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ИтогКПеречислОтчSpecified {
-            get {
-                return this.итогКПеречислОтчFieldSpecified;
-            }
-            set {
-                this.итогКПеречислОтчFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SumToPayForPeriodSpecified {
             get {
                 return this.итогКПеречислОтчFieldSpecified;
@@ -113,16 +93,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABZ.V1_00 {
             }
             set {
                 this._sumToPayFromStart = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ИтогКПеречислСНачSpecified {
-            get {
-                return this.итогКПеречислСНачFieldSpecified;
-            }
-            set {
-                this.итогКПеречислСНачFieldSpecified = value;
             }
         }
         
@@ -423,16 +393,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалВсегоSpecified {
-            get {
-                return this.стТовУчНалВсегоFieldSpecified;
-            }
-            set {
-                this.стТовУчНалВсегоFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TotalSummSpecified {
             get {
                 return this.стТовУчНалВсегоFieldSpecified;
@@ -453,16 +413,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтУчНалВсВалДогSpecified {
-            get {
-                return this.стУчНалВсВалДогFieldSpecified;
-            }
-            set {
-                this.стУчНалВсВалДогFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PriceWithVatSpecified {
             get {
                 return this.стУчНалВсВалДогFieldSpecified;
@@ -479,16 +429,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._vat = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СумНалВсВалДогSpecified {
-            get {
-                return this.сумНалВсВалДогFieldSpecified;
-            }
-            set {
-                this.сумНалВсВалДогFieldSpecified = value;
             }
         }
         
@@ -685,16 +625,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ПрНескОбъектSpecified {
-            get {
-                return this.прНескОбъектFieldSpecified;
-            }
-            set {
-                this.прНескОбъектFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ManySubjectsFlagSpecified {
             get {
                 return this.прНескОбъектFieldSpecified;
@@ -791,16 +721,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ВсегоКОплатОтчSpecified {
-            get {
-                return this.всегоКОплатОтчFieldSpecified;
-            }
-            set {
-                this.всегоКОплатОтчFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool AmountToPaySpecified {
             get {
                 return this.всегоКОплатОтчFieldSpecified;
@@ -817,16 +737,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._amountToPayWithVat = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ВсегоКОплатеСНачSpecified {
-            get {
-                return this.всегоКОплатеСНачFieldSpecified;
-            }
-            set {
-                this.всегоКОплатеСНачFieldSpecified = value;
             }
         }
         
@@ -861,16 +771,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СумУдержВсегоСНачSpecified {
-            get {
-                return this.сумУдержВсегоСНачFieldSpecified;
-            }
-            set {
-                this.сумУдержВсегоСНачFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool VatAmountFromStartSpecified {
             get {
                 return this.сумУдержВсегоСНачFieldSpecified;
@@ -897,16 +797,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTREZRABP.V1_00 {
             }
             set {
                 this._additionalRequirementsSumFromStart = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СумТребВсегоСНачSpecified {
-            get {
-                return this.сумТребВсегоСНачFieldSpecified;
-            }
-            set {
-                this.сумТребВсегоСНачFieldSpecified = value;
             }
         }
         

@@ -191,16 +191,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
     }
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool СумДебетSpecified {
-      get {
-        return this.сумДебетFieldSpecified;
-      }
-      set {
-        this.сумДебетFieldSpecified = value;
-      }
-    }
-
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool OperationDebitSumSpecified {
       get {
         return this.сумДебетFieldSpecified;
@@ -217,16 +207,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
       }
       set {
         this._operationCreditSum = value;
-      }
-    }
-
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool СумКредитSpecified {
-      get {
-        return this.сумКредитFieldSpecified;
-      }
-      set {
-        this.сумКредитFieldSpecified = value;
       }
     }
 
@@ -501,16 +481,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
     }
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool СтатПодпSpecified {
-      get {
-        return this.статПодпFieldSpecified;
-      }
-      set {
-        this.статПодпFieldSpecified = value;
-      }
-    }
-
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool SignerStatusSpecified {
       get {
         return this.статПодпFieldSpecified;
@@ -527,16 +497,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVERPOL.V5_01 {
       }
       set {
         this._signerType = value;
-      }
-    }
-
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool ТипПодписSpecified {
-      get {
-        return this.типПодписFieldSpecified;
-      }
-      set {
-        this.типПодписFieldSpecified = value;
       }
     }
 
@@ -1414,16 +1374,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVEROTP.V5_01 {
     }
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool СумДебетSpecified {
-      get {
-        return this.сумДебетFieldSpecified;
-      }
-      set {
-        this.сумДебетFieldSpecified = value;
-      }
-    }
-
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool OperationDebitSumSpecified {
       get {
         return this.сумДебетFieldSpecified;
@@ -1440,16 +1390,6 @@ namespace Ru.TorvaTro.Nalog.ON_AKTSVEROTP.V5_01 {
       }
       set {
         this._operationCreditSum = value;
-      }
-    }
-
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
-    public bool СумКредитSpecified {
-      get {
-        return this.сумКредитFieldSpecified;
-      }
-      set {
-        this.сумКредитFieldSpecified = value;
       }
     }
 

@@ -409,16 +409,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ВидСделSpecified {
-            get {
-                return this.видСделFieldSpecified;
-            }
-            set {
-                this.видСделFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool DealTypeSpecified {
             get {
                 return this.видСделFieldSpecified;
@@ -445,16 +435,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
             set {
                 this._count = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КолТовSpecified {
-            get {
-                return this.колТовFieldSpecified;
-            }
-            set {
-                this.колТовFieldSpecified = value;
             }
         }
         
@@ -489,16 +469,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ЦенаТовSpecified {
-            get {
-                return this.ценаТовFieldSpecified;
-            }
-            set {
-                this.ценаТовFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PriceSpecified {
             get {
                 return this.ценаТовFieldSpecified;
@@ -515,16 +485,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
             set {
                 this._summWithoutVAL = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовБезНДСSpecified {
-            get {
-                return this.стТовБезНДСFieldSpecified;
-            }
-            set {
-                this.стТовБезНДСFieldSpecified = value;
             }
         }
         
@@ -549,16 +509,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool НалСтSpecified {
-            get {
-                return this.налСтFieldSpecified;
-            }
-            set {
-                this.налСтFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TaxRateSpecified {
             get {
                 return this.налСтFieldSpecified;
@@ -575,16 +525,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
             set {
                 this._summWithVAL = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалSpecified {
-            get {
-                return this.стТовУчНалFieldSpecified;
-            }
-            set {
-                this.стТовУчНалFieldSpecified = value;
             }
         }
         
@@ -704,16 +644,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ОбщСтУчНДСSpecified {
-            get {
-                return this.общСтУчНДСFieldSpecified;
-            }
-            set {
-                this.общСтУчНДСFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool AmountSumWithVatSpecified {
             get {
                 return this.общСтУчНДСFieldSpecified;
@@ -734,16 +664,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ОбщСтБезНДСSpecified {
-            get {
-                return this.общСтБезНДСFieldSpecified;
-            }
-            set {
-                this.общСтБезНДСFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool AmountSumWithoutVatSpecified {
             get {
                 return this.общСтБезНДСFieldSpecified;
@@ -760,16 +680,6 @@ namespace Ru.TorvaTro.Nalog.ON_DOGDOC.V1_01 {
             }
             set {
                 this._vat = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СумНалДокSpecified {
-            get {
-                return this.сумНалДокFieldSpecified;
-            }
-            set {
-                this.сумНалДокFieldSpecified = value;
             }
         }
         

@@ -45,7 +45,7 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
         }
 
         /// <summary>
-        /// Written only when СтоимУвелSpecified is true; the serializer pairs the two by the name
+        /// Written only when CostIncreaseSpecified is true; the serializer pairs the two by the name
         /// prefix, so renaming either breaks the link.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("СтоимУвел")]
@@ -74,21 +74,8 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
             }
         }
 
-        [System.Xml.Serialization.XmlIgnore()]
-        public bool СтоимУвелSpecified
-        {
-            get
-            {
-                return this.стоимУвелFieldSpecified;
-            }
-            set
-            {
-                this.стоимУвелFieldSpecified = value;
-            }
-        }
-
         /// <summary>
-        /// Same rule: written only when СтоимУмSpecified is true. Example: before 100, after 80
+        /// Same rule: written only when CostDecreaseSpecified is true. Example: before 100, after 80
         /// gives a decrease of 20 with increase left unspecified.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("СтоимУм")]
@@ -106,19 +93,6 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
 
         [System.Xml.Serialization.XmlIgnore()]
         public bool CostDecreaseSpecified
-        {
-            get
-            {
-                return this.стоимУмFieldSpecified;
-            }
-            set
-            {
-                this.стоимУмFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnore()]
-        public bool СтоимУмSpecified
         {
             get
             {

@@ -253,7 +253,7 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
         }
 
         /// <summary>
-        /// Written only when КолТовДоSpecified is true; the serializer links them by name, so keep
+        /// Written only when CountBeforeSpecified is true; the serializer links them by name, so keep
         /// both names in step. Example: quantity 10 before and 8 after needs both flags set.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("КолТовДо")]
@@ -266,19 +266,6 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
             set
             {
                 this.колТовДоField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnore()]
-        public bool КолТовДоSpecified
-        {
-            get
-            {
-                return this.колТовДоFieldSpecified;
-            }
-            set
-            {
-                this.колТовДоFieldSpecified = value;
             }
         }
 
@@ -305,19 +292,6 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
             set
             {
                 this.колТовПослеField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnore()]
-        public bool КолТовПослеSpecified
-        {
-            get
-            {
-                return this.колТовПослеFieldSpecified;
-            }
-            set
-            {
-                this.колТовПослеFieldSpecified = value;
             }
         }
 
@@ -352,19 +326,6 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
         }
 
         [System.Xml.Serialization.XmlIgnore()]
-        public bool ЦенаТовДоSpecified
-        {
-            get
-            {
-                return this.ценаТовДоFieldSpecified;
-            }
-            set
-            {
-                this.ценаТовДоFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnore()]
         public bool CostBeforeSpecified
         {
             get
@@ -387,19 +348,6 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPR.v5_01 {
             set
             {
                 this.ценаТовПослеField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnore()]
-        public bool ЦенаТовПослеSpecified
-        {
-            get
-            {
-                return this.ценаТовПослеFieldSpecified;
-            }
-            set
-            {
-                this.ценаТовПослеFieldSpecified = value;
             }
         }
 

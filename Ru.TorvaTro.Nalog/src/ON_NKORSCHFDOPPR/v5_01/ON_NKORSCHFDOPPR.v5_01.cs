@@ -127,19 +127,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         /// attribute is present; a Course of 0 with this false means the attribute was absent.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КурсВалSpecified {
-            get {
-                return this.курсВалFieldSpecified;
-            }
-            set {
-                this.курсВалFieldSpecified = value;
-            }
-        }
-        
-        /// <summary>
-        /// The flag XmlSerializer looks up for Course; it shares its value with КурсВалSpecified.
-        /// </summary>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool CourseSpecified {
             get {
                 return this.курсВалFieldSpecified;

@@ -217,7 +217,7 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         /// <summary>
         /// Each optional decimal attribute is paired with a Specified flag. XmlSerializer writes
         /// the attribute only when the flag is true, so setting the value alone is not enough. For
-        /// example, CountBefore = 5 with КолТовДоSpecified still false produces no КолТовДо
+        /// example, CountBefore = 5 with CountBeforeSpecified still false produces no КолТовДо
         /// attribute.
         /// </summary>
         private decimal колТовДоField;
@@ -455,20 +455,9 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         }
         
         /// <summary>
-        /// The name differs from the CountBefore property. The serializer ties a Specified flag to
-        /// a member by name, so CountBeforeSpecified and CountBefore have to stay matched if
-        /// anything is renamed; this flag shares their field.
+        /// The serializer ties a Specified flag to a member by name, so CountBeforeSpecified and
+        /// CountBefore have to stay matched if anything is renamed.
         /// </summary>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КолТовДоSpecified {
-            get {
-                return this.колТовДоFieldSpecified;
-            }
-            set {
-                this.колТовДоFieldSpecified = value;
-            }
-        }
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool CountBeforeSpecified {
             get {
@@ -490,16 +479,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КолТовПослеSpecified {
-            get {
-                return this.колТовПослеFieldSpecified;
-            }
-            set {
-                this.колТовПослеFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool CountAfterSpecified {
             get {
                 return this.колТовПослеFieldSpecified;
@@ -511,7 +490,7 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         
         /// <summary>
         /// Same value-plus-flag rule as the counts: the price is written only when
-        /// ЦенаТовДоSpecified is true.
+        /// CostBeforeSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute("ЦенаТовДо")]
         public decimal CostBefore {
@@ -520,16 +499,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
             set {
                 this.ценаТовДоField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ЦенаТовДоSpecified {
-            get {
-                return this.ценаТовДоFieldSpecified;
-            }
-            set {
-                this.ценаТовДоFieldSpecified = value;
             }
         }
         
@@ -550,16 +519,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
             set {
                 this.ценаТовПослеField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ЦенаТовПослеSpecified {
-            get {
-                return this.ценаТовПослеFieldSpecified;
-            }
-            set {
-                this.ценаТовПослеFieldSpecified = value;
             }
         }
         

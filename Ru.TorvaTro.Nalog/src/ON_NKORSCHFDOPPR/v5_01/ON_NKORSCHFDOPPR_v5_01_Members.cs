@@ -331,7 +331,7 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         private bool стоимУмFieldSpecified;
         
         /// <summary>
-        /// Setting CostBeforeChange without СтоимДоИзмSpecified = true drops the attribute from the
+        /// Setting CostBeforeChange without CostBeforeChangeSpecified = true drops the attribute from the
         /// output. On reading, the serializer sets the flag when the attribute is present.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute("СтоимДоИзм")]
@@ -341,16 +341,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
             set {
                 this.стоимДоИзмField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтоимДоИзмSpecified {
-            get {
-                return this.стоимДоИзмFieldSpecified;
-            }
-            set {
-                this.стоимДоИзмFieldSpecified = value;
             }
         }
         
@@ -371,16 +361,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
             set {
                 this.стоимПослеИзмField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтоимПослеИзмSpecified {
-            get {
-                return this.стоимПослеИзмFieldSpecified;
-            }
-            set {
-                this.стоимПослеИзмFieldSpecified = value;
             }
         }
         
@@ -409,16 +389,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтоимУвелSpecified {
-            get {
-                return this.стоимУвелFieldSpecified;
-            }
-            set {
-                this.стоимУвелFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool CostIncreaseSpecified {
             get {
                 return this.стоимУвелFieldSpecified;
@@ -435,16 +405,6 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
             }
             set {
                 this.стоимУмField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтоимУмSpecified {
-            get {
-                return this.стоимУмFieldSpecified;
-            }
-            set {
-                this.стоимУмFieldSpecified = value;
             }
         }
         

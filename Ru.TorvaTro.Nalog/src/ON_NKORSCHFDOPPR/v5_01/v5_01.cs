@@ -41,10 +41,7 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         public decimal TotalCost { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалВсегоSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalCostSpecified { get { return СтТовУчНалВсегоSpecified; } set { СтТовУчНалВсегоSpecified = value; } }
+        public bool TotalCostSpecified { get; set; }
     }
 
     public class TotalIncrease {
@@ -58,10 +55,7 @@ namespace Ru.TorvaTro.Nalog.ON_NKORSCHFDOPPR.v5_01 {
         public decimal TotalCost { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалВсегоSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool TotalCostSpecified { get { return СтТовУчНалВсегоSpecified; } set { СтТовУчНалВсегоSpecified = value; } }
+        public bool TotalCostSpecified { get; set; }
     }
 
     public class VatSumm {

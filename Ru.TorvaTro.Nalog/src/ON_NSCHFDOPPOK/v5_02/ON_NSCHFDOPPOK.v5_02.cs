@@ -278,16 +278,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK.v5_02 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ВидПлатSpecified {
-            get {
-                return this.видПлатFieldSpecified;
-            }
-            set {
-                this.видПлатFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PaymentTypeSpecified {
             get {
                 return this.видПлатFieldSpecified;
@@ -744,16 +734,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPOK.v5_02 {
             }
             set {
                 this.типПодписField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ТипПодписSpecified {
-            get {
-                return this.типПодписFieldSpecified;
-            }
-            set {
-                this.типПодписFieldSpecified = value;
             }
         }
         

@@ -22,7 +22,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public string OKV { get; set; }
 
         /// <summary>
-        /// The rate is written only when КурсВалSpecified is set.
+        /// The rate is written only when CurrenciesSpecified is set.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("КурсВал")]
         public decimal Currencies { get; set; }
@@ -31,29 +31,15 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         /// XmlIgnore keeps this flag out of the XML.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public bool КурсВалSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool CurrenciesSpecified
-        {
-            get { return КурсВалSpecified; }
-            set { КурсВалSpecified = value; }
-        }
+        public bool CurrenciesSpecified { get; set; }
 
         /// <summary>
-        /// The reason is written only when ОбстФормСЧФSpecified is set.
+        /// The reason is written only when ReasonCreateDocumentSpecified is set.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("ОбстФормСЧФ")]
         public ReasonCreateDocument ReasonCreateDocument { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
-        public bool ОбстФормСЧФSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool ReasonCreateDocumentSpecified
-        {
-            get { return ОбстФормСЧФSpecified; }
-            set { ОбстФормСЧФSpecified = value; }
-        }
+        public bool ReasonCreateDocumentSpecified { get; set; }
     }
 }

@@ -16,20 +16,13 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public NumberToolsIdentityGoods[] NumbersToolsIdentityGoods { get; set; }
 
         /// <summary>
-        /// An enum attribute is written only when ПрТовРабSpecified is true.
+        /// An enum attribute is written only when GoodTypeSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("ПрТовРаб")]
         public GoodType GoodType { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
-        public bool ПрТовРабSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool GoodTypeSpecified
-        {
-            get { return ПрТовРабSpecified; }
-            set { ПрТовРабSpecified = value; }
-        }
+        public bool GoodTypeSpecified { get; set; }
 
         [System.Xml.Serialization.XmlAttribute("ДопПризн")]
         public string GoodTypeInfo { get; set; }
@@ -41,7 +34,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public string Unit { get; set; }
 
         /// <summary>
-        /// A decimal attribute is written only when НадлОтпSpecified is true.
+        /// A decimal attribute is written only when CountSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("НадлОтп")]
         public decimal Count { get; set; }
@@ -50,14 +43,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         /// XmlIgnore keeps this flag out of the XML.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public bool НадлОтпSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool CountSpecified
-        {
-            get { return НадлОтпSpecified; }
-            set { НадлОтпSpecified = value; }
-        }
+        public bool CountSpecified { get; set; }
 
         [System.Xml.Serialization.XmlAttribute("ХарактерТов")]
         public string Describe { get; set; }

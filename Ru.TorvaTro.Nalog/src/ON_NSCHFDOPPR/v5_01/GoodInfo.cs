@@ -41,7 +41,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public DefType DefOKEI { get; set; }
 
         /// <summary>
-        /// Written only when КолТовSpecified is true.
+        /// Written only when CountSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute("КолТов")]
         public decimal Count { get; set; }
@@ -50,10 +50,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         /// XmlIgnore keeps these flags out of the XML.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public bool КолТовSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool CountSpecified { get { return КолТовSpecified; } set { КолТовSpecified = value; } }
+        public bool CountSpecified { get; set; }
 
         /// <summary>
         /// For example, a Count of 2 with a Price of 10.5 gives an amount of 21 before tax. That
@@ -63,19 +60,13 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         public decimal Price { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
-        public bool ЦенаТовSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool PriceSpecified { get { return ЦенаТовSpecified; } set { ЦенаТовSpecified = value; } }
+        public bool PriceSpecified { get; set; }
 
         [System.Xml.Serialization.XmlAttribute("СтТовБезНДС")]
         public decimal SummWithoutVAL { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
-        public bool СтТовБезНДСSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool SummWithoutVALSpecified { get { return СтТовБезНДСSpecified; } set { СтТовБезНДСSpecified = value; } }
+        public bool SummWithoutVALSpecified { get; set; }
 
         [System.Xml.Serialization.XmlAttribute("НалСт")]
         public TaxRate TaxRate { get; set; }

@@ -27,26 +27,12 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01
         /// XmlIgnore keeps these flags out of the XML.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public bool ДефНомИспрСчФSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool DefNumberSpecified
-        {
-            get { return ДефНомИспрСчФSpecified; }
-            set { ДефНомИспрСчФSpecified = value; }
-        }
+        public bool DefNumberSpecified { get; set; }
 
         [System.Xml.Serialization.XmlAttribute("ДефДатаИспрСчФ")]
         public DefType DefDate { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
-        public bool ДефДатаИспрСчФSpecified { get; set; }
-
-        [System.Xml.Serialization.XmlIgnore]
-        public bool DefDateSpecified
-        {
-            get { return ДефДатаИспрСчФSpecified; }
-            set { ДефДатаИспрСчФSpecified = value; }
-        }
+        public bool DefDateSpecified { get; set; }
     }
 }

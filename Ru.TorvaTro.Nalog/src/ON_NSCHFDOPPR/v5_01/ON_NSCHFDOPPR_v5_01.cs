@@ -1174,9 +1174,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01 {
         }
         
         /// <summary>
-        /// The flag below is named НеттоВсSpecified, which does not match the property name Netto.
-        /// NettoSpecified shares its value and links it, so КолНеттоВс is written only when the
-        /// flag is set.
+        /// КолНеттоВс is written only when NettoSpecified is set.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("КолНеттоВс")]
         public decimal Netto {
@@ -1185,16 +1183,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01 {
             }
             set {
                 this.неттоВсField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool НеттоВсSpecified {
-            get {
-                return this.неттоВсFieldSpecified;
-            }
-            set {
-                this.неттоВсFieldSpecified = value;
             }
         }
         
@@ -1209,8 +1197,7 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01 {
         }
         
         /// <summary>
-        /// Likewise, СтТовБезНДСВсегоSpecified does not match CostWithoutVAL, so CostWithoutVALSpecified
-        /// shares its value and this attribute is written only when the flag is set.
+        /// Likewise, this attribute is written only when CostWithoutVALSpecified is set.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute("СтТовБезНДСВсего")]
         public decimal CostWithoutVAL {
@@ -1219,16 +1206,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_01 {
             }
             set {
                 this.стТовБезНДСВсегоField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовБезНДСВсегоSpecified {
-            get {
-                return this.стТовБезНДСВсегоFieldSpecified;
-            }
-            set {
-                this.стТовБезНДСВсегоFieldSpecified = value;
             }
         }
         

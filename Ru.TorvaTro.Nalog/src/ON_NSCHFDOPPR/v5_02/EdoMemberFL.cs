@@ -50,16 +50,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ИдСтатЛSpecified {
-            get {
-                return this.идСтатЛFieldSpecified;
-            }
-            set {
-                this.идСтатЛFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool StatusFLSpecified {
             get {
                 return this.идСтатЛFieldSpecified;

@@ -146,16 +146,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КолТовSpecified {
-            get {
-                return this.колТовFieldSpecified;
-            }
-            set {
-                this.колТовFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool CountSpecified {
             get {
                 return this.колТовFieldSpecified;
@@ -176,16 +166,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ЦенаТовSpecified {
-            get {
-                return this.ценаТовFieldSpecified;
-            }
-            set {
-                this.ценаТовFieldSpecified = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PriceSpecified {
             get {
                 return this.ценаТовFieldSpecified;
@@ -202,16 +182,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
             set {
                 this.стТовБезНДСField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовБезНДСSpecified {
-            get {
-                return this.стТовБезНДСFieldSpecified;
-            }
-            set {
-                this.стТовБезНДСFieldSpecified = value;
             }
         }
 
@@ -242,16 +212,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
             set {
                 this.стТовУчНалField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СтТовУчНалSpecified {
-            get {
-                return this.стТовУчНалFieldSpecified;
-            }
-            set {
-                this.стТовУчНалFieldSpecified = value;
             }
         }
 

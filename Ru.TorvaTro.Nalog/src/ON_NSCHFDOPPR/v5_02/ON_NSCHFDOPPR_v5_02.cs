@@ -187,16 +187,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool СпОбстФСЧФSpecified {
-            get {
-                return this.спОбстФСЧФFieldSpecified;
-            }
-            set {
-                this.спОбстФСЧФFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SpecialCircumstancesSCHSpecified {
             get {
                 return this.спОбстФСЧФFieldSpecified;
@@ -351,16 +341,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool ПрТовРабSpecified {
-            get {
-                return this.прТовРабFieldSpecified;
-            }
-            set {
-                this.прТовРабFieldSpecified = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SignOfUnitSpecified {
             get {
                 return this.прТовРабFieldSpecified;
@@ -397,16 +377,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
             set {
                 this.надлОтпField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool НадлОтпSpecified {
-            get {
-                return this.надлОтпFieldSpecified;
-            }
-            set {
-                this.надлОтпFieldSpecified = value;
             }
         }
         
@@ -1155,16 +1125,6 @@ namespace Ru.TorvaTro.Nalog.ON_NSCHFDOPPR.v5_02 {
             }
             set {
                 this.курсВалField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool КурсВалSpecified {
-            get {
-                return this.курсВалFieldSpecified;
-            }
-            set {
-                this.курсВалFieldSpecified = value;
             }
         }
         
