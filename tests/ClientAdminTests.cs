@@ -70,13 +70,14 @@ namespace Tests
                     Box(users, "chkSFRead").Checked = true;
                     Box(users, "chkTorgSign").Checked = true;
                     Box(users, "chkSFSend").Checked = true;
+                    Box(users, "chkOtherSend").Checked = true;
                     var ticked = Ticked(users);
                     profile.Operator._SetPermissions("b.clerk", (PermissionEnum[])Call(users, "CheckedPermissions"));
 
                     var saved = profile.Operator._GetUsers().Single(u => u.Login == "b.clerk");
                     Call(users, "ChooseChkBoxes", saved.Permissions, saved.Login);
                     Assert.Equal(ticked, Ticked(users));
-                    Assert.Equal(new[] { "chkSFRead", "chkSFSend", "chkTorgRead", "chkTorgSign" }, ticked);
+                    Assert.Equal(new[] { "chkSFRead", "chkSFSend", "chkTorgRead", "chkTorgSign", "chkOtherSend" }, ticked);
                 }
             }
             finally

@@ -493,7 +493,6 @@ namespace Client
                     chkOtherRead.Checked = true;
                 }
                 if ((permissions.Contains(PermissionEnum.Raw_SendDoc)) &&
-                    (permissions.Contains(PermissionEnum.Raw_SendSecondPart)) &&
                     (permissions.Contains(PermissionEnum.Raw_ReadOutbox)) &&
                     (permissions.Contains(PermissionEnum.Raw_SendReceipts)))
                 {
