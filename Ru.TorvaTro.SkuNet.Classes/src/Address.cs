@@ -86,9 +86,9 @@ namespace Ru.TorvaTro.SkuNet.Classes
             if (!Comparison.AreEqual(Building, obj.Building)) return false;
             if (!Comparison.AreEqual(Apartment, obj.Apartment)) return false;
             if (!Comparison.AreEqual(Text, obj.Text)) return false;
-            // SequenceEqual throws if either Timestamp is null, so a stored row version is
-            // required. A concurrency change alone makes the addresses unequal.
-            if (!Timestamp.SequenceEqual(obj.Timestamp)) return false;
+            // An address without a stored row version differs from one that has it. A concurrency
+            // change alone makes the addresses unequal.
+            if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual(obj.Timestamp))) return false;
             return true;
         }
         /// <summary>

@@ -1381,10 +1381,9 @@ namespace Ru.TorvaTro.SkuNet.Classes {
 			if ( !Comparison.AreEqual( this.KZK, obj.KZK ) ) return false;
 			if ( !Comparison.AreEqual( this.Number, obj.Number ) ) return false;
 			if ( this.SummWithVat != obj.SummWithVat ) return false;
-			// SequenceEqual requires both timestamps to be non-null. A null Timestamp on this bill
-			// or on obj makes the call throw instead of returning false. So the comparison also
+			// A bill without a row version differs from one that has it. The comparison also
 			// fails when the record was re-saved, even if every visible field is the same.
-			if ( !this.Timestamp.SequenceEqual( obj.Timestamp ) ) return false;
+			if ( this.Timestamp != obj.Timestamp && ( this.Timestamp == null || obj.Timestamp == null || !this.Timestamp.SequenceEqual( obj.Timestamp ) ) ) return false;
 
 			// The owner is compared by Id only; Description is ignored.
 			if ( this.BillAndPaymentOwner != null && obj.BillAndPaymentOwner != null ) {

@@ -116,8 +116,8 @@ namespace Ru.TorvaTro.SkuNet.Classes
         /// <summary>
         /// Field-by-field equality used to detect edits. It skips IsPersonal, CreateDate,
         /// LegalInfo, PersonalInfo and the child collections. Timestamp is compared, so the same
-        /// data with a different row version counts as different. A null obj or a null Timestamp on
-        /// either side throws.
+        /// data with a different row version counts as different, and so does a record without
+        /// one. A null obj throws.
         /// </summary>
         public bool Compare(Contragent obj)
         {
@@ -146,7 +146,7 @@ namespace Ru.TorvaTro.SkuNet.Classes
             }
             if (!Comparison.AreEqual(OgrnIssuer, obj.OgrnIssuer)) return false;
             // SequenceEqual compares the bytes, not the array references.
-            if (!Timestamp.SequenceEqual<byte>(obj.Timestamp)) return false;
+            if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual<byte>(obj.Timestamp))) return false;
             if (!Comparison.AreEqual(BossName, obj.BossName)) return false;
             if (!Comparison.AreEqual(BossPowerDoc, obj.BossPowerDoc)) return false;
             if (!Comparison.AreEqual(BossTitle, obj.BossTitle)) return false;

@@ -18,9 +18,8 @@ namespace Ru.TorvaTro.SkuNet.Classes {
 			if (Deleted != obj.Deleted) return false;
 			if (CreatedDate != obj.CreatedDate) return false;
 			if (!Comparison.AreEqual(obj.Name, Name)) return false;
-			// SequenceEqual throws ArgumentNullException if either Timestamp is null, so both
-			// records must be loaded with one.
-			if (!Timestamp.SequenceEqual(obj.Timestamp)) return false;
+			// A record without a row version differs from one that has it.
+			if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual(obj.Timestamp))) return false;
 			return true;
 		}
 

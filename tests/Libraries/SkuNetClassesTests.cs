@@ -25,6 +25,11 @@ namespace Tests.Libraries
             Assert.Contains("Изменён ИНН. Было \"7701000001\" стало \"7701000002\"", log);
             Assert.Contains("Изменено СОКРАЩЕННОЕ НАИМЕНОВАНИЕ. Было \"Ромашка\" стало \"НЕ УКАЗАНО\"", log);
             Assert.Contains("Изменено поле \"УДАЛЁН\". Было \"False\" стало \"True\"", log);
+
+            // A record built anew has no row version yet, so it differs from the stored one.
+            Assert.False(new Contragent { Id = 1, Inn = "7701000001", ShortName = "Ромашка" }.Compare(Make()));
+            var country = new Country { Code = "643" };
+            Assert.False(new Address { Country = country, City = "Москва" }.Compare(new Address { Country = country, City = "Москва", Timestamp = new byte[] { 1 } }));
         }
 
         [Fact]
