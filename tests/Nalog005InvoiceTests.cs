@@ -223,6 +223,7 @@ namespace Tests
                 Assert.Equal(KORSCHFPOK.Version.Item501, d.Version);
                 Assert.Equal(KORSCHFPOK.KND.Item1115128, d.Buyer.KND);
                 Assert.Equal("21.03.2019", d.Buyer.Action.GoodsAggrement.Date);
+                Assert.Equal("Петров", Assert.IsType<KORSCHFPOK.RepresentativeBuyer>(d.Buyer.Action.GoodsAggrement.Receiptor.Item).Fio.LastName);
                 Assert.Equal(KORSCHFPOK.SignerStatus.Item5, d.Buyer.Signer[0].SignerStatus);
                 Assert.IsType<KORSCHFPOK.SignerUL>(d.Buyer.Signer[0].Item);
             });

@@ -373,6 +373,16 @@ namespace Ru.TorvaTro.Nalog.ON_KORSCHFDOPPOK {
         
         private string датаПринField;
         
+        [System.Xml.Serialization.XmlElementAttribute("СвЛицПрин")]
+        public Receiptor Receiptor {
+            get {
+                return this.свЛицПринField;
+            }
+            set {
+                this.свЛицПринField = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlAttributeAttribute("СодОпер")]
         public string OperationDetails {
             get {
