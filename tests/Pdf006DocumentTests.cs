@@ -102,8 +102,8 @@ namespace Tests
         static readonly string[] CorrectionRows =
         {
             "Корректировочный счет-фактура № 3 от 20.03.2019", "Продавец: ООО Продавец", "ИНН/КПП покупателя: 7700000003/770001001",
-            "А (до изменения) 796 шт 2 100.00 200.00 без акциза 20% 40.00 240.00",
-            "Б (после изменения) 796 шт 2 90.00 180.00 без акциза без",
+            "А (до изменения) 796 ШТ 2 100.00 200.00 без акциза 20% 40.00 240.00",
+            "Б (после изменения) 796 ШТ 2 90.00 180.00 без акциза без",
             "Г (уменьшение) X X X X 20.00 X X 40.00 60.00",
             "Всего увеличение (сумма строк В) - X X - -", "Всего уменьшение (сумма строк Г) 20.00 X X 40.00 60.00",
             "Основание изменения стоимости Скидка"
@@ -125,6 +125,26 @@ namespace Tests
             {
                 byte[] xml = win1251.GetBytes(win1251.GetString(Data("005inv", file)).Replace("КолТовПосле=\"2\"", "КолТовПосле=\"1\""));
                 Assert.Matches(Row("Г (уменьшение) X X 1 X 20.00"), Text(render(xml, null, null, null, null)));
+            }
+        }
+
+        [Fact]
+        public void Corrections_PrintTheSymbolOfEachRowsUnitCode()
+        {
+            var win1251 = System.Text.Encoding.GetEncoding(1251);
+            var renders = new (Render, string)[]
+            {
+                ((a, b, c, d, e) => new ON_KORSCHFDOPPR_Render_5_01(a, b, c, d, e), "korschfdoppr_501.xml"),
+                ((a, b, c, d, e) => new ON_KORSCHFDOPPR_Render_5_01_before_534(a, b, c, d, e), "korschfdoppr_501.xml"),
+                ((a, b, c, d, e) => new ON_NKORSCHFDOPPR_Render_5_01(a, b, c, d, e), "nkorschfdoppr_501.xml"),
+                ((a, b, c, d, e) => new ON_NKORSCHFDOPPR_Render_5_01_before_534(a, b, c, d, e), "nkorschfdoppr_501.xml"),
+            };
+            foreach (var (render, file) in renders)
+            {
+                byte[] xml = win1251.GetBytes(win1251.GetString(Data("005inv", file)).Replace("ОКЕИ_ТовДо=\"796\"", "ОКЕИ_ТовДо=\"166\""));
+                string text = Text(render(xml, null, null, null, null));
+                Assert.Matches(Row("А (до изменения) 166 КГ 2 100.00"), text);
+                Assert.Matches(Row("Б (после изменения) 796 ШТ 2 90.00"), text);
             }
         }
 

@@ -1111,14 +1111,14 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				row12.Cells[4].AddParagraph(NullToEmptyString(row_data.UnitCodeAfter));
 				row14.Cells[4].AddParagraph("X");
                 row13.Cells[4].AddParagraph("X");
-				// When a unit code is present the symbol column prints "шт" whatever the code is.
-				// Without a code it prints "-".
+				// When a unit code is present the symbol column prints its OKEI symbol. Without a
+				// code it prints "-".
 				if (!string.IsNullOrEmpty(row_data.UnitCode))
-					row.Cells[5].AddParagraph("шт");
+					row.Cells[5].AddParagraph(okei.GetUnitName(row_data.UnitCode));
 				else
 					row.Cells[5].AddParagraph(NullToEmptyString(row_data.UnitCode));
 				if (!string.IsNullOrEmpty(row_data.UnitCodeAfter))
-					row12.Cells[5].AddParagraph("шт");
+					row12.Cells[5].AddParagraph(okei.GetUnitName(row_data.UnitCodeAfter));
 				else
 					row12.Cells[5].AddParagraph(NullToEmptyString(row_data.UnitCodeAfter));
 				row14.Cells[5].AddParagraph("X");

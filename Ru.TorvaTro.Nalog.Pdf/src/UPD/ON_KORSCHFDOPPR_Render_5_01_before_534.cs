@@ -1143,15 +1143,15 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 currentRow3[4].AddParagraph("X");
                 currentRow2[4].AddParagraph("X");
 
-                // Any non-empty unit code is labelled "шт". When there is no code,
+                // Any non-empty unit code is labelled with its OKEI symbol. When there is no code,
                 // NullToEmptyString prints "-".
                 if (!String.IsNullOrEmpty(good.UnitCode))
-                    currentRow[5].AddParagraph("шт");
+                    currentRow[5].AddParagraph(codeOkei.GetUnitName(good.UnitCode));
                 else
                     currentRow[5].AddParagraph(NullToEmptyString(good.UnitCode));
 
                 if (!String.IsNullOrEmpty(good.UnitCodeAfter))
-                    currentRow1[5].AddParagraph("шт");
+                    currentRow1[5].AddParagraph(codeOkei.GetUnitName(good.UnitCodeAfter));
                 else
                     currentRow1[5].AddParagraph(NullToEmptyString(good.UnitCodeAfter));
                 currentRow3[5].AddParagraph("X");

@@ -1025,7 +1025,6 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 			FillRows1_1a();
 			FillRows2_7();
 			Row row = null;
-			// Created but not used below.
 			var okei = new OKEI();
 
 			// s5_1 and s5_2 sum the per-good increases and decreases of cost with VAT. They only
@@ -1057,19 +1056,19 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
 				var row4 = table.AddRow();
 				row4[3].AddParagraph("Г (уменьшение)");
 
-				// Rows А and Б both take the unit code from UnitCodeAfter.
-				row[4].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
+				// Row А takes the unit code before the change, row Б the code after it.
+				row[4].AddParagraph(NullToEmptyString(goodInfo.UnitCodeBefore));
 				row2[4].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
 				row4[4].AddParagraph("X");
 				row3[4].AddParagraph("X");
-				// When a unit code is present, the national symbol is always printed as "шт",
-				// whatever the code is. When no code is present, "-" is printed.
-				if (!string.IsNullOrEmpty(goodInfo.UnitCodeAfter))
-					row[5].AddParagraph("шт");
+				// When a unit code is present, its national symbol is printed from OKEI. When no
+				// code is present, "-" is printed.
+				if (!string.IsNullOrEmpty(goodInfo.UnitCodeBefore))
+					row[5].AddParagraph(okei.GetUnitName(goodInfo.UnitCodeBefore));
 				else
-					row[5].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
+					row[5].AddParagraph(NullToEmptyString(goodInfo.UnitCodeBefore));
 				if (!string.IsNullOrEmpty(goodInfo.UnitCodeAfter))
-					row2[5].AddParagraph("шт");
+					row2[5].AddParagraph(okei.GetUnitName(goodInfo.UnitCodeAfter));
 				else
 					row2[5].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
 				row4[5].AddParagraph("X");

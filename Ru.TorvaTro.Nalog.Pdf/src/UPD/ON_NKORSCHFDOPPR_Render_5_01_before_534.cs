@@ -1046,17 +1046,17 @@ namespace Ru.TorvaTro.Nalog.Pdf.UPD
                 Row row4 = table.AddRow();
                 row4[3].AddParagraph("Г (уменьшение)");
 
-                row[4].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
+                row[4].AddParagraph(NullToEmptyString(goodInfo.UnitCodeBefore));
                 row2[4].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
                 row4[4].AddParagraph("X");
                 row3[4].AddParagraph("X");
 
-                // When a unit code is present, the national symbol is always printed as "шт",
-                // whatever the code is. When the code is absent, the symbol cell shows "-".
-                if (!String.IsNullOrEmpty(goodInfo.UnitCodeAfter)) row[5].AddParagraph("шт");
-                else row[5].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
+                // When a unit code is present, its national symbol is printed from OKEI. When the
+                // code is absent, the symbol cell shows "-".
+                if (!String.IsNullOrEmpty(goodInfo.UnitCodeBefore)) row[5].AddParagraph(oei.GetUnitName(goodInfo.UnitCodeBefore));
+                else row[5].AddParagraph(NullToEmptyString(goodInfo.UnitCodeBefore));
 
-                if (!String.IsNullOrEmpty(goodInfo.UnitCodeAfter)) row2[5].AddParagraph("шт");
+                if (!String.IsNullOrEmpty(goodInfo.UnitCodeAfter)) row2[5].AddParagraph(oei.GetUnitName(goodInfo.UnitCodeAfter));
                 else row2[5].AddParagraph(NullToEmptyString(goodInfo.UnitCodeAfter));
                 row4[5].AddParagraph("X");
                 row3[5].AddParagraph("X");
