@@ -88,7 +88,7 @@ namespace Ru.TorvaTro.SkuNet.Classes
             if (!Comparison.AreEqual(Text, obj.Text)) return false;
             // An address without a stored row version differs from one that has it. A concurrency
             // change alone makes the addresses unequal.
-            if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual(obj.Timestamp))) return false;
+            if (!Comparison.AreEqual(Timestamp, obj.Timestamp)) return false;
             return true;
         }
         /// <summary>

@@ -1383,7 +1383,7 @@ namespace Ru.TorvaTro.SkuNet.Classes {
 			if ( this.SummWithVat != obj.SummWithVat ) return false;
 			// A bill without a row version differs from one that has it. The comparison also
 			// fails when the record was re-saved, even if every visible field is the same.
-			if ( this.Timestamp != obj.Timestamp && ( this.Timestamp == null || obj.Timestamp == null || !this.Timestamp.SequenceEqual( obj.Timestamp ) ) ) return false;
+			if ( !Comparison.AreEqual( this.Timestamp, obj.Timestamp ) ) return false;
 
 			// The owner is compared by Id only; Description is ignored.
 			if ( this.BillAndPaymentOwner != null && obj.BillAndPaymentOwner != null ) {

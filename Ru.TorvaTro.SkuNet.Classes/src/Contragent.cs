@@ -145,8 +145,8 @@ namespace Ru.TorvaTro.SkuNet.Classes
                     return false;
             }
             if (!Comparison.AreEqual(OgrnIssuer, obj.OgrnIssuer)) return false;
-            // SequenceEqual compares the bytes, not the array references.
-            if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual<byte>(obj.Timestamp))) return false;
+            // The row versions are compared by their bytes, not by the array references.
+            if (!Comparison.AreEqual(Timestamp, obj.Timestamp)) return false;
             if (!Comparison.AreEqual(BossName, obj.BossName)) return false;
             if (!Comparison.AreEqual(BossPowerDoc, obj.BossPowerDoc)) return false;
             if (!Comparison.AreEqual(BossTitle, obj.BossTitle)) return false;

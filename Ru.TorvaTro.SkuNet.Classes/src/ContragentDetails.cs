@@ -308,9 +308,8 @@ namespace Ru.TorvaTro.SkuNet.Classes
             if (obj == null) { return false; }
 
             if (Kpp != obj.Kpp) { return false; }
-            // Timestamp takes part in equality only here. The arrays are equal when they are the
-            // same reference or have the same bytes. Exactly one null counts as a difference.
-            if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual(obj.Timestamp))) { return false; }
+            // Timestamp takes part in equality only here.
+            if (!Comparison.AreEqual(Timestamp, obj.Timestamp)) { return false; }
             return true;
         }
 

@@ -19,7 +19,7 @@ namespace Ru.TorvaTro.SkuNet.Classes {
 			if (CreatedDate != obj.CreatedDate) return false;
 			if (!Comparison.AreEqual(obj.Name, Name)) return false;
 			// A record without a row version differs from one that has it.
-			if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual(obj.Timestamp))) return false;
+			if (!Comparison.AreEqual(Timestamp, obj.Timestamp)) return false;
 			return true;
 		}
 

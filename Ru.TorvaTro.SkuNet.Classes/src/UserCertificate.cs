@@ -128,7 +128,7 @@ namespace Ru.TorvaTro.SkuNet.Classes {
 			if ((aid1 ?? 0) != (aid2 ?? 0) || (aid1.HasValue != aid2.HasValue)) return false;
 
 			// Timestamp is compared last. A null on one side only counts as a difference.
-			if (Timestamp != obj.Timestamp && (Timestamp == null || obj.Timestamp == null || !Timestamp.SequenceEqual(obj.Timestamp))) return false;
+			if (!Comparison.AreEqual(Timestamp, obj.Timestamp)) return false;
 			return true;
 		}
 		#endregion

@@ -1,6 +1,7 @@
 using Ru.TorvaTro.SkuNet.Classes;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace System
 {
@@ -84,6 +85,14 @@ namespace System
                 else
                     return false;
             }
+        }
+        /// <summary>
+        /// Row versions: equal when they are the same reference or have the same bytes. Exactly
+        /// one null counts as a difference.
+        /// </summary>
+        public static bool AreEqual(byte[] a, byte[] b)
+        {
+            return a == b || (a != null && b != null && a.SequenceEqual(b));
         }
         public static bool AreEqual(int? a, int? b)
         {
