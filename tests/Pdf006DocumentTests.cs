@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -110,8 +111,10 @@ namespace Tests
         };
         static readonly string[] CorrectionAgreement = { "Изменение стоимости согласовано", "Директор Сидоров Сидор", "Дата 21.03.2019" };
 
-        [Fact]
-        public void Corrections_PrintAQuantityDropInTheDecreaseRow()
+        /// <summary>
+        /// The text of each correction renderer's PDF of its seller's file, with one attribute of the file replaced.
+        /// </summary>
+        static IEnumerable<string> CorrectionsWith(string attribute, string replacement)
         {
             var win1251 = System.Text.Encoding.GetEncoding(1251);
             var renders = new (Render, string)[]
@@ -123,26 +126,23 @@ namespace Tests
             };
             foreach (var (render, file) in renders)
             {
-                byte[] xml = win1251.GetBytes(win1251.GetString(Data("005inv", file)).Replace("КолТовПосле=\"2\"", "КолТовПосле=\"1\""));
-                Assert.Matches(Row("Г (уменьшение) X X 1 X 20.00"), Text(render(xml, null, null, null, null)));
+                byte[] xml = win1251.GetBytes(win1251.GetString(Data("005inv", file)).Replace(attribute, replacement));
+                yield return Text(render(xml, null, null, null, null));
             }
+        }
+
+        [Fact]
+        public void Corrections_PrintAQuantityDropInTheDecreaseRow()
+        {
+            foreach (string text in CorrectionsWith("КолТовПосле=\"2\"", "КолТовПосле=\"1\""))
+                Assert.Matches(Row("Г (уменьшение) X X 1 X 20.00"), text);
         }
 
         [Fact]
         public void Corrections_PrintTheSymbolOfEachRowsUnitCode()
         {
-            var win1251 = System.Text.Encoding.GetEncoding(1251);
-            var renders = new (Render, string)[]
+            foreach (string text in CorrectionsWith("ОКЕИ_ТовДо=\"796\"", "ОКЕИ_ТовДо=\"166\""))
             {
-                ((a, b, c, d, e) => new ON_KORSCHFDOPPR_Render_5_01(a, b, c, d, e), "korschfdoppr_501.xml"),
-                ((a, b, c, d, e) => new ON_KORSCHFDOPPR_Render_5_01_before_534(a, b, c, d, e), "korschfdoppr_501.xml"),
-                ((a, b, c, d, e) => new ON_NKORSCHFDOPPR_Render_5_01(a, b, c, d, e), "nkorschfdoppr_501.xml"),
-                ((a, b, c, d, e) => new ON_NKORSCHFDOPPR_Render_5_01_before_534(a, b, c, d, e), "nkorschfdoppr_501.xml"),
-            };
-            foreach (var (render, file) in renders)
-            {
-                byte[] xml = win1251.GetBytes(win1251.GetString(Data("005inv", file)).Replace("ОКЕИ_ТовДо=\"796\"", "ОКЕИ_ТовДо=\"166\""));
-                string text = Text(render(xml, null, null, null, null));
                 Assert.Matches(Row("А (до изменения) 166 КГ 2 100.00"), text);
                 Assert.Matches(Row("Б (после изменения) 796 ШТ 2 90.00"), text);
             }
